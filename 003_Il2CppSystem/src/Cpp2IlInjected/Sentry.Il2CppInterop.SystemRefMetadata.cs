@@ -209,5 +209,18 @@ namespace Il2CppSystem.Reflection.PortableExecutable
 			DebugDirectoryEntry.NativeMethodInfoPtr_get_DataPointer_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugDirectoryEntry>.NativeClassPtr, 100663382);
 			DebugDirectoryEntry.NativeMethodInfoPtr__ctor_Public_Void_UInt32_UInt16_UInt16_DebugDirectoryEntryType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DebugDirectoryEntry>.NativeClassPtr, 100663383);
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr__Stamp_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__MajorVersion_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__MinorVersion_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__Type_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__DataSize_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__DataRelativeVirtualAddress_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__DataPointer_k__BackingField;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Type_Public_DebugDirectoryEntryType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_DataSize_Public_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_DataRelativeVirtualAddress_Public_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_DataPointer_Public_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UInt32_UInt16_UInt16_DebugDirectoryEntryType_Int32_Int32_Int32_0;
 	}
 }

@@ -50,6 +50,15 @@ public partial class TextEncoderSettings : Il2CppSystem.Object
     {
     }
 
+    public unsafe TextEncoderSettings(Il2CppReferenceArray<Il2CppSystem.Text.Unicode.UnicodeRange> allowedRanges) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextEncoderSettings>.NativeClassPtr))
+    {
+        var exception = default(System.IntPtr);
+        var parameterArray = stackalloc System.IntPtr[1];
+        parameterArray[0] = IL2CPP.Il2CppObjectBaseToPtr(allowedRanges);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_UnicodeRange_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterArray, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>
     /// Wraps an object that already exists natively. No native constructor runs, so the object
     /// keeps whatever state it already had.
