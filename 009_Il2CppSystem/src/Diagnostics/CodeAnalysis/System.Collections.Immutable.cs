@@ -54,6 +54,16 @@ namespace Il2CppSystem.Collections.Immutable
 
 		private static readonly nint NativeMethodInfoPtr_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_0;
 
+		private static readonly nint NativeClassPtr;
+
+		static ImmutableSortedDictionary()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.System.Collections.Immutable.dll", "System.Collections.Immutable", "ImmutableSortedDictionary");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToImmutableSortedDictionary", "System.Collections.Immutable.ImmutableSortedDictionary<TKey,TValue>", "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<TKey,TValue>>", "System.Collections.Generic.IComparer<TKey>", "System.Collections.Generic.IEqualityComparer<TValue>");
+			NativeMethodInfoPtr_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToImmutableSortedDictionary", "System.Collections.Immutable.ImmutableSortedDictionary<TKey,TValue>", "System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<TKey,TValue>>");
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1466356, XrefRangeEnd = 1466362, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static ImmutableSortedDictionary<TKey, TValue> ToImmutableSortedDictionary<TKey, TValue>(this IEnumerable<KeyValuePair<TKey, TValue>> source, IComparer<TKey> keyComparer, IEqualityComparer<TValue> valueComparer)
@@ -67,9 +77,7 @@ namespace Il2CppSystem.Collections.Immutable
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
 			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(keyComparer);
 			arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(valueComparer);
-			// The generic store pointer is never assigned in the shown code, so it holds zero
-			// unless set elsewhere before this call; the null instance argument reflects a static
-			// native method.
+			// The null instance argument reflects a static native method.
 			nint value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>.Pointer, 0, (void**)arguments, ref exception);
 			// Turns a native exception pointer into a managed throw before the return value is
 			// read, since the value is meaningless when the call faulted.
@@ -113,12 +121,12 @@ namespace Il2CppSystem.Collections.Immutable
 
 		private sealed class MethodInfoStoreGeneric_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0<TKey, TValue>
 		{
-			internal static nint Pointer;
+			internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_IComparer_1_TKey_IEqualityComparer_1_TValue_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_0<TKey, TValue>
 		{
-			internal static nint Pointer;
+			internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)), Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
 		}
 	}
 
