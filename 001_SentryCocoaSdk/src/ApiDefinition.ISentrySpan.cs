@@ -11,8 +11,8 @@ namespace Sentry.CocoaSdk;
 // to Objective-C. A mismatch means a native object may be treated as conforming while a selector
 // resolves to nothing.
 [Protocol(Name = "SentrySpan", WrapperType = typeof(SentrySpanWrapper))]
-[ProtocolMember(IsRequired = true, IsProperty = false, IsStatic = false, Name = "StartChildWithOperation", Selector = "startChildWithOperation:", ReturnType = typeof(SentrySpan), ParameterType = [typeof(string)], ParameterByRef = [false])]
-[ProtocolMember(IsRequired = true, IsProperty = false, IsStatic = false, Name = "StartChildWithOperation", Selector = "startChildWithOperation:description:", ReturnType = typeof(SentrySpan), ParameterType = [typeof(string), typeof(string)], ParameterByRef = [false, false])]
+[ProtocolMember(IsRequired = true, IsProperty = false, IsStatic = false, Name = "StartChildWithOperation", Selector = "startChildWithOperation:", ReturnType = typeof(ISentrySpan), ParameterType = [typeof(string)], ParameterByRef = [false])]
+[ProtocolMember(IsRequired = true, IsProperty = false, IsStatic = false, Name = "StartChildWithOperation", Selector = "startChildWithOperation:description:", ReturnType = typeof(ISentrySpan), ParameterType = [typeof(string), typeof(string)], ParameterByRef = [false, false])]
 [ProtocolMember(IsRequired = true, IsProperty = false, IsStatic = false, Name = "SetDataValue", Selector = "setDataValue:forKey:", ParameterType = [typeof(NSObject), typeof(string)], ParameterByRef = [false, false])]
 [ProtocolMember(IsRequired = true, IsProperty = false, IsStatic = false, Name = "RemoveDataForKey", Selector = "removeDataForKey:", ParameterType = [typeof(string)], ParameterByRef = [false])]
 [ProtocolMember(IsRequired = true, IsProperty = false, IsStatic = false, Name = "SetTagValue", Selector = "setTagValue:forKey:", ParameterType = [typeof(string), typeof(string)], ParameterByRef = [false, false])]
@@ -82,11 +82,11 @@ internal interface ISentrySpan : INativeObject, IDisposable, ISentrySerializable
 
     // @required -(id<SentrySpan> _Nonnull)startChildWithOperation:(NSString * _Nonnull)operation __attribute__((warn_unused_result("")));
     [RequiredMember, Export("startChildWithOperation:")]
-    SentrySpan StartChildWithOperation(string operation);
+    ISentrySpan StartChildWithOperation(string operation);
 
     // @required -(id<SentrySpan> _Nonnull)startChildWithOperation:(NSString * _Nonnull)operation description:(NSString * _Nullable)description __attribute__((warn_unused_result("")));
     [RequiredMember, Export("startChildWithOperation:description:")]
-    SentrySpan StartChildWithOperation(string operation, string description);
+    ISentrySpan StartChildWithOperation(string operation, string description);
 
     // @required -(void)setDataValue:(id _Nonnull)value forKey:(NSString * _Nonnull)key;
     [RequiredMember, Export("setDataValue:forKey:")]

@@ -1,4 +1,5 @@
 namespace Sentry.CocoaSdk {
+#if HOLLOW_REPEATS // repeats of classes built from ApiDefinition.cs, ApiDefinitions.objc.cs and SentryObjCMeasurementUnit.cs
         /// <summary>
         /// Registering under this exact Objective-C name ties the managed type to the native class
         /// of the same name; renaming either side breaks the binding at load time.
@@ -124,11 +125,44 @@ namespace Sentry.CocoaSdk {
 		}
 	}
 
+#endif
 	/// <summary>
 	/// Carries a log message and its optional format parameters to the native side.
 	/// </summary>
 	[global::Foundation.RegisterAttribute ("SentryObjCMessage", true)]
 	internal class SentryObjCMessage : global::Foundation.NSObject, global::Foundation.INSObjectFactory, global::ObjCRuntime.INativeObject {
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		static readonly global::ObjCRuntime.NativeHandle class_ptr = global::ObjCRuntime.Class.GetHandle ("SentryObjCMessage");
+
+		public override global::ObjCRuntime.NativeHandle ClassHandle { get { return class_ptr; } }
+
+		[global::Foundation.ExportAttribute ("init")]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public SentryObjCMessage () : base (global::Foundation.NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		protected SentryObjCMessage (global::Foundation.NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		protected internal SentryObjCMessage (global::ObjCRuntime.NativeHandle handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
 		// @property (copy) NSString * _Nonnull message;
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
 		public virtual string Message
@@ -138,6 +172,13 @@ namespace Sentry.CocoaSdk {
                     	[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     	[global::Foundation.ExportAttribute ("setMessage:")]
                     	set {
+                    		var nsvalue = global::CoreFoundation.CFString.CreateNative (value);
+                    		if (IsDirectBinding) {
+                    			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setMessage:"), nsvalue);
+                    		} else {
+                    			global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setMessage:"), nsvalue);
+                    		}
+                    		global::CoreFoundation.CFString.ReleaseNative (nsvalue);
                     	}
 		}
 
@@ -151,6 +192,13 @@ namespace Sentry.CocoaSdk {
                     	[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                     	[global::Foundation.ExportAttribute ("setParams:", global::ObjCRuntime.ArgumentSemantic.Strong)]
                     	set {
+                    		var nsa_value = value is null ? null : global::Foundation.NSArray.FromStrings (value);
+                    		if (IsDirectBinding) {
+                    			global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setParams:"), global::ObjCRuntime.NativeObjectExtensions.GetHandle (nsa_value));
+                    		} else {
+                    			global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setParams:"), global::ObjCRuntime.NativeObjectExtensions.GetHandle (nsa_value));
+                    		}
+                    		nsa_value?.Dispose ();
                     	}
 		}
 
@@ -160,6 +208,7 @@ namespace Sentry.CocoaSdk {
 		}
 	}
 
+#if HOLLOW_REPEATS // repeat of the class built from SentryObjCMechanism.cs
 	/// <summary>
 	/// Describes how an error was captured; every member is write-only and forwarded to the native
 	/// object.
@@ -252,11 +301,44 @@ namespace Sentry.CocoaSdk {
 		}
 	}
 
+#endif
 	/// <summary>
 	/// Groups the low-level crash sources; each field is nullable, so any subset may be present.
 	/// </summary>
 	[global::Foundation.RegisterAttribute ("SentryObjCMechanismContext", true)]
 	internal class SentryObjCMechanismContext : global::Foundation.NSObject, global::Foundation.INSObjectFactory, global::ObjCRuntime.INativeObject {
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		static readonly global::ObjCRuntime.NativeHandle class_ptr = global::ObjCRuntime.Class.GetHandle ("SentryObjCMechanismContext");
+
+		public override global::ObjCRuntime.NativeHandle ClassHandle { get { return class_ptr; } }
+
+		[global::Foundation.ExportAttribute ("init")]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public SentryObjCMechanismContext () : base (global::Foundation.NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		protected SentryObjCMechanismContext (global::Foundation.NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		protected internal SentryObjCMechanismContext (global::ObjCRuntime.NativeHandle handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
 		// @property (copy) SentryNSError * _Nullable error;
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
 		public virtual SentryObjCNSError Error
@@ -266,6 +348,12 @@ namespace Sentry.CocoaSdk {
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::Foundation.ExportAttribute ("setError:", global::ObjCRuntime.ArgumentSemantic.Strong)]
 			set {
+				if (IsDirectBinding) {
+					global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setError:"), global::ObjCRuntime.NativeObjectExtensions.GetHandle (value));
+				} else {
+					global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setError:"), global::ObjCRuntime.NativeObjectExtensions.GetHandle (value));
+				}
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -277,6 +365,12 @@ namespace Sentry.CocoaSdk {
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::Foundation.ExportAttribute ("setMachException:", global::ObjCRuntime.ArgumentSemantic.Strong)]
 			set {
+				if (IsDirectBinding) {
+					global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setMachException:"), global::ObjCRuntime.NativeObjectExtensions.GetHandle (value));
+				} else {
+					global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setMachException:"), global::ObjCRuntime.NativeObjectExtensions.GetHandle (value));
+				}
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -288,6 +382,12 @@ namespace Sentry.CocoaSdk {
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::Foundation.ExportAttribute ("setSignal:", global::ObjCRuntime.ArgumentSemantic.Strong)]
 			set {
+				if (IsDirectBinding) {
+					global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setSignal:"), global::ObjCRuntime.NativeObjectExtensions.GetHandle (value));
+				} else {
+					global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setSignal:"), global::ObjCRuntime.NativeObjectExtensions.GetHandle (value));
+				}
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
@@ -302,6 +402,38 @@ namespace Sentry.CocoaSdk {
 	/// </summary>
 	[global::Foundation.RegisterAttribute ("SentryObjCNSError", true)]
 	internal class SentryObjCNSError : global::Foundation.NSObject, global::Foundation.INSObjectFactory, global::ObjCRuntime.INativeObject {
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		static readonly global::ObjCRuntime.NativeHandle class_ptr = global::ObjCRuntime.Class.GetHandle ("SentryObjCNSError");
+
+		public override global::ObjCRuntime.NativeHandle ClassHandle { get { return class_ptr; } }
+
+		[global::Foundation.ExportAttribute ("init")]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public SentryObjCNSError () : base (global::Foundation.NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		protected SentryObjCNSError (global::Foundation.NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
+		protected internal SentryObjCNSError (global::ObjCRuntime.NativeHandle handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
 		// @property (copy) NSString * _Nonnull domain;
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
 		public virtual string Domain
@@ -310,6 +442,13 @@ namespace Sentry.CocoaSdk {
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::Foundation.ExportAttribute ("setDomain:")]
 			set {
+				var nsvalue = global::CoreFoundation.CFString.CreateNative (value);
+				if (IsDirectBinding) {
+					global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setDomain:"), nsvalue);
+				} else {
+					global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setDomain:"), nsvalue);
+				}
+				global::CoreFoundation.CFString.ReleaseNative (nsvalue);
 			}
 		}
 
@@ -322,6 +461,11 @@ namespace Sentry.CocoaSdk {
 			[global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::Foundation.ExportAttribute ("setCode:")]
 			set {
+				if (IsDirectBinding) {
+					global::ApiDefinition.Messaging.void_objc_msgSend_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setCode:"), value);
+				} else {
+					global::ApiDefinition.Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setCode:"), value);
+				}
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace ApiDefinition {
 	/// convention match. A wrong or missing type is not caught at compile or call time; it reads or
 	/// passes garbage instead.
 	/// </summary>
-	internal static class Messaging {
+	internal class Messaging {
 		/// <summary>
 		/// Full path to the Objective-C runtime library. Every entry point in this class binds
 		/// through this constant, so changing it moves all of them at once.
@@ -526,10 +526,44 @@ namespace ApiDefinition {
 		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
 		public static extern NativeHandle NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_UIntPtr_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, NativeHandle arg4, NativeHandle arg5, nuint /* NSUInteger = size_t */ arg6, NativeHandle arg7, NativeHandle arg8);
 
+		//
+		// Entry points the bindings call that were declared nowhere
+		//
+
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		public static extern byte /* bool */ bool_objc_msgSend_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		public static extern byte /* bool */ bool_objc_msgSendSuper_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		public static extern NativeHandle NativeHandle_objc_msgSend_IntPtr_NativeHandle (IntPtr receiver, IntPtr selector, IntPtr arg1, NativeHandle arg2);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		public static extern NativeHandle NativeHandle_objc_msgSendSuper_IntPtr_NativeHandle (IntPtr receiver, IntPtr selector, IntPtr arg1, NativeHandle arg2);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		public static extern NativeHandle NativeHandle_objc_msgSend_IntPtr_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, IntPtr arg1, NativeHandle arg2, NativeHandle arg3);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		public static extern NativeHandle NativeHandle_objc_msgSendSuper_IntPtr_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, IntPtr arg1, NativeHandle arg2, NativeHandle arg3);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		public static extern NativeHandle NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, NativeHandle arg4);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		public static extern NativeHandle NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, NativeHandle arg4);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		public static extern NativeHandle NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, NativeHandle arg4, NativeHandle arg5, NativeHandle arg6, NativeHandle arg7, NativeHandle arg8, NativeHandle arg9);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		public static extern NativeHandle NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, NativeHandle arg4, NativeHandle arg5, NativeHandle arg6, NativeHandle arg7, NativeHandle arg8, NativeHandle arg9);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		public static extern NativeHandle NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, NativeHandle arg4, NativeHandle arg5, NativeHandle arg6, NativeHandle arg7, NativeHandle arg8, NativeHandle arg9, NativeHandle arg10);
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		public static extern NativeHandle NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, NativeHandle arg1, NativeHandle arg2, NativeHandle arg3, NativeHandle arg4, NativeHandle arg5, NativeHandle arg6, NativeHandle arg7, NativeHandle arg8, NativeHandle arg9, NativeHandle arg10);
+
 		/// <summary>
 		/// Resolved once, when the class is first initialized, to the assembly that contains
 		/// Messaging.
 		/// </summary>
 		internal static Assembly this_assembly = typeof (Messaging).Assembly;
 	}
+}
+
+namespace ApiDefinitions {
+	// The same entry points under the plural name that half of the bindings call.
+	internal class Messaging : global::ApiDefinition.Messaging { }
 }

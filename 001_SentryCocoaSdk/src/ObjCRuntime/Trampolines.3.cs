@@ -12,7 +12,7 @@ namespace ObjCRuntime {
 	/// invoked from managed code through its Invoke method.
 	/// </summary>
 	[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-	static class Trampolines {
+	static partial class Trampolines {
 		internal sealed class NIDSentryOnCrashedLastRunCallback : TrampolineBlockBase {
 			/// <summary>
 			/// NoInlining keeps Invoke as its own method rather than letting it be folded into a
@@ -44,7 +44,7 @@ namespace ObjCRuntime {
 		internal sealed class NIDActionArity1V1 : TrampolineBlockBase {
 			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			unsafe void Invoke (SentryScope? obj) { }
+			unsafe void Invoke (SentryObjCScope? obj) { }
 		}
 		internal sealed class NIDActionArity1V4 : TrampolineBlockBase {
 			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
