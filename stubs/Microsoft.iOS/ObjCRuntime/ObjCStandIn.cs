@@ -52,7 +52,9 @@ namespace ObjCRuntime {
 		static long next = 0x10000;
 		static bool started;
 
+#pragma warning disable CA2255 // the stand-in hooks the imports before any part sends a message
 		[ModuleInitializer]
+#pragma warning restore CA2255
 		internal static void Init () => Start ();
 
 		/// <summary>Hooks the objc imports of every assembly to the native forwarder and registers the dispatcher.</summary>
