@@ -45,4 +45,35 @@ public class Part001JobsTests
         Assert.Equal("nav", ObjCStandIn.StringOf(init.Args[1]));
         Assert.Equal("moved", ObjCStandIn.StringOf(Sent("setMessage:", crumb.Handle).Args[0]));
     }
+
+    [Fact]
+    public void C3_TraceIdsTraceContextSpanAndTransactionContextReachTheRuntime()
+    {
+        ObjCStandIn.On("internal", _ => ObjCStandIn.NewObject("SentryObjCInternalApi"));
+        ObjCStandIn.On("toBaggage", _ => ObjCStandIn.NewObject("SentryBaggage"));
+        ObjCStandIn.On("operation", _ => ObjCStandIn.NewString("db.query"));
+        var traceId = new SentryObjCId("0123456789abcdef0123456789abcdef");
+        var spanId = new SentryObjCSpanId("0123456789abcdef");
+
+        SentryObjCSDK.Internal.SetTrace(traceId, spanId);
+        var context = new SentryTraceContext(new SentryId("0123456789abcdef0123456789abcdef"), new SentryOptions(ObjCStandIn.NewObject("SentryOptions")), "segment", null);
+        var baggage = context.ToBaggage();
+        var span = Runtime.GetNSObject<ISentrySpan>(ObjCStandIn.NewObject("SentrySpan"))!;
+        var operation = span.Operation;
+        span.Sampled = SentrySampleDecision.Yes;
+        var transaction = new SentryTransactionContext("checkout", "http", SentrySampleDecision.No);
+
+        Assert.Equal("0123456789abcdef0123456789abcdef", ObjCStandIn.StringOf(Sent("initWithUUIDString:", traceId.Handle).Args[0]));
+        Assert.Equal("0123456789abcdef", ObjCStandIn.StringOf(Sent("initWithValue:", spanId.Handle).Args[0]));
+        Assert.Equal(new IntPtr[] { traceId.Handle, spanId.Handle }, Assert.Single(ObjCStandIn.Calls("setTrace:spanId:")).Args);
+        var init = Sent("initWithTraceId:options:userSegment:replayId:", context.Handle);
+        Assert.Equal(new[] { "SentryId", "SentryOptions", "NSString", null }, init.Args.Select(ObjCStandIn.ClassOf));
+        Assert.Equal("segment", ObjCStandIn.StringOf(init.Args[2]));
+        Assert.Equal("SentryBaggage", ObjCStandIn.ClassOf(baggage.Handle));
+        Assert.Equal("db.query", operation);
+        Assert.Equal(2, (long)Sent("setSampled:", span.Handle).Args[0]);
+        var named = Sent("initWithName:operation:sampled:", transaction.Handle);
+        Assert.Equal(new[] { "checkout", "http" }, named.Args.Take(2).Select(ObjCStandIn.StringOf));
+        Assert.Equal(1, (long)named.Args[2]);
+    }
 }
