@@ -76,4 +76,32 @@ public class Part001JobsTests
         Assert.Equal(new[] { "checkout", "http" }, named.Args.Take(2).Select(ObjCStandIn.StringOf));
         Assert.Equal(1, (long)named.Args[2]);
     }
+
+    [Fact]
+    public void C4_ReplayOptionsSettersAndReplayCaptureReachTheRuntime()
+    {
+        ObjCStandIn.On("internal", _ => ObjCStandIn.NewObject("SentryObjCInternalApi"));
+        ObjCStandIn.On("replay", _ => ObjCStandIn.NewObject("SentryObjCInternalReplayApi"));
+        ObjCStandIn.On("capture", _ => 1);
+        ObjCStandIn.On("replayId", _ => ObjCStandIn.NewString("replay-7"));
+        var options = new SentryObjCReplayOptions();
+
+        options.MaskAllText = false;
+        options.Quality = (SentryObjCReplayQuality)2;
+        options.NetworkRequestHeaders = new[] { "X-Trace" };
+        options.MaskedViewClasses = new[] { new Class("UILabel") };
+        var replay = SentryObjCSDK.Internal.Replay;
+        var captured = replay.Capture();
+        var replayId = replay.ReplayId;
+
+        Assert.Equal(0, (byte)Sent("setMaskAllText:", options.Handle).Args[0]);
+        Assert.Equal(2, (long)Sent("setQuality:", options.Handle).Args[0]);
+        var headers = (IntPtr[])ObjCStandIn.ValueOf(Sent("setNetworkRequestHeaders:", options.Handle).Args[0])!;
+        Assert.Equal(new[] { "X-Trace" }, headers.Select(ObjCStandIn.StringOf));
+        var classes = (IntPtr[])ObjCStandIn.ValueOf(Sent("setMaskedViewClasses:", options.Handle).Args[0])!;
+        Assert.Equal(new[] { "UILabel" }, classes.Select(ObjCStandIn.ClassOf));
+        Assert.Equal("SentryObjCInternalReplayApi", Assert.Single(ObjCStandIn.Calls("capture")).ReceiverClass);
+        Assert.True(captured);
+        Assert.Equal("replay-7", replayId);
+    }
 }
