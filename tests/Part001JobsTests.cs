@@ -104,4 +104,38 @@ public class Part001JobsTests
         Assert.True(captured);
         Assert.Equal("replay-7", replayId);
     }
+
+    [Fact]
+    public void C5_InternalApisReachTheRuntimeAndReturnItsAnswers()
+    {
+        foreach (var (selector, cls) in new[] { ("internal", "SentryObjCInternalApi"), ("profiling", "SentryObjCInternalProfilingApi"), ("sdk", "SentryObjCInternalSdkApi"), ("serializer", "SentryObjCInternalSerializerApi"), ("debug", "SentryObjCInternalDebugApi") })
+            ObjCStandIn.On(selector, _ => ObjCStandIn.NewObject(cls));
+        var image = ObjCStandIn.NewObject("SentryObjCDebugMeta");
+        ObjCStandIn.On("startFor:", _ => 1234);
+        ObjCStandIn.On("versionString", _ => ObjCStandIn.NewString("8.0.0"));
+        ObjCStandIn.On("serializeScope:", _ => ObjCStandIn.NewObject("NSDictionary"));
+        ObjCStandIn.On("imagesForAddresses:", _ => ObjCStandIn.NewObject("NSArray", new[] { image }));
+        var api = SentryObjCSDK.Internal;
+        var traceId = new SentryObjCId();
+        var scope = new SentryObjCScope();
+        var address = Runtime.GetNSObject<NSNumber>(ObjCStandIn.NewObject("NSNumber", 4096L))!;
+
+        var started = api.Profiling.StartFor(traceId);
+        api.Sdk.SetName("sentry.dotnet", "5.0.0");
+        var version = api.Sdk.VersionString;
+        var serialized = api.Serializer.SerializeScope(scope);
+        var images = api.Debug.ImagesForAddresses(new[] { address });
+        api.IgnoreNextSignal(6);
+
+        Assert.Equal(1234UL, started);
+        Assert.Equal((IntPtr)traceId.Handle, Assert.Single(ObjCStandIn.Calls("startFor:")).Args[0]);
+        Assert.Equal(new[] { "sentry.dotnet", "5.0.0" }, Assert.Single(ObjCStandIn.Calls("setName:version:")).Args.Select(ObjCStandIn.StringOf));
+        Assert.Equal("8.0.0", version);
+        Assert.Equal((IntPtr)scope.Handle, Assert.Single(ObjCStandIn.Calls("serializeScope:")).Args[0]);
+        Assert.Equal("NSDictionary", ObjCStandIn.ClassOf(serialized.Handle));
+        var addresses = (IntPtr[])ObjCStandIn.ValueOf(Assert.Single(ObjCStandIn.Calls("imagesForAddresses:")).Args[0])!;
+        Assert.Equal(new IntPtr[] { address.Handle }, addresses);
+        Assert.Equal(image, (IntPtr)Assert.Single(images)!.Handle);
+        Assert.Equal(6, (int)Assert.Single(ObjCStandIn.Calls("ignoreNextSignal:")).Args[0]);
+    }
 }

@@ -100,8 +100,6 @@ namespace Foundation {
 
 	public partial class NSNumber : NSObject {
 		protected internal NSNumber (NativeHandle handle) : base (handle) { }
-		public static NSNumber FromObject (object value) => new NSNumber (ObjCStandIn.NewObject ("NSNumber", value));
-		public object? Value => ObjCStandIn.ValueOf (Handle);
 	}
 
 	public partial class NSDate : NSObject {
