@@ -138,4 +138,65 @@ public class Part001JobsTests
         Assert.Equal(image, (IntPtr)Assert.Single(images)!.Handle);
         Assert.Equal(6, (int)Assert.Single(ObjCStandIn.Calls("ignoreNextSignal:")).Args[0]);
     }
+
+    static string? Str(string selector, NSObject target, int arg = 0) => ObjCStandIn.StringOf(Sent(selector, target.Handle).Args[arg]);
+
+    [Fact]
+    public void C6_PayloadObjectsInitWithValuesAndSerialize()
+    {
+        ObjCStandIn.On("serialize", _ => ObjCStandIn.NewObject("NSDictionary"));
+        var geo = new SentryGeo { City = "Berlin" };
+        var request = new SentryRequest { Url = "https://example.invalid/a" };
+        var user = new SentryUser("u1") { Email = "a@example.invalid", Geo = geo };
+        var feedback = new SentryUserFeedback(new SentryId()) { Comments = "slow" };
+        var error = new SentryObjCNSError { Domain = "NSPOSIXErrorDomain", Code = 11 };
+        var context = new SentryObjCMechanismContext { Error = error };
+        var mechanism = new SentryObjCMechanism("signal") { Meta = context };
+        var message = new SentryObjCMessage { Message = "hello %s", Params = new[] { "world" } };
+        var attachment = new SentryObjCAttachment("/tmp/log.txt");
+        var frame = Runtime.GetNSObject<SentryObjCFrame>(ObjCStandIn.NewObject("SentryObjCFrame"))!;
+        var registers = Runtime.GetNSObject<NSDictionary<NSString, NSString>>(ObjCStandIn.NewObject("NSDictionary"))!;
+        var stacktrace = new SentryObjCStacktrace(new[] { frame }, registers);
+        var unit = new SentryObjCMeasurementUnit("byte");
+        var serialized = new NSObject?[] { geo.Serialize(), request.Serialize(), user.Serialize(), feedback.Serialize() };
+
+        Assert.Equal("Berlin", Str("setCity:", geo));
+        Assert.Equal("https://example.invalid/a", Str("setUrl:", request));
+        Assert.Equal("u1", Str("initWithUserId:", user));
+        Assert.Equal("a@example.invalid", Str("setEmail:", user));
+        Assert.Equal((IntPtr)geo.Handle, Sent("setGeo:", user.Handle).Args[0]);
+        Assert.Equal("slow", Str("setComments:", feedback));
+        Assert.Equal("NSPOSIXErrorDomain", Str("setDomain:", error));
+        Assert.Equal(11, (long)Sent("setCode:", error.Handle).Args[0]);
+        Assert.Equal((IntPtr)error.Handle, Sent("setError:", context.Handle).Args[0]);
+        Assert.Equal("signal", Str("initWithType:", mechanism));
+        Assert.Equal((IntPtr)context.Handle, Sent("setMeta:", mechanism.Handle).Args[0]);
+        Assert.Equal("hello %s", Str("setMessage:", message));
+        var parameters = (IntPtr[])ObjCStandIn.ValueOf(Sent("setParams:", message.Handle).Args[0])!;
+        Assert.Equal(new[] { "world" }, parameters.Select(ObjCStandIn.StringOf));
+        Assert.Equal("/tmp/log.txt", Str("initWithPath:", attachment));
+        var frames = Sent("initWithFrames:registers:", stacktrace.Handle).Args;
+        Assert.Equal(new IntPtr[] { frame.Handle }, (IntPtr[])ObjCStandIn.ValueOf(frames[0])!);
+        Assert.Equal((IntPtr)registers.Handle, frames[1]);
+        Assert.Equal("byte", Str("initWithUnit:", unit));
+        Assert.Equal(new[] { geo.Handle, request.Handle, user.Handle, feedback.Handle }, ObjCStandIn.Calls("serialize").Select(c => (NativeHandle)c.Receiver));
+        Assert.All(serialized, d => Assert.Equal("NSDictionary", ObjCStandIn.ClassOf(d!.Handle)));
+    }
+
+    [Fact]
+    public void C6_NullWhereABindingChecksThrowsBeforeTheSend()
+    {
+        var user = new SentryUser();
+        var options = (SentryObjCOptions)null!;
+
+        Assert.Throws<ArgumentNullException>(() => new SentryUser(null!));
+        Assert.Throws<ArgumentNullException>(() => user.Segment = null!);
+        Assert.Throws<ArgumentNullException>(() => SentryObjCSDK.StartWithOptions(options));
+        Assert.Throws<ArgumentNullException>(() => new SentryObjCStacktrace(null!, null!));
+
+        Assert.Empty(ObjCStandIn.Calls("initWithUserId:"));
+        Assert.Empty(ObjCStandIn.Calls("setSegment:"));
+        Assert.Empty(ObjCStandIn.Calls("startWithOptions:"));
+        Assert.Empty(ObjCStandIn.Calls("initWithFrames:registers:"));
+    }
 }
