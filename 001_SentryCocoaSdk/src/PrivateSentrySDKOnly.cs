@@ -1,3 +1,4 @@
+using System;
 using ObjCRuntime;
 using Foundation;
 using UIKit;

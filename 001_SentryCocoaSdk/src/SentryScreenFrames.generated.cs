@@ -4,8 +4,6 @@ using CoreGraphics;
 using Foundation;
 using ObjCRuntime;
 using Sentry;
-using Sentry.CoreGraphics;
-using Sentry.Foundation;
 using UIKit;
 
 namespace Sentry.CocoaSdk {
