@@ -1,5 +1,5 @@
 /* Stands in for the Objective-C runtime library (libobjc): its message-send entry points
- * (objc_msgSend, objc_msgSendSuper) and name lookups (sel_registerName, sel_getUid,
+ * (objc_msgSend, objc_msgSendSuper and their _stret forms) and name lookups (sel_registerName, sel_getUid,
  * objc_getClass). Nothing is done here: receiver, selector and integer/pointer arguments
  * are handed to a managed dispatcher that the stand-in registers at start. */
 #include <stdint.h>
@@ -30,3 +30,20 @@ intptr_t objc_msgSendSuper (intptr_t receiver, intptr_t selector, OBJCSTUB_ARGS)
 intptr_t sel_registerName (const char *name) { return namer ? namer (0, name) : 0; }
 intptr_t sel_getUid (const char *name) { return namer ? namer (0, name) : 0; }
 intptr_t objc_getClass (const char *name) { return namer ? namer (1, name) : 0; }
+
+/* The _stret forms take the address of the result first; a pointer-sized result is written there. */
+void objc_msgSend_stret (intptr_t *result, intptr_t receiver, intptr_t selector, OBJCSTUB_ARGS)
+{
+	intptr_t args[12] = { a0, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11 };
+	intptr_t value = dispatcher ? dispatcher (0, receiver, selector, args, 12) : 0;
+	if (result)
+		*result = value;
+}
+
+void objc_msgSendSuper_stret (intptr_t *result, intptr_t receiver, intptr_t selector, OBJCSTUB_ARGS)
+{
+	intptr_t args[12] = { a0, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11 };
+	intptr_t value = dispatcher ? dispatcher (1, receiver, selector, args, 12) : 0;
+	if (result)
+		*result = value;
+}
