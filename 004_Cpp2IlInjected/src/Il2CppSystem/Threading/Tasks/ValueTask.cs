@@ -139,7 +139,7 @@ namespace Il2CppSystem.Threading.Tasks
 
         [CallerCount(0)]
         [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 316203, XrefRangeEnd = 316206)]
-        public override unsafe String ToString()
+        public override unsafe string ToString()
         {
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
