@@ -22,15 +22,6 @@ namespace Il2CppInterop.Runtime
 
 namespace Il2CppSystem.Collections
 {
-    public partial class IEnumerable : Il2CppObjectBase
-    {
-        static IEnumerable() => Il2CppClassPointerStore<IEnumerable>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections", "IEnumerable");
-
-        public IEnumerable(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
     public partial class IEnumerator : Il2CppObjectBase
     {
         static IEnumerator() => Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections", "IEnumerator");
@@ -72,24 +63,6 @@ namespace Il2CppSystem.Collections
         static IComparer() => Il2CppClassPointerStore<IComparer>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections", "IComparer");
 
         public IComparer(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public partial class IDictionary : Il2CppObjectBase
-    {
-        static IDictionary() => Il2CppClassPointerStore<IDictionary>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections", "IDictionary");
-
-        public IDictionary(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public partial class IList : Il2CppObjectBase
-    {
-        static IList() => Il2CppClassPointerStore<IList>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections", "IList");
-
-        public IList(IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -147,24 +120,6 @@ namespace Il2CppSystem.Collections.Generic
         static IComparer() => Il2CppClassPointerStore<IComparer<T>>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections.Generic", "IComparer`1", Il2CppClassPointerStore<T>.NativeClassPtr);
 
         public IComparer(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public partial class IList<T> : Il2CppObjectBase
-    {
-        static IList() => Il2CppClassPointerStore<IList<T>>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections.Generic", "IList`1", Il2CppClassPointerStore<T>.NativeClassPtr);
-
-        public IList(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public partial class IDictionary<TKey, TValue> : Il2CppObjectBase
-    {
-        static IDictionary() => Il2CppClassPointerStore<IDictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections.Generic", "IDictionary`2", Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr);
-
-        public IDictionary(IntPtr pointer) : base(pointer)
         {
         }
     }
