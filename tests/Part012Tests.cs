@@ -18,8 +18,9 @@ public class Part012Tests
 
     private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
-    private static IntPtr[] Elements(IntPtr array)
+    private static IntPtr[]? Elements(IntPtr array)
     {
+        if (array == IntPtr.Zero) return null;
         var ranges = new Il2CppReferenceArray<UnicodeRange>(array);
         return Enumerable.Range(0, ranges.Length).Select(i => ranges[i].Pointer).ToArray();
     }
@@ -49,13 +50,14 @@ public class Part012Tests
     }
 
     // I8: settings built from a range, then allowing one range and an array of ranges, hand the
-    // runtime the ranges UnicodeRanges returned; the allowed code points come back as a sequence.
+    // runtime the ranges UnicodeRanges returned (a null array goes as an empty one); the allowed
+    // code points come back as a sequence.
     [Fact]
     public void SettingsAllowRangesAndListCodePoints()
     {
         Il2CppRuntime.Reset();
         IntPtr all = New<UnicodeRange>(), latin = New<UnicodeRange>(), points = New<Il2CppSystem.Collections.Generic.IEnumerable<int>>();
-        var received = new List<IntPtr[]>();
+        var received = new List<IntPtr[]?>();
         Il2CppRuntime.On(Ranges, 100663351, c => all);
         Il2CppRuntime.On(Ranges, 100663353, c => latin);
         Il2CppRuntime.On(Settings, 100663413, c => { received.Add(Elements(c.Arg(0))); return IntPtr.Zero; });
@@ -66,9 +68,10 @@ public class Part012Tests
         var settings = new TextEncoderSettings(UnicodeRanges.BasicLatin);
         settings.AllowRange(UnicodeRanges.All);
         settings.AllowRanges(new Il2CppReferenceArray<UnicodeRange>(new[] { UnicodeRanges.BasicLatin, UnicodeRanges.All }));
+        settings.AllowRanges(null);
 
         Assert.Equal(points, settings.GetAllowedCodePoints().Pointer);
-        Assert.Equal(new[] { new[] { latin }, new[] { all }, new[] { latin, all } }, received);
+        Assert.Equal(new[] { new[] { latin }, new[] { all }, new[] { latin, all }, new IntPtr[0] }, received);
         Assert.All(Il2CppRuntime.Log.Where(c => c.Class == Settings), c => Assert.Equal(settings.Pointer, c.Obj));
         Assert.All(Il2CppRuntime.Log.Where(c => c.Class == Ranges), c => Assert.Equal(IntPtr.Zero, c.Obj));
     }
