@@ -219,27 +219,27 @@ namespace Il2CppSystem.IO
         {
         }
 
-        public virtual int ReadByte() => InvokeVirtual<int>(NativeMethodInfoPtr_ReadByte_Public_Virtual_New_Int32_0);
+        public unsafe virtual int ReadByte() => *(int*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_ReadByte_Public_Virtual_New_Int32_0));
 
-        public virtual bool CanRead => InvokeVirtual<bool>(NativeMethodInfoPtr_get_CanRead_Public_Abstract_Virtual_New_Boolean_0);
+        public unsafe virtual bool CanRead => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_CanRead_Public_Abstract_Virtual_New_Boolean_0));
 
-        public virtual bool CanSeek => InvokeVirtual<bool>(NativeMethodInfoPtr_get_CanSeek_Public_Abstract_Virtual_New_Boolean_0);
+        public unsafe virtual bool CanSeek => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_CanSeek_Public_Abstract_Virtual_New_Boolean_0));
 
-        public virtual bool CanWrite => InvokeVirtual<bool>(NativeMethodInfoPtr_get_CanWrite_Public_Abstract_Virtual_New_Boolean_0);
+        public unsafe virtual bool CanWrite => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_CanWrite_Public_Abstract_Virtual_New_Boolean_0));
 
-        public virtual long Length => InvokeVirtual<long>(NativeMethodInfoPtr_get_Length_Public_Abstract_Virtual_New_Int64_0);
+        public unsafe virtual long Length => *(long*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_Length_Public_Abstract_Virtual_New_Int64_0));
 
-        public virtual long Position => InvokeVirtual<long>(NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_Int64_0);
+        public unsafe virtual long Position => *(long*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_Int64_0));
 
-        public virtual void Flush() => InvokeVirtual<byte>(NativeMethodInfoPtr_Flush_Public_Abstract_Virtual_New_Void_0);
+        public virtual void Flush() => InvokeVirtual(NativeMethodInfoPtr_Flush_Public_Abstract_Virtual_New_Void_0);
 
-        // A call without arguments through the object's own class; the boxed result is read as T.
-        private unsafe T InvokeVirtual<T>(IntPtr method) where T : unmanaged
+        // A call without arguments through the object's own class; returns the (boxed) result.
+        private unsafe IntPtr InvokeVirtual(IntPtr method)
         {
             IntPtr exc = IntPtr.Zero;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(T*)IL2CPP.il2cpp_object_unbox(result);
+            return result;
         }
     }
 }
