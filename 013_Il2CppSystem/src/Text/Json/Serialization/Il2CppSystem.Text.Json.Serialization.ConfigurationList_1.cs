@@ -175,6 +175,20 @@ namespace Il2CppSystem.Text.Json.Serialization
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
         }
 
+        [CallerCount(0)]
+        public virtual unsafe void ValidateAddedValue(TItem item)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint argument = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)item);
+            // Dispatched virtually, so a subclass's validation runs.
+            IL2CPP.il2cpp_runtime_invoke(
+                IL2CPP.il2cpp_object_get_virtual_method(
+                    IL2CPP.Il2CppObjectBaseToPtr(this),
+                    NativeMethodInfoPtr_ValidateAddedValue_Protected_Virtual_New_Void_TItem_0),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&argument), out var ___exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
+        }
+
         public virtual unsafe int Count
         {
             [CallerCount(44)]

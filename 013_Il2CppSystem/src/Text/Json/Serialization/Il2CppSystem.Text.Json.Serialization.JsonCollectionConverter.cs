@@ -27,6 +27,36 @@ namespace Il2CppSystem.Text.Json.Serialization
             NativeMethodInfoPtr_OnTryWrite_Internal_Virtual_Boolean_Utf8JsonWriter_TCollection_JsonSerializerOptions_byref_WriteStack_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<JsonCollectionConverter<TCollection, TElement>>.NativeClassPtr, 100664571);
             NativeMethodInfoPtr_OnWriteResume_Protected_Abstract_Virtual_New_Boolean_Utf8JsonWriter_TCollection_JsonSerializerOptions_byref_WriteStack_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<JsonCollectionConverter<TCollection, TElement>>.NativeClassPtr, 100664572);
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<JsonCollectionConverter<TCollection, TElement>>.NativeClassPtr, 100664573);
+            // CreateCollection has no token in this dump; it is found by name and signature.
+            NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<JsonCollectionConverter<TCollection, TElement>>.NativeClassPtr, false, "CreateCollection", "System.Void", "System.Text.Json.Utf8JsonReader&", "System.Text.Json.ReadStack&", "System.Text.Json.JsonSerializerOptions");
+        }
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0;
+
+        public virtual unsafe bool OnWriteResume(Il2CppSystem.Text.Json.Utf8JsonWriter writer, TCollection value, Il2CppSystem.Text.Json.JsonSerializerOptions options, ref Il2CppSystem.Text.Json.WriteStack state)
+        {
+            var _thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __params = stackalloc System.IntPtr[4];
+            __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
+            __params[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
+            __params[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+            __params[3] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
+            // Abstract natively, so the concrete converter's method is found through the virtual table.
+            var ___0___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWriteResume_Protected_Abstract_Virtual_New_Boolean_Utf8JsonWriter_TCollection_JsonSerializerOptions_byref_WriteStack_0), _thisPtr, (void**)__params, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___0___retval);
+        }
+
+        public virtual unsafe void CreateCollection(ref Il2CppSystem.Text.Json.Utf8JsonReader reader, ref Il2CppSystem.Text.Json.ReadStack state, Il2CppSystem.Text.Json.JsonSerializerOptions options)
+        {
+            var _thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var __params = stackalloc System.IntPtr[3];
+            // The by-ref structs are passed as pointers to their boxed data.
+            __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
+            __params[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
+            __params[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0), _thisPtr, (void**)__params, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public override System.Boolean SupportsCreateObjectDelegate
@@ -76,7 +106,7 @@ namespace Il2CppSystem.Text.Json.Serialization
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(3), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1259013, RefRangeEnd = 1259016, XrefRangeStart = 1259011, XrefRangeEnd = 1259013, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public static Il2CppSystem.Text.Json.Serialization.JsonConverter<TElement> GetElementConverter(ref Il2CppSystem.Text.Json.Serialization.WriteStack state)
+        public static Il2CppSystem.Text.Json.Serialization.JsonConverter<TElement> GetElementConverter(ref Il2CppSystem.Text.Json.WriteStack state)
         {
             // One slot, for the single byref argument.
             var __params = stackalloc System.IntPtr[1];

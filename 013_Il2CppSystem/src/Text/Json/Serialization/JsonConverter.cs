@@ -30,6 +30,7 @@ public class JsonConverter<T> : JsonConverter
 	private static readonly nint NativeMethodInfoPtr_get_Type_Public_Virtual_Final_get_Type_0;
 	private static readonly nint NativeMethodInfoPtr_VerifyWrite_Internal_Void_Int32_Utf8JsonWriter_0;
 	private static readonly nint NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_Void_Utf8JsonWriter_T_JsonSerializerOptions_0;
+	private static readonly nint NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_T_byref_Utf8JsonReader_Type_JsonSerializerOptions_0;
 	private static readonly nint NativeMethodInfoPtr_WriteAsPropertyName_Public_Virtual_New_Void_Utf8JsonWriter_T_JsonSerializerOptions_0;
 	private static readonly nint NativeMethodInfoPtr_WriteAsPropertyNameCore_Internal_Virtual_New_Void_Utf8JsonWriter_T_JsonSerializerOptions_Boolean_0;
 	private static readonly nint NativeMethodInfoPtr_GetFallbackConverterForPropertyNameSerialization_Private_JsonConverter_1_T_JsonSerializerOptions_0;
@@ -274,6 +275,33 @@ public class JsonConverter<T> : JsonConverter
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	public unsafe virtual void Write(Utf8JsonWriter writer, T value, JsonSerializerOptions options)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exception = 0;
+		nint* ptr = stackalloc nint[3];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
+		// Abstract natively, so the concrete converter's Write is found through the virtual table.
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_Void_Utf8JsonWriter_T_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe virtual T Read(ref Utf8JsonReader reader, Il2CppSystem.Type typeToConvert, JsonSerializerOptions options)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exception = 0;
+		nint* ptr = stackalloc nint[3];
+		// The by-ref reader is passed as a pointer to the boxed struct's data.
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(typeToConvert);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_T_byref_Utf8JsonReader_Type_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return Il2CppObjectPool.Get<T>(intPtr);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1259325, XrefRangeEnd = 1259330, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe JsonConverter<T> GetFallbackConverterForPropertyNameSerialization(JsonSerializerOptions options)
@@ -330,6 +358,8 @@ public class JsonConverter<T> : JsonConverter
 		JsonConverter<T>.NativeMethodInfoPtr_WriteAsPropertyNameCore_Internal_Virtual_New_Void_Utf8JsonWriter_T_JsonSerializerOptions_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JsonConverter<T>>.NativeClassPtr, 100664669);
 		JsonConverter<T>.NativeMethodInfoPtr_GetFallbackConverterForPropertyNameSerialization_Private_JsonConverter_1_T_JsonSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JsonConverter<T>>.NativeClassPtr, 100664670);
 		JsonConverter<T>.NativeMethodInfoPtr_WriteNumberWithCustomHandling_Internal_Virtual_New_Void_Utf8JsonWriter_T_JsonNumberHandling_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JsonConverter<T>>.NativeClassPtr, 100664671);
+		// Read has no token in this dump; it is found by name and signature.
+		JsonConverter<T>.NativeMethodInfoPtr_Read_Public_Abstract_Virtual_New_T_byref_Utf8JsonReader_Type_JsonSerializerOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverter<T>>.NativeClassPtr, false, "Read", "T", "System.Text.Json.Utf8JsonReader&", "System.Type", "System.Text.Json.JsonSerializerOptions");
 	}
 
 	/// <summary>

@@ -1,3 +1,4 @@
+using System;
 namespace Il2CppSystem.Text.Json.Serialization.Converters;
 
 public sealed class LargeObjectWithParameterizedConstructorConverterWithReflection<T> : Il2CppSystem.Text.Json.Serialization.Converters.LargeObjectWithParameterizedConstructorConverter<T>

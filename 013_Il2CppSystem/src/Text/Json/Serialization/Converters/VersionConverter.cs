@@ -4,7 +4,7 @@ using System;
 
 namespace Il2CppSystem.Text.Json.Serialization.Converters;
 
-public sealed class VersionConverter : Il2CppSystem.Text.Json.Serialization.JsonPrimitiveConverter<Il2CppSystem.Version>
+public sealed class VersionConverter : Il2CppSystem.Text.Json.Serialization.Converters.JsonPrimitiveConverter<Il2CppSystem.Version>
 {
     static VersionConverter()
     {

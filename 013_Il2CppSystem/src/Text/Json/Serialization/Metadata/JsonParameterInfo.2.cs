@@ -43,11 +43,11 @@ IL2CPP.il2cpp_runtime_invoke(JsonParameterInfo<T>.NativeMethodInfoPtr__ctor_Publ
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe Il2CppSystem.Text.Json.Serialization.Metadata.JsonPropertyInfo<T> _MatchingProperty_k__BackingField
+    public unsafe Il2CppSystem.Text.Json.JsonPropertyInfo<T> _MatchingProperty_k__BackingField
     {
         get
         {
-            return *(System.IntPtr*)((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonParameterInfo<T>.NativeFieldInfoPtr__MatchingProperty_k__BackingField)) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.Metadata.JsonPropertyInfo<T>>(*(System.IntPtr*)((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonParameterInfo<T>.NativeFieldInfoPtr__MatchingProperty_k__BackingField)));
+            return *(System.IntPtr*)((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonParameterInfo<T>.NativeFieldInfoPtr__MatchingProperty_k__BackingField)) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Text.Json.JsonPropertyInfo<T>>(*(System.IntPtr*)((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonParameterInfo<T>.NativeFieldInfoPtr__MatchingProperty_k__BackingField)));
         }
         set
         {

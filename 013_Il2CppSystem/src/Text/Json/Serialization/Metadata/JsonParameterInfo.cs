@@ -170,11 +170,11 @@ IL2CPP.il2cpp_runtime_invoke(JsonParameterInfo.NativeMethodInfoPtr__ctor_Public_
         }
     }
 
-    public unsafe Il2CppSystem.Text.Json.Serialization.Metadata.JsonPropertyInfo _MatchingProperty_k__BackingField
+    public unsafe Il2CppSystem.Text.Json.JsonPropertyInfo _MatchingProperty_k__BackingField
     {
         get
         {
-            return *(System.IntPtr*)((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonParameterInfo.NativeFieldInfoPtr__MatchingProperty_k__BackingField)) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.Metadata.JsonPropertyInfo>(*(System.IntPtr*)((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonParameterInfo.NativeFieldInfoPtr__MatchingProperty_k__BackingField)));
+            return *(System.IntPtr*)((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonParameterInfo.NativeFieldInfoPtr__MatchingProperty_k__BackingField)) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Text.Json.JsonPropertyInfo>(*(System.IntPtr*)((System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JsonParameterInfo.NativeFieldInfoPtr__MatchingProperty_k__BackingField)));
         }
         set
         {

@@ -19,6 +19,18 @@ public static class JsonTypeInfoResolver
 
     private static readonly nint NativeMethodInfoPtr_IsCompatibleWithOptions_Internal_Static_Boolean_IJsonTypeInfoResolver_JsonSerializerOptions_0;
 
+    static JsonTypeInfoResolver()
+    {
+        // A static class cannot be a type argument, so its class pointer is kept in a local rather
+        // than in Il2CppClassPointerStore. No tokens are known for it; members are found by name.
+        nint klass = IL2CPP.GetIl2CppClass("Sentry.System.Text.Json.dll", "System.Text.Json.Serialization.Metadata", "JsonTypeInfoResolver");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr__Empty_k__BackingField = IL2CPP.GetIl2CppField(klass, "<Empty>k__BackingField");
+        NativeMethodInfoPtr_Combine_Public_Static_IJsonTypeInfoResolver_Il2CppReferenceArray_1_IJsonTypeInfoResolver_0 = IL2CPP.GetIl2CppMethod(klass, false, "Combine", "System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver", "System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver[]");
+        NativeMethodInfoPtr_get_Empty_Internal_Static_get_IJsonTypeInfoResolver_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Empty", "System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver");
+        NativeMethodInfoPtr_IsCompatibleWithOptions_Internal_Static_Boolean_IJsonTypeInfoResolver_JsonSerializerOptions_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsCompatibleWithOptions", "System.Boolean", "System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver", "System.Text.Json.JsonSerializerOptions");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1260969, XrefRangeEnd = 1260998, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe IJsonTypeInfoResolver Combine([Optional] Il2CppReferenceArray<IJsonTypeInfoResolver> resolvers)
