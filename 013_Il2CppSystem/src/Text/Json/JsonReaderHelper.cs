@@ -61,6 +61,33 @@ public static class JsonReaderHelper
 
     private static readonly nint NativeMethodInfoPtr_LocateFirstFoundByte_Private_Static_Int32_UInt64_0;
 
+    static JsonReaderHelper()
+    {
+        // A static class cannot be a type argument, so its class pointer is kept in a local rather
+        // than in Il2CppClassPointerStore. No tokens are known for it; members are found by name.
+        nint klass = IL2CPP.GetIl2CppClass("Sentry.System.Text.Json.dll", "System.Text.Json", "JsonReaderHelper");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeFieldInfoPtr_s_utf8Encoding = IL2CPP.GetIl2CppField(klass, "s_utf8Encoding");
+        NativeMethodInfoPtr_ContainsSpecialCharacters_Public_Static_Boolean_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethod(klass, false, "ContainsSpecialCharacters", "System.Boolean", "System.ReadOnlySpan`1[System.Char]");
+        NativeMethodInfoPtr_CountNewLines_Public_Static_ValueTuple_2_Int32_Int32_ReadOnlySpan_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "CountNewLines", "System.ValueTuple`2[System.Int32,System.Int32]", "System.ReadOnlySpan`1[System.Byte]");
+        NativeMethodInfoPtr_ToValueKind_Internal_Static_JsonValueKind_JsonTokenType_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToValueKind", "System.Text.Json.JsonValueKind", "System.Text.Json.JsonTokenType");
+        NativeMethodInfoPtr_IsTokenTypePrimitive_Public_Static_Boolean_JsonTokenType_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsTokenTypePrimitive", "System.Boolean", "System.Text.Json.JsonTokenType");
+        NativeMethodInfoPtr_IsHexDigit_Public_Static_Boolean_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "IsHexDigit", "System.Boolean", "System.Byte");
+        NativeMethodInfoPtr_TryGetEscapedDateTimeOffset_Public_Static_Boolean_ReadOnlySpan_1_Byte_byref_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryGetEscapedDateTimeOffset", "System.Boolean", "System.ReadOnlySpan`1[System.Byte]", "System.DateTimeOffset&");
+        NativeMethodInfoPtr_GetUnescapedString_Public_Static_String_ReadOnlySpan_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetUnescapedString", "System.String", "System.ReadOnlySpan`1[System.Byte]");
+        NativeMethodInfoPtr_TranscodeHelper_Public_Static_String_ReadOnlySpan_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "TranscodeHelper", "System.String", "System.ReadOnlySpan`1[System.Byte]");
+        NativeMethodInfoPtr_GetUtf8ByteCount_Internal_Static_Int32_ReadOnlySpan_1_Char_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetUtf8ByteCount", "System.Int32", "System.ReadOnlySpan`1[System.Char]");
+        NativeMethodInfoPtr_GetUtf8FromText_Internal_Static_Int32_ReadOnlySpan_1_Char_Span_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetUtf8FromText", "System.Int32", "System.ReadOnlySpan`1[System.Char]", "System.Span`1[System.Byte]");
+        NativeMethodInfoPtr_GetTextFromUtf8_Internal_Static_String_ReadOnlySpan_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTextFromUtf8", "System.String", "System.ReadOnlySpan`1[System.Byte]");
+        NativeMethodInfoPtr_Unescape_Internal_Static_Void_ReadOnlySpan_1_Byte_Span_1_Byte_byref_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "Unescape", "System.Void", "System.ReadOnlySpan`1[System.Byte]", "System.Span`1[System.Byte]", "System.Int32&");
+        NativeMethodInfoPtr_Unescape_Internal_Static_Void_ReadOnlySpan_1_Byte_Span_1_Byte_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "Unescape", "System.Void", "System.ReadOnlySpan`1[System.Byte]", "System.Span`1[System.Byte]", "System.Int32", "System.Int32&");
+        NativeMethodInfoPtr_TryUnescape_Private_Static_Boolean_ReadOnlySpan_1_Byte_Span_1_Byte_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryUnescape", "System.Boolean", "System.ReadOnlySpan`1[System.Byte]", "System.Span`1[System.Byte]", "System.Int32", "System.Int32&");
+        NativeMethodInfoPtr_TryEncodeToUtf8Bytes_Private_Static_Boolean_UInt32_Span_1_Byte_byref_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "TryEncodeToUtf8Bytes", "System.Boolean", "System.UInt32", "System.Span`1[System.Byte]", "System.Int32&");
+        NativeMethodInfoPtr_IndexOfQuoteOrAnyControlOrBackSlash_Public_Static_Int32_ReadOnlySpan_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "IndexOfQuoteOrAnyControlOrBackSlash", "System.Int32", "System.ReadOnlySpan`1[System.Byte]");
+        NativeMethodInfoPtr_LocateFirstFoundByte_Private_Static_Int32_Vector_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "LocateFirstFoundByte", "System.Int32", "System.Numerics.Vector`1[System.Byte]");
+        NativeMethodInfoPtr_LocateFirstFoundByte_Private_Static_Int32_UInt64_0 = IL2CPP.GetIl2CppMethod(klass, false, "LocateFirstFoundByte", "System.Int32", "System.UInt64");
+    }
+
     //
     // Static Methods
     //
