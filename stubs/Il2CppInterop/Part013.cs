@@ -1,6 +1,6 @@
 // Stands in for the game's mscorlib types that the Text.Json proxies (part 013) use and that
 // neither the core stand-in nor the other parts define: Numerics.Vector<T>, a value type the
-// reader helper receives by value; plus two namespaces the proxies import.
+// reader helper receives by value; plus a namespace the proxies import.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -20,6 +20,5 @@ namespace Il2CppSystem.Numerics
     }
 }
 
-// Namespaces that part 013 imports and takes nothing from.
+// A namespace that part 013 imports and takes nothing from.
 namespace Il2CppSystem.Runtime.Versioning { internal static class Part013NamespacePlaceholder { } }
-namespace Il2CppSystem.Runtime.ConstrainedExecution { internal static class Part013NamespacePlaceholder { } }

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.StandIn;
+using Il2CppSystem.Text.Json;
+using Il2CppSystem.Text.Json.Nodes;
+using Il2CppSystem.Text.Json.Serialization;
+using Il2CppSystem.Text.Json.Serialization.Converters;
+using Il2CppSystem.Text.Json.Serialization.Metadata;
+using Xunit;
+
+namespace Tests;
+
+// Part 013 (Text.Json proxies) driven as a host would, against the IL2CPP stand-in.
+public unsafe class Part013Tests
+{
+    private const string Json = "System.Text.Json.";
+
+    // A native object of the proxy's class, as the game would hand one out.
+    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+
+    private static Il2CppSystem.Nullable<JsonNodeOptions> NoOptions() => new(new JsonNodeOptions());
+
+    // The argument slots live on the caller's stack, so a handler copies what a test asserts on:
+    // the receiver, then the first argCount slots.
+    private static readonly Dictionary<long, IntPtr[]> Seen = new();
+
+    private static void Record(string cls, long token, int argCount, Il2CppHandler? answer = null)
+        => Il2CppRuntime.On(cls, token, c =>
+        {
+            Seen[token] = new[] { c.Obj }.Concat(Enumerable.Range(0, argCount).Select(c.Arg)).ToArray();
+            return answer?.Invoke(c) ?? IntPtr.Zero;
+        });
+
+    // I9: build a tree (object holding an array built over a document's root), query it, write it out.
+    [Fact]
+    public void I9_BuildsAndReadsAJsonTree()
+    {
+        Il2CppRuntime.Reset();
+        Seen.Clear();
+        var doc = new JsonDocument(New<JsonDocument>());
+        var writer = new Utf8JsonWriter(New<Utf8JsonWriter>());
+        var root = New<JsonElement>();
+        Il2CppRuntime.On(Json + "JsonDocument", 100663673, c => root);
+        var properties = new Dictionary<string, IntPtr>();
+        Il2CppRuntime.On(Json + "Nodes.JsonObject", 100664457, c => { properties[c.String(0)!] = c.Arg(1); return IntPtr.Zero; });
+        Il2CppRuntime.On(Json + "Nodes.JsonObject", 100664460, c => Il2CppRuntime.Box(properties.ContainsKey(c.String(0)!)));
+        Il2CppRuntime.On(Json + "Nodes.JsonObject", 100664462, c => Il2CppRuntime.Box(properties.Remove(c.String(0)!)));
+        var items = new List<IntPtr>();
+        Il2CppRuntime.On(Json + "Nodes.JsonArray", 100664421, c => { items.Add(c.Arg(0)); return IntPtr.Zero; });
+        Il2CppRuntime.On(Json + "Nodes.JsonArray", 100664424, c => Il2CppRuntime.Box(items.IndexOf(c.Arg(0))));
+        Il2CppRuntime.On(Json + "Nodes.JsonNode", 100664436, c => c.Obj);
+        Il2CppRuntime.On(Json + "Nodes.JsonNode", 100664444, c => IL2CPP.ManagedStringToIl2Cpp("{\"items\":[{}]}"));
+        Record(Json + "Nodes.JsonArray", 100664413, 1);
+        Record(Json + "Nodes.JsonObject", 100664453, 2);
+        Record(Json + "JsonDocument", 100663676, 1);
+        Record(Json + "JsonDocument", 100663675, 0);
+
+        var tree = new JsonObject(NoOptions());
+        var list = new JsonArray(doc.RootElement, NoOptions());
+        var child = new JsonObject(NoOptions());
+        list.Add(child);
+        tree.Add("items", list);
+
+        Assert.Equal(IL2CPP.il2cpp_object_unbox(root), Seen[100664413][1]);
+        Assert.Equal(list.Pointer, properties["items"]);
+        Assert.True(tree.ContainsKey("items"));
+        Assert.False(tree.ContainsKey("other"));
+        Assert.Equal(0, list.IndexOf(child));
+        JsonNode node = tree;
+        Assert.Equal(tree.Pointer, node.AsObject().Pointer);
+        Assert.Equal("{\"items\":[{}]}", node.ToString());
+        node.WriteTo(writer);
+        Assert.Equal(new[] { tree.Pointer, writer.Pointer, IntPtr.Zero }, Seen[100664453]);
+        Assert.True(tree.Remove("items"));
+        Assert.False(tree.ContainsKey("items"));
+
+        doc.WriteTo(writer);
+        doc.Dispose();
+        Assert.Equal(new[] { doc.Pointer, writer.Pointer }, Seen[100663676]);
+        Assert.Equal(new[] { doc.Pointer }, Seen[100663675]);
+    }
+
+    // I10: naming policies, a converter, a converter factory, reference handling, resolver
+    // combination and the JSON exception.
+    [Fact]
+    public void I10_DrivesTheSerializationMachinery()
+    {
+        Il2CppRuntime.Reset();
+        Seen.Clear();
+        Il2CppRuntime.On(Json + "JsonNamingPolicy", 100663611, c =>
+        {
+            var name = c.String(0)!;
+            return IL2CPP.ManagedStringToIl2Cpp(Il2CppRuntime.ClassOfObject(c.Obj) switch
+            {
+                Json + "JsonSnakeCaseLowerNamingPolicy" => "user_name",
+                Json + "JsonKebabCaseLowerNamingPolicy" => "user-name",
+                _ => char.ToLowerInvariant(name[0]) + name[1..],
+            });
+        });
+        // The runtime's static init leaves the camel-case policy in JsonNamingPolicy's static field.
+        var policy = New<JsonNamingPolicy>();
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JsonNamingPolicy>.NativeClassPtr, "<CamelCase>k__BackingField"), (void*)policy);
+        var camel = JsonNamingPolicy._CamelCase_k__BackingField;
+        Assert.Equal(policy, camel.Pointer);
+        Assert.Equal("userName", camel.ConvertName("UserName"));
+        Assert.Equal("user_name", new JsonSnakeCaseLowerNamingPolicy().ConvertName("UserName"));
+        Assert.Equal("user-name", new JsonKebabCaseLowerNamingPolicy().ConvertName("UserName"));
+
+        var options = new JsonSerializerOptions(New<JsonSerializerOptions>());
+        var writer = new Utf8JsonWriter(New<Utf8JsonWriter>());
+        var reader = new Utf8JsonReader(New<Utf8JsonReader>());
+        var type = new Il2CppSystem.Type(New<Il2CppSystem.Type>());
+        const string converters = Json + "Serialization.Converters.";
+        Record(converters + "TypeConverter", 100664958, 3, c => c.Arg(1));
+        Record(converters + "TypeConverter", 100664959, 3);
+        var converter = new TypeConverter();
+        converter.Write(writer, type, options);
+        Assert.Equal(new[] { converter.Pointer, writer.Pointer, type.Pointer, options.Pointer }, Seen[100664959]);
+        Assert.Equal(type.Pointer, converter.Read(ref reader, type, options).Pointer);
+        Assert.Equal(new[] { converter.Pointer, reader.Pointer, type.Pointer, options.Pointer }, Seen[100664958]);
+
+        var made = New<JsonObjectConverter>();
+        Il2CppRuntime.On(converters + "JsonNodeConverterFactory", 100665298, c => Il2CppRuntime.Box(c.Arg(0) == type.Pointer));
+        Record(converters + "JsonNodeConverterFactory", 100665297, 2, c => made);
+        var factory = new JsonNodeConverterFactory();
+        Assert.True(factory.CanConvert(type));
+        Assert.False(factory.CanConvert(new Il2CppSystem.Type(New<Il2CppSystem.Type>())));
+        Assert.Equal(made, factory.CreateConverter(type, options).Pointer);
+        Assert.Equal(new[] { factory.Pointer, type.Pointer, options.Pointer }, Seen[100665297]);
+
+        var preserve = New<PreserveReferenceHandler>();
+        var resolver = New<ReferenceResolver>();
+        Il2CppRuntime.On(Json + "Serialization.ReferenceHandler", 100664680, c => preserve);
+        Il2CppRuntime.On(Json + "Serialization.ReferenceHandler", 100664681, c => c.Obj == preserve ? resolver : IntPtr.Zero);
+        var handler = ReferenceHandler.Preserve;
+        Assert.Equal(preserve, handler.Pointer);
+        Assert.Equal(resolver, handler.CreateResolver().Pointer);
+
+        var combined = New<IJsonTypeInfoResolver>();
+        IntPtr passed = IntPtr.Zero;
+        Il2CppRuntime.On(Json + "Serialization.Metadata.JsonTypeInfoResolver", "Combine", c => { passed = c.Arg(0); return combined; });
+        var first = new IJsonTypeInfoResolver(New<IJsonTypeInfoResolver>());
+        var second = new IJsonTypeInfoResolver(New<IJsonTypeInfoResolver>());
+        var array = new Il2CppReferenceArray<IJsonTypeInfoResolver>(new[] { first, second });
+        Assert.Equal(combined, JsonTypeInfoResolver.Combine(array).Pointer);
+        Assert.Equal(array.Pointer, passed);
+
+        Il2CppRuntime.On(Json + "JsonException", 100663827, c => IL2CPP.ManagedStringToIl2Cpp("bad token"));
+        Il2CppRuntime.On(Json + "JsonException", 100663825, c => IL2CPP.ManagedStringToIl2Cpp("$.items[0]"));
+        Il2CppRuntime.On(Json + "JsonException", 100663821, c => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<long>>.NativeClassPtr, (IntPtr)IL2CPP.il2cpp_object_unbox(new Il2CppSystem.Nullable<long>(3L).Pointer)));
+        (string?, string?, long?, long?) constructed = default;
+        Il2CppRuntime.On(Json + "JsonException", 100663813, c => { constructed = (c.String(0), c.String(1), c.Nullable<long>(2), c.Nullable<long>(3)); return IntPtr.Zero; });
+        var full = new JsonException("bad token", "$.items[0]", new Il2CppSystem.Nullable<long>(3L), new Il2CppSystem.Nullable<long>(7L));
+        Assert.Equal(("bad token", "$.items[0]", (long?)3, (long?)7), constructed);
+        Assert.Equal("bad token", full.Message);
+        Assert.Equal("$.items[0]", full.Path);
+        Assert.Equal(3, full.LineNumber.Value);
+        var inner = new Il2CppSystem.Exception(New<Il2CppSystem.Exception>());
+        string? message = null;
+        Record(Json + "JsonException", 100663814, 2, c => { message = c.String(0); return IntPtr.Zero; });
+        var wrapped = new JsonException("outer", inner);
+        Assert.Equal("outer", message);
+        Assert.Equal(new[] { wrapped.Pointer, Seen[100663814][1], inner.Pointer }, Seen[100663814]);
+    }
+}
