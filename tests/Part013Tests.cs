@@ -130,6 +130,9 @@ public unsafe class Part013Tests
         Assert.False(factory.CanConvert(new Il2CppSystem.Type(New<Il2CppSystem.Type>())));
         Assert.Equal(made, factory.CreateConverter(type, options).Pointer);
         Assert.Equal(new[] { factory.Pointer, type.Pointer, options.Pointer }, Seen[100665297]);
+        // The made converter is used through the non-generic base, whose members resolve by name.
+        Il2CppRuntime.On(Json + "Serialization.JsonConverter", "CanConvert", c => Il2CppRuntime.Box(c.Obj == made && c.Arg(0) == type.Pointer));
+        Assert.True(factory.CreateConverter(type, options).CanConvert(type));
 
         var preserve = New<PreserveReferenceHandler>();
         var resolver = New<ReferenceResolver>();
@@ -163,6 +166,18 @@ public unsafe class Part013Tests
         Record(Json + "JsonException", 100663814, 2, c => { message = c.String(0); return IntPtr.Zero; });
         var wrapped = new JsonException("outer", inner);
         Assert.Equal("outer", message);
-        Assert.Equal(new[] { wrapped.Pointer, Seen[100663814][1], inner.Pointer }, Seen[100663814]);
+        Assert.Equal((wrapped.Pointer, inner.Pointer), (Seen[100663814][0], Seen[100663814][2]));
+    }
+
+    // Every job rests on this: a native exception comes back as an Il2CppException before any
+    // result is read.
+    [Fact]
+    public void NativeExceptionSurfacesFromTheProxy()
+    {
+        Il2CppRuntime.Reset();
+        Il2CppRuntime.On(Json + "Nodes.JsonObject", 100664460, c => { c.Exception = Il2CppRuntime.NewException("no key"); return IntPtr.Zero; });
+        var tree = new JsonObject(NoOptions());
+        var e = Assert.Throws<Il2CppException>(() => tree.ContainsKey("x"));
+        Assert.Contains("no key", e.Message);
     }
 }
