@@ -21,12 +21,12 @@ public class Part008Tests
     {
         Il2CppRuntime.Reset();
         IntPtr tokenArg = IntPtr.Zero, errorArg = IntPtr.Zero;
-        IntPtr nativeEnumerator = New<IAsyncEnumerator<int>>(), nativeMoveNext = New<ValueTask<bool>>(), nativeBuilder = New<AsyncIteratorMethodBuilder>();
+        IntPtr nativeEnumerator = New<IAsyncEnumerator<int>>(), nativeMoveNext = New<ValueTask<bool>>(), nativeBuilder = New<AsyncIteratorMethodBuilder>(), nativeDisposed = New<ValueTask>();
         Il2CppRuntime.On("System.Collections.Generic.IAsyncEnumerable`1[System.Int32]", 100663304, c => { tokenArg = c.Arg(0); return nativeEnumerator; });
         Il2CppRuntime.On("System.Collections.Generic.IAsyncEnumerator`1[System.Int32]", 100663305, _ => nativeMoveNext);
         Il2CppRuntime.On("System.Threading.Tasks.ValueTask`1[System.Boolean]", 100663324, _ => Il2CppRuntime.Box(true));
         Il2CppRuntime.On("System.Collections.Generic.IAsyncEnumerator`1[System.Int32]", 100663306, _ => Il2CppRuntime.Box(7));
-        Il2CppRuntime.On("System.IAsyncDisposable", 100663303, _ => New<ValueTask>());
+        Il2CppRuntime.On("System.IAsyncDisposable", 100663303, _ => nativeDisposed);
         Il2CppRuntime.On("System.Runtime.CompilerServices.AsyncIteratorMethodBuilder", 100663303, _ => nativeBuilder);
         Il2CppRuntime.On("System.Threading.Tasks.Sources.ManualResetValueTaskSourceCore`1[System.Int32]", 0x6000017, c => { errorArg = c.Arg(0); return IntPtr.Zero; });
 
@@ -39,7 +39,7 @@ public class Part008Tests
         Assert.Equal(nativeMoveNext, moveNext.Pointer);
         Assert.True(moveNext.Result);
         Assert.Equal(7, enumerator.Current);
-        Assert.NotEqual(IntPtr.Zero, enumerator.Cast<N.IAsyncDisposable>().DisposeAsync().Pointer);
+        Assert.Equal(nativeDisposed, enumerator.Cast<N.IAsyncDisposable>().DisposeAsync().Pointer);
         Assert.All(Il2CppRuntime.Log.Where(c => c.Class.Contains("IAsync")), c => Assert.True(c.Obj == enumerator.Pointer || c.Obj == enumerable.Pointer));
 
         var builder = AsyncIteratorMethodBuilder.Create();
