@@ -11,7 +11,7 @@ using IntPtr = System.IntPtr;
 
 namespace Il2CppSystem
 {
-    public partial class Object : Il2CppObjectBase
+    public partial class Object : UnhollowerBaseLib.Il2CppObjectBase
     {
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_New_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_New_Boolean_Object_0;
