@@ -4,7 +4,6 @@ using Android.Content;
 using Android.Views;
 using Android.Runtime;
 using Android.Graphics;
-using Android.Systems;
 using Java.Interop;
 using Java.Lang;
 

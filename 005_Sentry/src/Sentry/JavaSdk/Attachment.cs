@@ -35,7 +35,7 @@ namespace Sentry.JavaSdk {
 		/// must equal the one in the Register attribute on the type, or lookups resolve against the
 		/// wrong class.
 		/// </summary>
-		private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("io/sentry/Attachment", typeof (Sentry.JavaSdk.Attachment));
+		private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("io/sentry/Attachment", typeof (global::Sentry.JavaSdk.Attachment));
 
 		/// <summary>
 		/// Same class handle as class_ref. Together with ThresholdType it tells the base class

@@ -778,13 +778,13 @@ namespace Sentry.JavaSdk
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='NoOpScopes']/method[@name='logger' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("logger", "()Lio/sentry/logger/ILoggerApi;", "")]
-		public unsafe global::Sentry.JavaSdk.IO.Sentry.Logger.ILoggerApi Logger ()
+		public unsafe global::IO.Sentry.Logger.ILoggerApi Logger ()
 		{
 			const string __id = "logger.()Lio/sentry/logger/ILoggerApi;";
 			try {
 				// The logger API object is wrapped fresh from the reference returned on each call.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IO.Sentry.Logger.ILoggerApi> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -805,14 +805,14 @@ namespace Sentry.JavaSdk
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='NoOpScopes']/method[@name='metrics' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("metrics", "()Lio/sentry/metrics/IMetricsApi;", "")]
-		public unsafe global::Sentry.JavaSdk.IO.Sentry.Metrics.IMetricsApi Metrics ()
+		public unsafe global::IO.Sentry.Metrics.IMetricsApi Metrics ()
 		{
 			const string __id = "metrics.()Lio/sentry/metrics/IMetricsApi;";
 			try {
 				// As with logger, the result is a new wrapper around a Java reference that it
 				// owns.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IO.Sentry.Metrics.IMetricsApi> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Sentry.Metrics.IMetricsApi> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

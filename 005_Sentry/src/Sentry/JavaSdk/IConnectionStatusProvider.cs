@@ -2,15 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Sentry.JavaSdk.Protocol;
-using Sentry.JavaSdk.Internal.Debugmeta;
 using Java.Util;
 using Sentry.JavaSdk.Internal.Modules;
-using Sentry.JavaSdk.Profiling;
-using Sentry.JavaSdk.Rrweb;
-using Sentry.JavaSdk.Transport.Ratelimit;
 using Sentry.JavaSdk.Transport;
 using Android.Content;
-using Sentry.JavaSdk.BackPressure;
 using Sentry.JavaSdk.Cache;
 using Sentry.JavaSdk.Util;
 

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Sentry.JavaSdk {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='IMetricsAggregator']"
 	[Register ("io/sentry/IMetricsAggregator", "", "Sentry.JavaSdk.IMetricsAggregatorInvoker")]
-	public partial interface IMetricsAggregator : global::Java.IO.ICloseable {
+	internal partial interface IMetricsAggregator : global::Java.IO.ICloseable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/interface[@name='IMetricsAggregator']/method[@name='distribution' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='double'] and parameter[3][@type='io.sentry.MeasurementUnit'] and parameter[4][@type='java.util.Map&lt;java.lang.String, java.lang.String&gt;'] and parameter[5][@type='long'] and parameter[6][@type='io.sentry.metrics.LocalMetricsAggregator']]"
 		[Register ("distribution", "(Ljava/lang/String;DLio/sentry/MeasurementUnit;Ljava/util/Map;JLio/sentry/metrics/LocalMetricsAggregator;)V", "GetDistribution_Ljava_lang_String_DLio_sentry_MeasurementUnit_Ljava_util_Map_JLio_sentry_metrics_LocalMetricsAggregator_Handler")]

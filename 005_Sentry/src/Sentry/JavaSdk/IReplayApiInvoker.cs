@@ -10,7 +10,7 @@ namespace Sentry.JavaSdk
     /// this type only wraps instances that already exist on the Java side.
     /// </summary>
     [global::Android.Runtime.Register("io/sentry/IReplayApi", DoNotGenerateAcw=true)]
-    internal class IReplayApiInvoker : global::Java.Lang.Object, global::Sentry.JavaSdk.IReplayApi {
+    internal class IReplayApiInvoker : global::Java.Lang.Object, global::Sentry.JavaSdk.IReplayApi, global::Java.Interop.IJavaPeerable {
 
         static IntPtr java_class_ref {
             // This is the same class handle that ThresholdClass returns. Both come from the lookup

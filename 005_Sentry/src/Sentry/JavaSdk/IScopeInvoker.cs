@@ -120,20 +120,20 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 		// hands back to Java as the method's return value.
 		static IntPtr n_GetAttachments (IntPtr jnienv, IntPtr native__this)
 		{
-			return JavaList<Sentry.JavaSdk.Attachment>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Attachments);
+			return JavaList<global::Sentry.JavaSdk.Attachment>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Attachments);
 		}
 	}
 #pragma warning restore 0169
 
 	IntPtr id_getAttachments;
-	public IList<Sentry.JavaSdk.Attachment> Attachments {
+	public IList<global::Sentry.JavaSdk.Attachment> Attachments {
 		get {
 			if (id_getAttachments == IntPtr.Zero)
 				id_getAttachments = JNIEnv.GetMethodID (class_ref, "getAttachments", "()Ljava/util/List;");
 			// CallObjectMethod returns a new local reference. TransferLocalRef gives ownership of
 			// it to the wrapper, which releases it, so no explicit DeleteLocalRef follows. The
 			// returned list is a view over the Java list, not a snapshot.
-			return JavaList<Sentry.JavaSdk.Attachment>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getAttachments), JniHandleOwnership.TransferLocalRef)!;
+			return JavaList<global::Sentry.JavaSdk.Attachment>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getAttachments), JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -147,7 +147,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetBreadcrumbs (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Breadcrumbs);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Breadcrumbs);
 		}
 	}
 #pragma warning restore 0169
@@ -173,7 +173,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetContexts (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Contexts);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Contexts);
 		}
 	}
 #pragma warning restore 0169
@@ -197,17 +197,17 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetEventProcessors (IntPtr jnienv, IntPtr native__this)
 		{
-			return JavaList<Sentry.JavaSdk.IEventProcessor>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.EventProcessors);
+			return JavaList<global::Sentry.JavaSdk.IEventProcessor>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.EventProcessors);
 		}
 	}
 #pragma warning restore 0169
 
 	IntPtr id_getEventProcessors;
-	public IList<Sentry.JavaSdk.IEventProcessor> EventProcessors {
+	public IList<global::Sentry.JavaSdk.IEventProcessor> EventProcessors {
 		get {
 			if (id_getEventProcessors == IntPtr.Zero)
 				id_getEventProcessors = JNIEnv.GetMethodID (class_ref, "getEventProcessors", "()Ljava/util/List;");
-			return JavaList<Sentry.JavaSdk.IEventProcessor>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getEventProcessors), JniHandleOwnership.TransferLocalRef)!;
+			return JavaList<global::Sentry.JavaSdk.IEventProcessor>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getEventProcessors), JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -221,7 +221,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetExtras (IntPtr jnienv, IntPtr native__this)
 		{
-			return JavaDictionary<string, Java.Lang.Object?>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Extras);
+			return JavaDictionary<string, Java.Lang.Object?>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Extras);
 		}
 	}
 #pragma warning restore 0169
@@ -247,7 +247,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetFingerprint (IntPtr jnienv, IntPtr native__this)
 		{
-			return JavaList<string>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Fingerprint);
+			return JavaList<string>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Fingerprint);
 		}
 	}
 
@@ -262,7 +262,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 		// DoNotTransfer leaves their release to JNI when the callback returns.
 		static void n_SetFingerprint_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JavaList<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Fingerprint = p0;
 		}
@@ -305,7 +305,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetLevel (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Level);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Level);
 		}
 	}
 #pragma warning restore 0169
@@ -320,8 +320,8 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetLevel_Lio_sentry_SentryLevel_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.SentryLevel> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryLevel> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Level = p0;
 		}
 	}
@@ -360,7 +360,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetOptions (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Options);
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Options);
 		}
 	}
 #pragma warning restore 0169
@@ -384,7 +384,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetPropagationContext (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PropagationContext);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PropagationContext);
 		}
 	}
 #pragma warning restore 0169
@@ -399,8 +399,8 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetPropagationContext_Lio_sentry_PropagationContext_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.PropagationContext> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.PropagationContext> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.PropagationContext = p0;
 		}
 	}
@@ -434,7 +434,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetReplayId (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ReplayId);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ReplayId);
 		}
 	}
 #pragma warning restore 0169
@@ -449,7 +449,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetReplayId_Lio_sentry_protocol_SentryId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.SentryId> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.ReplayId = p0;
 		}
@@ -484,7 +484,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetRequest (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Request);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Request);
 		}
 	}
 #pragma warning restore 0169
@@ -499,7 +499,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetRequest_Lio_sentry_protocol_Request_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.Request> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Request = p0;
 		}
@@ -536,7 +536,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 		{
 			// NewString produces a local reference that JNI returns to Java as the result. A null
 			// managed string becomes a null Java reference.
-			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Screen);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Screen);
 		}
 	}
 #pragma warning restore 0169
@@ -551,7 +551,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetScreen_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The string is copied into a managed string, so the Java reference can stay owned by
 			// the caller's frame.
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -596,7 +596,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetSession (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Session);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Session);
 		}
 	}
 #pragma warning restore 0169
@@ -622,7 +622,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetSpan (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Span);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Span);
 		}
 	}
 #pragma warning restore 0169
@@ -646,7 +646,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetTags (IntPtr jnienv, IntPtr native__this)
 		{
-			return JavaDictionary<string, string>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Tags);
+			return JavaDictionary<string, string>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Tags);
 		}
 	}
 #pragma warning restore 0169
@@ -670,7 +670,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetTransaction (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Transaction);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Transaction);
 		}
 	}
 #pragma warning restore 0169
@@ -685,8 +685,8 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetTransaction_Lio_sentry_ITransaction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.ITransaction> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ITransaction> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Transaction = p0;
 		}
 	}
@@ -722,7 +722,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetTransactionName (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.TransactionName);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.TransactionName);
 		}
 	}
 #pragma warning restore 0169
@@ -750,7 +750,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_GetUser (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.User);
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.User);
 		}
 	}
 #pragma warning restore 0169
@@ -765,7 +765,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetUser_Lio_sentry_protocol_User_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.User> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.User = p0;
 		}
@@ -800,7 +800,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_AddAttachment_Lio_sentry_Attachment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Attachment> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.AddAttachment (p0);
 		}
@@ -830,7 +830,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_AddBreadcrumb_Lio_sentry_Breadcrumb_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Breadcrumb> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.AddBreadcrumb (p0);
 		}
@@ -858,7 +858,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_AddBreadcrumb_Lio_sentry_Breadcrumb_Lio_sentry_Hint_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Breadcrumb> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Hint> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.AddBreadcrumb (p0, p1);
@@ -894,7 +894,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_AddEventProcessor_Lio_sentry_EventProcessor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IEventProcessor> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.AddEventProcessor (p0);
 		}
@@ -922,7 +922,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_Clear (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Clear ();
 		}
 	}
@@ -948,7 +948,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_ClearAttachments (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ClearAttachments ();
 		}
 	}
@@ -973,7 +973,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_ClearBreadcrumbs (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ClearBreadcrumbs ();
 		}
 	}
@@ -998,7 +998,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_ClearSession (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ClearSession ();
 		}
 	}
@@ -1023,7 +1023,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_ClearTransaction (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ClearTransaction ();
 		}
 	}
@@ -1050,7 +1050,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 		// reference. A null result becomes a null reference.
 		static IntPtr n_EndSession (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.EndSession());
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.EndSession());
 		}
 	}
 #pragma warning restore 0169
@@ -1076,7 +1076,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_RemoveContexts_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveContexts (p0);
 		}
@@ -1109,7 +1109,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_RemoveExtra_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveExtra (p0);
 		}
@@ -1139,7 +1139,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_RemoveTag_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.RemoveTag (p0);
 		}
@@ -1169,7 +1169,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetContexts_Ljava_lang_String_Ljava_lang_Boolean_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<Java.Lang.Boolean> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetContexts (p0, p1);
@@ -1207,7 +1207,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetContexts_Ljava_lang_String_Ljava_lang_Character_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<Java.Lang.Character> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetContexts (p0, p1);
@@ -1239,7 +1239,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetContexts_Ljava_lang_String_Ljava_lang_Number_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<Java.Lang.Number> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetContexts (p0, p1);
@@ -1271,7 +1271,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetContexts_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetContexts (p0, p1);
@@ -1303,7 +1303,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetContexts_Ljava_lang_String_arrayLjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// Java hands over an array by reference, so it is copied into a managed array here.
 			// Any element changes made by the managed SetContexts are then written back to the
@@ -1355,7 +1355,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetContexts_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetContexts (p0, p1);
@@ -1391,7 +1391,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetContexts_Ljava_lang_String_Ljava_util_Collection_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The Java collection is wrapped as a managed view with object elements. The Java side
 			// still owns the collection.
@@ -1431,7 +1431,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetExtra_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetExtra (p0, p1);
@@ -1465,7 +1465,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetTag_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetTag (p0, p1);
@@ -1499,7 +1499,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static void n_SetTransaction_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetTransaction (p0);
 		}
@@ -1533,7 +1533,7 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_StartSession (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.StartSession());
+			return JNIEnv.ToLocalJniHandle( global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.StartSession());
 		}
 	}
 #pragma warning restore 0169
@@ -1563,8 +1563,8 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 
 		static IntPtr n_WithPropagationContext_Lio_sentry_Scope_IWithPropagationContext_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Scope.IWithPropagationContext> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Scope.IWithPropagationContext> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The managed implementation's result goes back to Java as a new local reference. A
 			// null result becomes a null reference.
 			return JNIEnv.ToLocalJniHandle( __this.WithPropagationContext (p0));
@@ -1601,8 +1601,8 @@ internal class IScopeInvoker : global::Java.Lang.Object, IScope {
 		// with it while the Java frame still keeps it alive.
 		static void n_WithTransaction_Lio_sentry_Scope_IWithTransaction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Scope.IWithTransaction> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IScope> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Scope.IWithTransaction> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.WithTransaction (p0);
 		}
 	}

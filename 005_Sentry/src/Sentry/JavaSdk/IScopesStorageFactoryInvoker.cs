@@ -9,7 +9,7 @@ namespace Sentry.JavaSdk
     /// SentryOptions.
     /// </summary>
     [global::Android.Runtime.Register("io/sentry/IScopesStorageFactory", DoNotGenerateAcw=true)]
-    internal class IScopesStorageFactoryInvoker : global::Java.Lang.Object, global::Sentry.JavaSdk.IScopesStorageFactory {
+    internal class IScopesStorageFactoryInvoker : global::Java.Lang.Object, global::Sentry.JavaSdk.IScopesStorageFactory, global::Java.Interop.IJavaPeerable {
 
         static IntPtr java_class_ref {
             get { return _members.JniPeerType.PeerReference.Handle; }

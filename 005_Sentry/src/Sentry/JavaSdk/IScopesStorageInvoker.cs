@@ -9,7 +9,7 @@ namespace Sentry.JavaSdk
     /// current scopes.
     /// </summary>
     [global::Android.Runtime.Register("io/sentry/IScopesStorage", DoNotGenerateAcw=true)]
-    internal class IScopesStorageInvoker : global::Java.Lang.Object, global::Sentry.JavaSdk.IScopesStorage {
+    internal class IScopesStorageInvoker : global::Java.Lang.Object, global::Sentry.JavaSdk.IScopesStorage, global::Java.Interop.IJavaPeerable {
 
         static IntPtr java_class_ref {
             get { return _members.JniPeerType.PeerReference.Handle; }

@@ -26,7 +26,7 @@ internal interface ISpan : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     /// <summary>
     /// Stays null until the span is finished, so read IsFinished before relying on it.
     /// </summary>
-    Sentry.JavaSdk.SentryDate? FinishDate
+    global::Sentry.JavaSdk.SentryDate? FinishDate
     {
         [Register("getFinishDate", "()Lio/sentry/SentryDate;", "GetGetFinishDateHandler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
         get;
@@ -49,13 +49,13 @@ internal interface ISpan : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
         set;
     }
 
-    Sentry.JavaSdk.SpanContext? SpanContext
+    global::Sentry.JavaSdk.SpanContext? SpanContext
     {
         [Register("getSpanContext", "()Lio/sentry/SpanContext;", "GetGetSpanContextHandler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
         get;
     }
 
-    Sentry.JavaSdk.SentryDate? StartDate
+    global::Sentry.JavaSdk.SentryDate? StartDate
     {
         [Register("getStartDate", "()Lio/sentry/SentryDate;", "GetGetStartDateHandler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
         get;
@@ -64,7 +64,7 @@ internal interface ISpan : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     /// <summary>
     /// Nullable: a span can exist with no status set yet.
     /// </summary>
-    Sentry.JavaSdk.SpanStatus? Status
+    global::Sentry.JavaSdk.SpanStatus? Status
     {
         [Register("getStatus", "()Lio/sentry/SpanStatus;", "GetGetStatusHandler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
         get;
@@ -103,13 +103,13 @@ internal interface ISpan : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     void Finish();
 
     [Register("finish", "(Lio/sentry/SpanStatus;)V", "GetFinish_Lio_sentry_SpanStatus_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    void Finish(Sentry.JavaSdk.SpanStatus? p0);
+    void Finish(global::Sentry.JavaSdk.SpanStatus? p0);
 
     /// <summary>
     /// Passing a null date leaves the choice of end time to the Java side.
     /// </summary>
     [Register("finish", "(Lio/sentry/SpanStatus;Lio/sentry/SentryDate;)V", "GetFinish_Lio_sentry_SpanStatus_Lio_sentry_SentryDate_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    void Finish(Sentry.JavaSdk.SpanStatus? p0, Sentry.JavaSdk.SentryDate? p1);
+    void Finish(global::Sentry.JavaSdk.SpanStatus? p0, global::Sentry.JavaSdk.SentryDate? p1);
 
     /// <summary>
     /// Returns a raw Java object; callers have to cast it to the type that was stored with SetData.
@@ -131,7 +131,7 @@ internal interface ISpan : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     void SetMeasurement(string? p0, Java.Lang.Number? p1);
 
     [Register("setMeasurement", "(Ljava/lang/String;Ljava/lang/Number;Lio/sentry/MeasurementUnit;)V", "GetSetMeasurement_Ljava_lang_String_Ljava_lang_Number_Lio_sentry_MeasurementUnit_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    void SetMeasurement(string? p0, Java.Lang.Number? p1, Sentry.JavaSdk.IMeasurementUnit? p2);
+    void SetMeasurement(string? p0, Java.Lang.Number? p1, global::Sentry.JavaSdk.IMeasurementUnit? p2);
 
     [Register("setTag", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetTag_Ljava_lang_String_Ljava_lang_String_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
     void SetTag(string? p0, string? p1);
@@ -141,39 +141,39 @@ internal interface ISpan : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     /// result carries no non-null guarantee into .NET.
     /// </summary>
     [Register("startChild", "(Ljava/lang/String;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0);
 
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1);
 
     /// <summary>
     /// The start date and instrumenter let a child be backdated or tagged with its source; each
     /// extra argument is a separate Java overload.
     /// </summary>
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;Lio/sentry/SentryDate;Lio/sentry/Instrumenter;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Lio_sentry_SentryDate_Lio_sentry_Instrumenter_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, Sentry.JavaSdk.SentryDate? p2, Sentry.JavaSdk.Instrumenter? p3);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, global::Sentry.JavaSdk.SentryDate? p2, global::Sentry.JavaSdk.Instrumenter? p3);
 
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;Lio/sentry/SentryDate;Lio/sentry/Instrumenter;Lio/sentry/SpanOptions;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Lio_sentry_SentryDate_Lio_sentry_Instrumenter_Lio_sentry_SpanOptions_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, Sentry.JavaSdk.SentryDate? p2, Sentry.JavaSdk.Instrumenter? p3, Sentry.JavaSdk.SpanOptions? p4);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, global::Sentry.JavaSdk.SentryDate? p2, global::Sentry.JavaSdk.Instrumenter? p3, global::Sentry.JavaSdk.SpanOptions? p4);
 
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;Lio/sentry/SpanOptions;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Lio_sentry_SpanOptions_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, Sentry.JavaSdk.SpanOptions? p2);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, global::Sentry.JavaSdk.SpanOptions? p2);
 
     /// <summary>
     /// The list is marshalled into a java.util.List; a null list is passed through to Java as null.
     /// </summary>
     [Register("toBaggageHeader", "(Ljava/util/List;)Lio/sentry/BaggageHeader;", "GetToBaggageHeader_Ljava_util_List_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.BaggageHeader? ToBaggageHeader(IList<string?>? p0);
+    global::Sentry.JavaSdk.BaggageHeader? ToBaggageHeader(IList<string?>? p0);
 
     [Register("toSentryTrace", "()Lio/sentry/SentryTraceHeader;", "GetToSentryTraceHandler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.SentryTraceHeader? ToSentryTrace();
+    global::Sentry.JavaSdk.SentryTraceHeader? ToSentryTrace();
 
     [Register("traceContext", "()Lio/sentry/TraceContext;", "GetTraceContextHandler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.TraceContext? TraceContext();
+    global::Sentry.JavaSdk.TraceContext? TraceContext();
 
     /// <summary>
     /// The bool result comes from the Java method and reports whether the end date was changed.
     /// </summary>
     [Register("updateEndDate", "(Lio/sentry/SentryDate;)Z", "GetUpdateEndDate_Lio_sentry_SentryDate_Handler:Sentry.JavaSdk.ISpanInvoker, Sentry.Bindings.Android")]
-    bool UpdateEndDate(Sentry.JavaSdk.SentryDate? p0);
+    bool UpdateEndDate(global::Sentry.JavaSdk.SentryDate? p0);
 }

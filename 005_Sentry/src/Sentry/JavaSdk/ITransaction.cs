@@ -17,7 +17,7 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
     /// Non-nullable, unlike most members here: the binding treats the contexts object as always
     /// present.
     /// </summary>
-    Sentry.JavaSdk.Protocol.Contexts Contexts
+    global::Sentry.JavaSdk.Protocol.Contexts Contexts
     {
         [Register("getContexts", "()Lio/sentry/protocol/Contexts;", "GetGetContextsHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
@@ -34,13 +34,13 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
     /// <summary>
     /// Non-nullable: every transaction has an event id.
     /// </summary>
-    Sentry.JavaSdk.Protocol.SentryId EventId
+    global::Sentry.JavaSdk.Protocol.SentryId EventId
     {
         [Register("getEventId", "()Lio/sentry/protocol/SentryId;", "GetGetEventIdHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
     }
 
-    Sentry.JavaSdk.SentryDate? FinishDate
+    global::Sentry.JavaSdk.SentryDate? FinishDate
     {
         [Register("getFinishDate", "()Lio/sentry/SentryDate;", "GetGetFinishDateHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
@@ -61,7 +61,7 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
     /// <summary>
     /// Returns the concrete Span type, not ISpan; it is null when no child span is active.
     /// </summary>
-    Sentry.JavaSdk.Span? LatestActiveSpan
+    global::Sentry.JavaSdk.Span? LatestActiveSpan
     {
         [Register("getLatestActiveSpan", "()Lio/sentry/Span;", "GetGetLatestActiveSpanHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
@@ -89,13 +89,13 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
         set;
     }
 
-    Sentry.JavaSdk.TracesSamplingDecision? SamplingDecision
+    global::Sentry.JavaSdk.TracesSamplingDecision? SamplingDecision
     {
         [Register("getSamplingDecision", "()Lio/sentry/TracesSamplingDecision;", "GetGetSamplingDecisionHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
     }
 
-    Sentry.JavaSdk.SpanContext? SpanContext
+    global::Sentry.JavaSdk.SpanContext? SpanContext
     {
         [Register("getSpanContext", "()Lio/sentry/SpanContext;", "GetGetSpanContextHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
@@ -110,13 +110,13 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
         get;
     }
 
-    Sentry.JavaSdk.SentryDate? StartDate
+    global::Sentry.JavaSdk.SentryDate? StartDate
     {
         [Register("getStartDate", "()Lio/sentry/SentryDate;", "GetGetStartDateHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
     }
 
-    Sentry.JavaSdk.SpanStatus? Status
+    global::Sentry.JavaSdk.SpanStatus? Status
     {
         [Register("getStatus", "()Lio/sentry/SpanStatus;", "GetGetStatusHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
@@ -136,7 +136,7 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
     /// Non-nullable, but the setter only exists through the two-argument SetName, which sets the
     /// name and its source together.
     /// </summary>
-    Sentry.JavaSdk.Protocol.TransactionNameSource TransactionNameSource
+    global::Sentry.JavaSdk.Protocol.TransactionNameSource TransactionNameSource
     {
         [Register("getTransactionNameSource", "()Lio/sentry/protocol/TransactionNameSource;", "GetGetTransactionNameSourceHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
         get;
@@ -146,13 +146,13 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
     /// The full Finish overload; the bool and the Hint are sent to the Java method as they are.
     /// </summary>
     [Register("finish", "(Lio/sentry/SpanStatus;Lio/sentry/SentryDate;ZLio/sentry/Hint;)V", "GetFinish_Lio_sentry_SpanStatus_Lio_sentry_SentryDate_ZLio_sentry_Hint_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    void Finish(Sentry.JavaSdk.SpanStatus? p0, Sentry.JavaSdk.SentryDate? p1, bool p2, Sentry.JavaSdk.Hint? p3);
+    void Finish(global::Sentry.JavaSdk.SpanStatus? p0, global::Sentry.JavaSdk.SentryDate? p1, bool p2, global::Sentry.JavaSdk.Hint? p3);
 
     /// <summary>
     /// ForceFinish takes no date, so the Java side picks the end time.
     /// </summary>
     [Register("forceFinish", "(Lio/sentry/SpanStatus;ZLio/sentry/Hint;)V", "GetForceFinish_Lio_sentry_SpanStatus_ZLio_sentry_Hint_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    void ForceFinish(Sentry.JavaSdk.SpanStatus? p0, bool p1, Sentry.JavaSdk.Hint? p2);
+    void ForceFinish(global::Sentry.JavaSdk.SpanStatus? p0, bool p1, global::Sentry.JavaSdk.Hint? p2);
 
     /// <summary>
     /// Returns a boxed Java Boolean, so null means no decision was made, not false.
@@ -184,13 +184,13 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
     /// setter.
     /// </summary>
     [Register("setName", "(Ljava/lang/String;Lio/sentry/protocol/TransactionNameSource;)V", "GetSetName_Ljava_lang_String_Lio_sentry_protocol_TransactionNameSource_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    void SetName(string? p0, Sentry.JavaSdk.Protocol.TransactionNameSource? p1);
+    void SetName(string? p0, global::Sentry.JavaSdk.Protocol.TransactionNameSource? p1);
 
     /// <summary>
     /// Exists only on transactions: a child with a given start date but no instrumenter.
     /// </summary>
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;Lio/sentry/SentryDate;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Lio_sentry_SentryDate_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, Sentry.JavaSdk.SentryDate? p2);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, global::Sentry.JavaSdk.SentryDate? p2);
 
     /// <summary>
     /// Same Finish overloads as ISpan; the JNI signatures must stay identical to those on the span
@@ -200,10 +200,10 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
     void Finish();
 
     [Register("finish", "(Lio/sentry/SpanStatus;)V", "GetFinish_Lio_sentry_SpanStatus_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    void Finish(Sentry.JavaSdk.SpanStatus? p0);
+    void Finish(global::Sentry.JavaSdk.SpanStatus? p0);
 
     [Register("finish", "(Lio/sentry/SpanStatus;Lio/sentry/SentryDate;)V", "GetFinish_Lio_sentry_SpanStatus_Lio_sentry_SentryDate_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    void Finish(Sentry.JavaSdk.SpanStatus? p0, Sentry.JavaSdk.SentryDate? p1);
+    void Finish(global::Sentry.JavaSdk.SpanStatus? p0, global::Sentry.JavaSdk.SentryDate? p1);
 
     [Register("getData", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetData_Ljava_lang_String_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
     Java.Lang.Object? GetData(string? p0);
@@ -218,38 +218,38 @@ internal interface ITransaction : IJavaObject, IDisposable, Java.Interop.IJavaPe
     void SetMeasurement(string? p0, Java.Lang.Number? p1);
 
     [Register("setMeasurement", "(Ljava/lang/String;Ljava/lang/Number;Lio/sentry/MeasurementUnit;)V", "GetSetMeasurement_Ljava_lang_String_Ljava_lang_Number_Lio_sentry_MeasurementUnit_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    void SetMeasurement(string? p0, Java.Lang.Number? p1, Sentry.JavaSdk.IMeasurementUnit? p2);
+    void SetMeasurement(string? p0, Java.Lang.Number? p1, global::Sentry.JavaSdk.IMeasurementUnit? p2);
 
     [Register("setTag", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetTag_Ljava_lang_String_Ljava_lang_String_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
     void SetTag(string? p0, string? p1);
 
     [Register("startChild", "(Ljava/lang/String;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0);
 
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1);
 
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;Lio/sentry/SentryDate;Lio/sentry/Instrumenter;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Lio_sentry_SentryDate_Lio_sentry_Instrumenter_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, Sentry.JavaSdk.SentryDate? p2, Sentry.JavaSdk.Instrumenter? p3);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, global::Sentry.JavaSdk.SentryDate? p2, global::Sentry.JavaSdk.Instrumenter? p3);
 
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;Lio/sentry/SentryDate;Lio/sentry/Instrumenter;Lio/sentry/SpanOptions;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Lio_sentry_SentryDate_Lio_sentry_Instrumenter_Lio_sentry_SpanOptions_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, Sentry.JavaSdk.SentryDate? p2, Sentry.JavaSdk.Instrumenter? p3, Sentry.JavaSdk.SpanOptions? p4);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, global::Sentry.JavaSdk.SentryDate? p2, global::Sentry.JavaSdk.Instrumenter? p3, global::Sentry.JavaSdk.SpanOptions? p4);
 
     [Register("startChild", "(Ljava/lang/String;Ljava/lang/String;Lio/sentry/SpanOptions;)Lio/sentry/ISpan;", "GetStartChild_Ljava_lang_String_Ljava_lang_String_Lio_sentry_SpanOptions_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, Sentry.JavaSdk.SpanOptions? p2);
+    global::Sentry.JavaSdk.ISpan? StartChild(string? p0, string? p1, global::Sentry.JavaSdk.SpanOptions? p2);
 
     [Register("toBaggageHeader", "(Ljava/util/List;)Lio/sentry/BaggageHeader;", "GetToBaggageHeader_Ljava_util_List_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.BaggageHeader? ToBaggageHeader(IList<string?>? p0);
+    global::Sentry.JavaSdk.BaggageHeader? ToBaggageHeader(IList<string?>? p0);
 
     [Register("toSentryTrace", "()Lio/sentry/SentryTraceHeader;", "GetToSentryTraceHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.SentryTraceHeader? ToSentryTrace();
+    global::Sentry.JavaSdk.SentryTraceHeader? ToSentryTrace();
 
     [Register("traceContext", "()Lio/sentry/TraceContext;", "GetTraceContextHandler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    Sentry.JavaSdk.TraceContext? TraceContext();
+    global::Sentry.JavaSdk.TraceContext? TraceContext();
 
     /// <summary>
     /// Reports whether the end date was changed; a null date is passed on to Java as it is.
     /// </summary>
     [Register("updateEndDate", "(Lio/sentry/SentryDate;)Z", "GetUpdateEndDate_Lio_sentry_SentryDate_Handler:Sentry.JavaSdk.ITransactionInvoker, Sentry.Bindings.Android")]
-    bool UpdateEndDate(Sentry.JavaSdk.SentryDate? p0);
+    bool UpdateEndDate(global::Sentry.JavaSdk.SentryDate? p0);
 }

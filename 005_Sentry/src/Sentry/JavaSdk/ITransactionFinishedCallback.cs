@@ -16,5 +16,5 @@ internal interface ITransactionFinishedCallback : IJavaObject, IDisposable, Java
     ///  An instance of type ITransaction.
     /// </param>
     [Register("execute", "(Lio/sentry/ITransaction;)V", "GetExecute_Lio_sentry_ITransaction_Handler:Sentry.JavaSdk.ITransactionFinishedCallbackInvoker, Sentry.Bindings.Android")]
-    void Execute(Sentry.JavaSdk.ITransaction? p0);
+    void Execute(global::Sentry.JavaSdk.ITransaction? p0);
 }

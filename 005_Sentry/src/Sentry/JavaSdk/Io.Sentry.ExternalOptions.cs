@@ -64,7 +64,7 @@ namespace Sentry.JavaSdk {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry']/class[@name='ExternalOptions']/constructor[@name='ExternalOptions' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ExternalOptions ()
+		public unsafe ExternalOptions ()
 			: base (
 				IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{

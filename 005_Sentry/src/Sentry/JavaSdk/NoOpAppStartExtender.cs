@@ -68,7 +68,7 @@ namespace Sentry.JavaSdk
         }
         
         // Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='NoOpAppStartExtender']/method[@name='getInstance' and count(parameter)=0]"
-        public static unsafe	Sentry.JavaSdk.NoOpAppStartExtender Instance {
+        public static unsafe	global::Sentry.JavaSdk.NoOpAppStartExtender Instance {
             [global::Android.Runtime.Register ("getInstance", "()Lio/sentry/NoOpAppStartExtender;", "")]
             get {
                 const string __id = "getInstance.()Lio/sentry/NoOpAppStartExtender;";

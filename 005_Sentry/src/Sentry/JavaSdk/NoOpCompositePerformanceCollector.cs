@@ -49,7 +49,7 @@ namespace Sentry.JavaSdk
         static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("io/sentry/NoOpCompositePerformanceCollector", typeof (NoOpCompositePerformanceCollector));
 
         // Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='NoOpCompositePerformanceCollector']/method[@name='getInstance' and count(parameter)=0]"
-        public static unsafe	Sentry.JavaSdk.NoOpCompositePerformanceCollector Instance {
+        public static unsafe	global::Sentry.JavaSdk.NoOpCompositePerformanceCollector Instance {
             [global::Android.Runtime.Register ("getInstance", "()Lio/sentry/NoOpCompositePerformanceCollector;", "")]
             get {
                 const string __id = "getInstance.()Lio/sentry/NoOpCompositePerformanceCollector;";

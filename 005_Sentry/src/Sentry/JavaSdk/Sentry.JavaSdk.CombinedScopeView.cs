@@ -119,7 +119,7 @@ namespace Sentry.JavaSdk {
 			}
 		}
 
-		public unsafe Sentry.JavaSdk.Protocol.Contexts Contexts {
+		public unsafe global::Sentry.JavaSdk.Protocol.Contexts Contexts {
 			[global::Android.Runtime.Register ("getContexts", "()Lio/sentry/protocol/Contexts;", "")] get {
 				return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.Contexts> (global::Sentry.JavaSdk.CombinedScopeView._members.InstanceMethods.InvokeAbstractObjectMethod ("getContexts.()Lio/sentry/protocol/Contexts;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -175,7 +175,7 @@ namespace Sentry.JavaSdk {
 			}
 		}
 
-		public unsafe Sentry.JavaSdk.Protocol.FeatureFlags FeatureFlags {
+		public unsafe global::Sentry.JavaSdk.Protocol.FeatureFlags FeatureFlags {
 			[global::Android.Runtime.Register ("getFeatureFlags", "()Lio/sentry/protocol/FeatureFlags;", "")] get {
 				return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.FeatureFlags> (global::Sentry.JavaSdk.CombinedScopeView._members.InstanceMethods.InvokeAbstractObjectMethod ("getFeatureFlags.()Lio/sentry/protocol/FeatureFlags;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -206,7 +206,7 @@ namespace Sentry.JavaSdk {
 			}
 		}
 
-		public unsafe Sentry.JavaSdk.Protocol.SentryId LastEventId {
+		public unsafe global::Sentry.JavaSdk.Protocol.SentryId LastEventId {
 			[global::Android.Runtime.Register ("getLastEventId", "()Lio/sentry/protocol/SentryId;", "")] get {
 				return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.SentryId> (global::Sentry.JavaSdk.CombinedScopeView._members.InstanceMethods.InvokeAbstractObjectMethod ("getLastEventId.()Lio/sentry/protocol/SentryId;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -339,7 +339,7 @@ namespace Sentry.JavaSdk {
 		/// <summary>
 		/// The result is null when no transaction is set.
 		/// </summary>
-		public unsafe Sentry.JavaSdk.ITransaction? Transaction {
+		public unsafe global::Sentry.JavaSdk.ITransaction? Transaction {
 			[global::Android.Runtime.Register ("getTransaction", "()Lio/sentry/ITransaction;", "")] get {
 				return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ITransaction> (global::Sentry.JavaSdk.CombinedScopeView._members.InstanceMethods.InvokeAbstractObjectMethod ("getTransaction.()Lio/sentry/ITransaction;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}

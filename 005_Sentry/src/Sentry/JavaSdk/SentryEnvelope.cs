@@ -143,13 +143,13 @@ namespace Sentry.JavaSdk {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryEnvelope", typeof (SentryEnvelope));
 
-		public global::Sentry.JavaSdk.SentryEnvelopeHeader Header {
+		public unsafe global::Sentry.JavaSdk.SentryEnvelopeHeader Header {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='SentryEnvelope']/method[@name='getHeader' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getHeader", "()Lio/sentry/SentryEnvelopeHeader;", "")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "Deliberate")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Deliberate")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0001:Simplify Names", Justification = "Deliberate")]
-			unsafe get {
+			get {
 				const string __id = "getHeader.()Lio/sentry/SentryEnvelopeHeader;";
 				try {
 					// Virtual dispatch on the Java object. The returned local reference is taken
@@ -162,13 +162,13 @@ namespace Sentry.JavaSdk {
 			}
 		}
 
-		public global::Java.Lang.IIterable Items {
+		public unsafe global::Java.Lang.IIterable Items {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='SentryEnvelope']/method[@name='getItems' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getItems", "()Ljava/lang/Iterable;", "")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("AOT", "IL3050:RequiresDynamicCode", Justification = "Deliberate")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1416:Validate platform compatibility", Justification = "Deliberate")]
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0001:Simplify Names", Justification = "Deliberate")]
-			unsafe get {
+			get {
 				const string __id = "getItems.()Ljava/lang/Iterable;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);

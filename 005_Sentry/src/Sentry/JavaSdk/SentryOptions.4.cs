@@ -17,15 +17,15 @@ namespace Sentry.JavaSdk
             // Register ties this accessor to the Java method name, its JNI signature and the name
             // of a static connector method. The connector name must match GetGetSdkVersionHandler
             // exactly, because it is looked up by name to route Java calls to .NET overrides.
-            [Android.Runtime.Register("getSdkVersion", "()Lio/sentry/protocol/SdkVersion;", "GetGetSdkVersionHandler")]
+            [global::Android.Runtime.Register("getSdkVersion", "()Lio/sentry/protocol/SdkVersion;", "GetGetSdkVersionHandler")]
             get
             {
                 // TransferLocalRef hands the returned local reference to the wrapper, which
                 // releases it. A null Java result gives null.
-                return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.SdkVersion>(_members.InstanceMethods.InvokeVirtualObjectMethod("getSdkVersion.()Lio/sentry/protocol/SdkVersion;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.SdkVersion>(_members.InstanceMethods.InvokeVirtualObjectMethod("getSdkVersion.()Lio/sentry/protocol/SdkVersion;", (Java.Interop.IJavaPeerable)this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
 
-            [Android.Runtime.Register("setSdkVersion", "(Lio/sentry/protocol/SdkVersion;)V", "GetSetSdkVersion_Lio_sentry_protocol_SdkVersion_Handler")]
+            [global::Android.Runtime.Register("setSdkVersion", "(Lio/sentry/protocol/SdkVersion;)V", "GetSetSdkVersion_Lio_sentry_protocol_SdkVersion_Handler")]
             set
             {
                 try
@@ -49,12 +49,12 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe bool SendClientReports
         {
-            [Android.Runtime.Register("isSendClientReports", "()Z", "GetIsSendClientReportsHandler")]
+            [global::Android.Runtime.Register("isSendClientReports", "()Z", "GetIsSendClientReportsHandler")]
             get
             {
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod("isSendClientReports.()Z", (Java.Interop.IJavaPeerable)this, null);
             }
-            [Android.Runtime.Register("setSendClientReports", "(Z)V", "GetSetSendClientReports_ZHandler")]
+            [global::Android.Runtime.Register("setSendClientReports", "(Z)V", "GetSetSendClientReports_ZHandler")]
             set
             {
                 // One argument slot allocated on the stack. It is valid only for this call, so the
@@ -68,12 +68,12 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe bool SendDefaultPii
         {
-            [Android.Runtime.Register("isSendDefaultPii", "()Z", "GetIsSendDefaultPiiHandler")]
+            [global::Android.Runtime.Register("isSendDefaultPii", "()Z", "GetIsSendDefaultPiiHandler")]
             get
             {
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod("isSendDefaultPii.()Z", (Java.Interop.IJavaPeerable)this, null);
             }
-            [Android.Runtime.Register("setSendDefaultPii", "(Z)V", "GetSetSendDefaultPii_ZHandler")]
+            [global::Android.Runtime.Register("setSendDefaultPii", "(Z)V", "GetSetSendDefaultPii_ZHandler")]
             set
             {
                 JniArgumentValue* _a = stackalloc JniArgumentValue[1];
@@ -84,12 +84,12 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe bool SendModules
         {
-            [Android.Runtime.Register("isSendModules", "()Z", "GetIsSendModulesHandler")]
+            [global::Android.Runtime.Register("isSendModules", "()Z", "GetIsSendModulesHandler")]
             get
             {
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod("isSendModules.()Z", (Java.Interop.IJavaPeerable)this, null);
             }
-            [Android.Runtime.Register("setSendModules", "(Z)V", "GetSetSendModules_ZHandler")]
+            [global::Android.Runtime.Register("setSendModules", "(Z)V", "GetSetSendModules_ZHandler")]
             set
             {
                 JniArgumentValue* _a = stackalloc JniArgumentValue[1];
@@ -100,14 +100,14 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe string SentryClientName
         {
-            [Android.Runtime.Register("getSentryClientName", "()Ljava/lang/String;", "GetGetSentryClientNameHandler")]
+            [global::Android.Runtime.Register("getSentryClientName", "()Ljava/lang/String;", "GetGetSentryClientNameHandler")]
             get
             {
                 // GetString releases the returned local reference after converting it. A null Java
                 // string gives null.
-                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getSentryClientName.()Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getSentryClientName.()Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
-            [Android.Runtime.Register("setSentryClientName", "(Ljava/lang/String;)V", "GetSetSentryClientName_Ljava_lang_String_Handler")]
+            [global::Android.Runtime.Register("setSentryClientName", "(Ljava/lang/String;)V", "GetSetSentryClientName_Ljava_lang_String_Handler")]
             set
             {
                 // Creates a Java string local reference for the argument. The finally block
@@ -131,15 +131,15 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe ISerializer Serializer
         {
-            [Android.Runtime.Register("getSerializer", "()Lio/sentry/ISerializer;", "GetGetSerializerHandler")]
+            [global::Android.Runtime.Register("getSerializer", "()Lio/sentry/ISerializer;", "GetGetSerializerHandler")]
             get
             {
                 // A null serializer from Java gives null. Otherwise this returns the existing peer
                 // for the handle or a new wrapper for it.
-                return Java.Lang.Object.GetObject<ISerializer>(_members.InstanceMethods.InvokeVirtualObjectMethod("getSerializer.()Lio/sentry/ISerializer;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<ISerializer>(_members.InstanceMethods.InvokeVirtualObjectMethod("getSerializer.()Lio/sentry/ISerializer;", (Java.Interop.IJavaPeerable)this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
 
-            [Android.Runtime.Register("setSerializer", "(Lio/sentry/ISerializer;)V", "GetSetSerializer_Lio_sentry_ISerializer_Handler")]
+            [global::Android.Runtime.Register("setSerializer", "(Lio/sentry/ISerializer;)V", "GetSetSerializer_Lio_sentry_ISerializer_Handler")]
             set
             {
                 try
@@ -162,12 +162,12 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe string ServerName
         {
-            [Android.Runtime.Register("getServerName", "()Ljava/lang/String;", "GetGetServerNameHandler")]
+            [global::Android.Runtime.Register("getServerName", "()Ljava/lang/String;", "GetGetServerNameHandler")]
             get
             {
-                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getServerName.()Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getServerName.()Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
-            [Android.Runtime.Register("setServerName", "(Ljava/lang/String;)V", "GetSetServerName_Ljava_lang_String_Handler")]
+            [global::Android.Runtime.Register("setServerName", "(Ljava/lang/String;)V", "GetSetServerName_Ljava_lang_String_Handler")]
             set
             {
                 IntPtr native_value = JNIEnv.NewString(value);
@@ -186,14 +186,14 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe long SessionFlushTimeoutMillis
         {
-            [Android.Runtime.Register("getSessionFlushTimeoutMillis", "()J", "GetGetSessionFlushTimeoutMillisHandler")]
+            [global::Android.Runtime.Register("getSessionFlushTimeoutMillis", "()J", "GetGetSessionFlushTimeoutMillisHandler")]
             get
             {
                 // J maps to a 64-bit long. The property name gives the unit as milliseconds, and
                 // no range is checked here.
                 return _members.InstanceMethods.InvokeVirtualInt64Method("getSessionFlushTimeoutMillis.()J", (Java.Interop.IJavaPeerable)this, null);
             }
-            [Android.Runtime.Register("setSessionFlushTimeoutMillis", "(J)V", "GetSetSessionFlushTimeoutMillis_JHandler")]
+            [global::Android.Runtime.Register("setSessionFlushTimeoutMillis", "(J)V", "GetSetSessionFlushTimeoutMillis_JHandler")]
             set
             {
                 JniArgumentValue* _a = stackalloc JniArgumentValue[1];
@@ -206,14 +206,14 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe long SessionTrackingIntervalMillis
         {
-            [Android.Runtime.Register("getSessionTrackingIntervalMillis", "()J", "GetGetSessionTrackingIntervalMillisHandler")]
+            [global::Android.Runtime.Register("getSessionTrackingIntervalMillis", "()J", "GetGetSessionTrackingIntervalMillisHandler")]
             get
             {
                 // Same 64-bit millisecond value as SessionFlushTimeoutMillis, read directly from
                 // Java.
                 return _members.InstanceMethods.InvokeVirtualInt64Method("getSessionTrackingIntervalMillis.()J", (Java.Interop.IJavaPeerable)this, null);
             }
-            [Android.Runtime.Register("setSessionTrackingIntervalMillis", "(J)V", "GetSetSessionTrackingIntervalMillis_JHandler")]
+            [global::Android.Runtime.Register("setSessionTrackingIntervalMillis", "(J)V", "GetSetSessionTrackingIntervalMillis_JHandler")]
             set
             {
                 JniArgumentValue* _a = stackalloc JniArgumentValue[1];
@@ -269,12 +269,12 @@ namespace Sentry.JavaSdk
         [Obsolete("deprecated")]
         public virtual unsafe long ShutdownTimeout
         {
-            [Android.Runtime.Register("getShutdownTimeout", "()J", "GetGetShutdownTimeoutHandler")]
+            [global::Android.Runtime.Register("getShutdownTimeout", "()J", "GetGetShutdownTimeoutHandler")]
             get
             {
                 return _members.InstanceMethods.InvokeVirtualInt64Method("getShutdownTimeout.()J", (Java.Interop.IJavaPeerable)this, null);
             }
-            [Android.Runtime.Register("setShutdownTimeout", "(J)V", "GetSetShutdownTimeout_JHandler")]
+            [global::Android.Runtime.Register("setShutdownTimeout", "(J)V", "GetSetShutdownTimeout_JHandler")]
             set
             {
                 JniArgumentValue* _a = stackalloc JniArgumentValue[1];
@@ -287,14 +287,14 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe long ShutdownTimeoutMillis
         {
-            [Android.Runtime.Register("getShutdownTimeoutMillis", "()J", "GetGetShutdownTimeoutMillisHandler")]
+            [global::Android.Runtime.Register("getShutdownTimeoutMillis", "()J", "GetGetShutdownTimeoutMillisHandler")]
             get
             {
                 // This reads getShutdownTimeoutMillis, not the deprecated getShutdownTimeout bound
                 // above.
                 return _members.InstanceMethods.InvokeVirtualInt64Method("getShutdownTimeoutMillis.()J", (Java.Interop.IJavaPeerable)this, null);
             }
-            [Android.Runtime.Register("setShutdownTimeoutMillis", "(J)V", "GetSetShutdownTimeoutMillis_JHandler")]
+            [global::Android.Runtime.Register("setShutdownTimeoutMillis", "(J)V", "GetSetShutdownTimeoutMillis_JHandler")]
             set
             {
                 JniArgumentValue* _a = stackalloc JniArgumentValue[1];
@@ -305,12 +305,12 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe string SpotlightConnectionUrl
         {
-            [Android.Runtime.Register("getSpotlightConnectionUrl", "()Ljava/lang/String;", "GetGetSpotlightConnectionUrlHandler")]
+            [global::Android.Runtime.Register("getSpotlightConnectionUrl", "()Ljava/lang/String;", "GetGetSpotlightConnectionUrlHandler")]
             get
             {
-                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getSpotlightConnectionUrl.()Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getSpotlightConnectionUrl.()Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
-            [Android.Runtime.Register("setSpotlightConnectionUrl", "(Ljava/lang/String;)V", "GetSetSpotlightConnectionUrl_Ljava_lang_String_Handler")]
+            [global::Android.Runtime.Register("setSpotlightConnectionUrl", "(Ljava/lang/String;)V", "GetSetSpotlightConnectionUrl_Ljava_lang_String_Handler")]
             set
             {
                 IntPtr native_value = JNIEnv.NewString(value);
@@ -329,12 +329,12 @@ namespace Sentry.JavaSdk
 
         public virtual unsafe System.Collections.Generic.IList<IScopeObserver> ScopeObservers
         {
-            [Android.Runtime.Register("getScopeObservers", "()Ljava/util/List;", "GetGetScopeObserversHandler")]
+            [global::Android.Runtime.Register("getScopeObservers", "()Ljava/util/List;", "GetGetScopeObserversHandler")]
             get
             {
                 // Only a getter is bound for this list. The ! asserts that Java returns a list,
                 // and the local reference is released after wrapping.
-                return Android.Runtime.JavaList<IScopeObserver>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getScopeObservers.()Ljava/util/List;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+                return global::Android.Runtime.JavaList<IScopeObserver>.FromJniHandle(_members.InstanceMethods.InvokeVirtualObjectMethod("getScopeObservers.()Ljava/util/List;", (Java.Interop.IJavaPeerable)this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
             }
         }
 

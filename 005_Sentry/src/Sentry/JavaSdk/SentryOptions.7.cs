@@ -17,6 +17,7 @@ namespace Sentry.JavaSdk {
             /// exactly or JNI lookups fail.
             /// </summary>
             static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryOptions$RequestSize", typeof (RequestSize));
+            internal RequestSize (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
             [Register ("values", "()[Lio/sentry/SentryOptions$RequestSize;", "")]
             public static unsafe RequestSize[] Values ()

@@ -457,7 +457,7 @@ namespace Sentry.JavaSdk {
 				const string __id = "values.()[Lio/sentry/SentryReplayOptions$SentryReplayQuality;";
 
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return (Sentry.JavaSdk.SentryReplayOptions.SentryReplayQuality[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (Sentry.JavaSdk.SentryReplayOptions.SentryReplayQuality));
+				return (global::Sentry.JavaSdk.SentryReplayOptions.SentryReplayQuality[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Sentry.JavaSdk.SentryReplayOptions.SentryReplayQuality));
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='io.sentry']/class[@name='SentryReplayOptions']/class[@name='SentryReplayOptions.SentryReplayQuality']/field[@name='HIGH']"

@@ -21,7 +21,7 @@ namespace Sentry.JavaSdk
 			/// Method lookups and instance creation use this name, so it must match the Register
 			/// attribute.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TraceContext$Deserializer", typeof (Sentry.JavaSdk.TraceContext.Deserializer));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TraceContext$Deserializer", typeof (global::Sentry.JavaSdk.TraceContext.Deserializer));
 
 			internal static new IntPtr class_ref {
 				get {
@@ -77,7 +77,7 @@ namespace Sentry.JavaSdk
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='TraceContext.Deserializer']/method[@name='deserialize' and count(parameter)=2 and parameter[1][@type='io.sentry.ObjectReader'] and parameter[2][@type='io.sentry.ILogger']]"
 			[Register ("deserialize", "(Lio/sentry/ObjectReader;Lio/sentry/ILogger;)Lio/sentry/TraceContext;", "")]
-			public unsafe Sentry.JavaSdk.TraceContext Deserialize (IObjectReader reader, ILogger logger)
+			public unsafe global::Sentry.JavaSdk.TraceContext Deserialize (IObjectReader reader, ILogger logger)
 			{
 				try {
 					// Holds the arguments on the stack for this call only. Its length must equal
@@ -94,7 +94,7 @@ namespace Sentry.JavaSdk
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("deserialize.(Lio/sentry/ObjectReader;Lio/sentry/ILogger;)Lio/sentry/TraceContext;", this, __args);
 					// The local reference from Java is handed to the returned wrapper, so it is
 					// not deleted here.
-					return Java.Lang.Object.GetObject<Sentry.JavaSdk.TraceContext> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.TraceContext> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// Java got only raw handles. Keeping reader and logger reachable until the
 					// call returns stops the GC from finalizing them and freeing their references
@@ -158,7 +158,7 @@ namespace Sentry.JavaSdk
 			/// them. They mirror the Java fields named in Register, and editing one here changes
 			/// nothing on the Java side.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TraceContext$JsonKeys", typeof (Sentry.JavaSdk.TraceContext.JsonKeys));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TraceContext$JsonKeys", typeof (global::Sentry.JavaSdk.TraceContext.JsonKeys));
 
 			internal static new IntPtr class_ref {
 				get {
@@ -208,7 +208,7 @@ namespace Sentry.JavaSdk
 		/// Only the internal handle constructor exists, so instances come from Java, for example
 		/// through Deserializer.Deserialize.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TraceContext", typeof (Sentry.JavaSdk.TraceContext));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TraceContext", typeof (global::Sentry.JavaSdk.TraceContext));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -272,13 +272,13 @@ namespace Sentry.JavaSdk
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='TraceContext']/method[@name='getReplayId' and count(parameter)=0]"
-		public unsafe Sentry.JavaSdk.Protocol.SentryId? ReplayId {
+		public unsafe global::Sentry.JavaSdk.Protocol.SentryId? ReplayId {
 			[Register ("getReplayId", "()Lio/sentry/protocol/SentryId;", "")]
 			get {
 				const string __id = "getReplayId.()Lio/sentry/protocol/SentryId;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// Null when Java returns null; otherwise a wrapper over the Java SentryId.
-				return Java.Lang.Object.GetObject<Sentry.JavaSdk.Protocol.SentryId> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.SentryId> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -307,12 +307,12 @@ namespace Sentry.JavaSdk
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='TraceContext']/method[@name='getTraceId' and count(parameter)=0]"
-		public unsafe Sentry.JavaSdk.Protocol.SentryId? TraceId {
+		public unsafe global::Sentry.JavaSdk.Protocol.SentryId? TraceId {
 			[Register ("getTraceId", "()Lio/sentry/protocol/SentryId;", "")]
 			get {
 				const string __id = "getTraceId.()Lio/sentry/protocol/SentryId;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return Java.Lang.Object.GetObject<Sentry.JavaSdk.Protocol.SentryId> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.SentryId> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace Sentry.JavaSdk
 		/// Each value is a boxed Java Boolean or Double, so null, meaning no value, is distinct
 		/// from false or 0.0.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TracesSamplingDecision", typeof (Sentry.JavaSdk.TracesSamplingDecision));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TracesSamplingDecision", typeof (global::Sentry.JavaSdk.TracesSamplingDecision));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]

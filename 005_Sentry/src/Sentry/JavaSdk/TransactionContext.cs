@@ -56,7 +56,7 @@ internal sealed class TransactionContext : global::Sentry.JavaSdk.SpanContext
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='TransactionContext']/constructor[@name='TransactionContext' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='io.sentry.protocol.TransactionNameSource'] and parameter[3][@type='java.lang.String']]"
 	[Register (".ctor", "(Ljava/lang/String;Lio/sentry/protocol/TransactionNameSource;Ljava/lang/String;)V", "")]
-	public unsafe TransactionContext (string? name, global::Sentry.JavaSdk.Protocol.TransactionNameSource? transactionNameSource, string? operation) : base (IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+	public unsafe TransactionContext (string? name, global::Sentry.JavaSdk.Protocol.TransactionNameSource? transactionNameSource, string? operation) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
 		// A nonzero handle means the Java object already exists and this managed peer is being
 		// attached to it. Creating another Java instance here would leave one of the two without a
@@ -65,8 +65,8 @@ internal sealed class TransactionContext : global::Sentry.JavaSdk.SpanContext
 			return;
 
 		// A null name or operation gives a zero handle, which Java receives as null.
-		IntPtr native_name = Android.Runtime.JNIEnv.NewString (name);
-		IntPtr native_operation = Android.Runtime.JNIEnv.NewString (operation);
+		IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
+		IntPtr native_operation = global::Android.Runtime.JNIEnv.NewString (operation);
 		try {
 			// The slot count and order must follow the JNI signature exactly, because JNI does not
 			// type-check these slots.
@@ -87,8 +87,8 @@ internal sealed class TransactionContext : global::Sentry.JavaSdk.SpanContext
 		} finally {
 			// The string references are freed even when construction throws, since the JNI local
 			// reference table has limited room.
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_operation);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_operation);
 			// Keeps the wrapper reachable until the JNI call returns. Otherwise its Java reference
 			// could be released while its raw handle still sits in __args.
 			GC.KeepAlive (transactionNameSource);
@@ -97,15 +97,15 @@ internal sealed class TransactionContext : global::Sentry.JavaSdk.SpanContext
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='TransactionContext']/constructor[@name='TransactionContext' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='io.sentry.protocol.TransactionNameSource'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='io.sentry.TracesSamplingDecision']]"
 	[Register (".ctor", "(Ljava/lang/String;Lio/sentry/protocol/TransactionNameSource;Ljava/lang/String;Lio/sentry/TracesSamplingDecision;)V", "")]
-	public unsafe TransactionContext (string? name, global::Sentry.JavaSdk.Protocol.TransactionNameSource? transactionNameSource, string? operation, global::Sentry.JavaSdk.TracesSamplingDecision? samplingDecision) : base (IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+	public unsafe TransactionContext (string? name, global::Sentry.JavaSdk.Protocol.TransactionNameSource? transactionNameSource, string? operation, global::Sentry.JavaSdk.TracesSamplingDecision? samplingDecision) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
 		// Same guard as the other constructors: an attached peer must not create a second Java
 		// object.
 		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 			return;
 
-		IntPtr native_name = Android.Runtime.JNIEnv.NewString (name);
-		IntPtr native_operation = Android.Runtime.JNIEnv.NewString (operation);
+		IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
+		IntPtr native_operation = global::Android.Runtime.JNIEnv.NewString (operation);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 			__args [0] = new JniArgumentValue (native_name);
@@ -117,8 +117,8 @@ internal sealed class TransactionContext : global::Sentry.JavaSdk.SpanContext
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lio/sentry/protocol/TransactionNameSource;Ljava/lang/String;Lio/sentry/TracesSamplingDecision;)V", this, __args);
 		} finally {
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_operation);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_operation);
 			GC.KeepAlive (transactionNameSource);
 			// Each wrapper whose raw handle went into __args is kept alive until the call has
 			// returned.
@@ -128,13 +128,13 @@ internal sealed class TransactionContext : global::Sentry.JavaSdk.SpanContext
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='TransactionContext']/constructor[@name='TransactionContext' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 	[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
-	public unsafe TransactionContext (string? name, string? operation) : base (IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+	public unsafe TransactionContext (string? name, string? operation) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
 		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 			return;
 
-		IntPtr native_name = Android.Runtime.JNIEnv.NewString (name);
-		IntPtr native_operation = Android.Runtime.JNIEnv.NewString (operation);
+		IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
+		IntPtr native_operation = global::Android.Runtime.JNIEnv.NewString (operation);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_name);
@@ -143,20 +143,20 @@ internal sealed class TransactionContext : global::Sentry.JavaSdk.SpanContext
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 		} finally {
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_operation);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_operation);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='TransactionContext']/constructor[@name='TransactionContext' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='io.sentry.TracesSamplingDecision']]"
 	[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;Lio/sentry/TracesSamplingDecision;)V", "")]
-	public unsafe TransactionContext (string? name, string? operation, global::Sentry.JavaSdk.TracesSamplingDecision? samplingDecision) : base (IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+	public unsafe TransactionContext (string? name, string? operation, global::Sentry.JavaSdk.TracesSamplingDecision? samplingDecision) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
 		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 			return;
 
-		IntPtr native_name = Android.Runtime.JNIEnv.NewString (name);
-		IntPtr native_operation = Android.Runtime.JNIEnv.NewString (operation);
+		IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
+		IntPtr native_operation = global::Android.Runtime.JNIEnv.NewString (operation);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 			__args [0] = new JniArgumentValue (native_name);
@@ -166,15 +166,15 @@ internal sealed class TransactionContext : global::Sentry.JavaSdk.SpanContext
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lio/sentry/TracesSamplingDecision;)V", this, __args);
 		} finally {
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
-			Android.Runtime.JNIEnv.DeleteLocalRef (native_operation);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_operation);
 			GC.KeepAlive (samplingDecision);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='TransactionContext']/constructor[@name='TransactionContext' and count(parameter)=5 and parameter[1][@type='io.sentry.protocol.SentryId'] and parameter[2][@type='io.sentry.SpanId'] and parameter[3][@type='io.sentry.SpanId'] and parameter[4][@type='io.sentry.TracesSamplingDecision'] and parameter[5][@type='io.sentry.Baggage']]"
 	[Register (".ctor", "(Lio/sentry/protocol/SentryId;Lio/sentry/SpanId;Lio/sentry/SpanId;Lio/sentry/TracesSamplingDecision;Lio/sentry/Baggage;)V", "")]
-	public unsafe TransactionContext (global::Sentry.JavaSdk.Protocol.SentryId? traceId, SpanId? spanId, SpanId? parentSpanId, TracesSamplingDecision? parentSamplingDecision, Baggage? baggage) : base (IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer)
+	public unsafe TransactionContext (global::Sentry.JavaSdk.Protocol.SentryId? traceId, SpanId? spanId, SpanId? parentSpanId, TracesSamplingDecision? parentSamplingDecision, Baggage? baggage) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
 		// There are no strings in this overload, so no local references need deleting; only the
 		// wrappers must stay alive.

@@ -55,7 +55,7 @@ internal sealed class TransactionOptions : global::Sentry.JavaSdk.SpanOptions
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry']/class[@name='TransactionOptions']/constructor[@name='TransactionOptions' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public TransactionOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe TransactionOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A nonzero handle means the Java object was created first and this peer is being attached
 		// to it, so no second Java instance is made.

@@ -152,7 +152,7 @@ namespace IO.Sentry.Internal
 
             // Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry.internal']/class[@name='ManifestVersionReader.VersionInfoHolder']/constructor[@name='ManifestVersionReader.VersionInfoHolder' and count(parameter)=0]"
             [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-            public VersionInfoHolder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe VersionInfoHolder() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // Skips creating a Java object when the runtime has already bound one to this
                 // peer.

@@ -76,7 +76,7 @@ namespace IO.Sentry.Logger
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry.logger']/class[@name='SentryLogParameters']/constructor[@name='SentryLogParameters' and count(parameter)=0]"
         [global::Android.Runtime.RegisterAttribute(".ctor", "()V", "")]
-        public SentryLogParameters() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SentryLogParameters() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The handle is already set when the runtime creates this peer for an existing Java
             // object. Building a second Java instance would then replace it.

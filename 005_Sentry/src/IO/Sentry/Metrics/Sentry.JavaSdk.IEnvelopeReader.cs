@@ -89,7 +89,7 @@ namespace Sentry.JavaSdk {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='ILogger']"
 	[Register ("io/sentry/ILogger", "", "Sentry.JavaSdk.ILoggerInvoker")]
-	internal interface ILogger : IJavaObject {
+	internal interface ILogger : IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/interface[@name='ILogger']/method[@name='isEnabled' and count(parameter)=1 and parameter[1][@type='io.sentry.SentryLevel']]"
 		[Register ("isEnabled", "(Lio/sentry/SentryLevel;)Z", "GetIsEnabled_Lio_sentry_SentryLevel_Handler:Sentry.JavaSdk.ILoggerInvoker, Sentry.Bindings.Android")]
 		bool IsEnabled (SentryLevel? p0);
@@ -117,6 +117,7 @@ namespace Sentry.JavaSdk {
 
 	}
 
+#if false // repeat of Sentry/JavaSdk/IMetricsAggregator.cs, which is built
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='IMetricsAggregator']"
 	[Register ("io/sentry/IMetricsAggregator", "", "Sentry.JavaSdk.IMetricsAggregatorInvoker")]
 	internal interface IMetricsAggregator : global::Java.IO.ICloseable, IJavaObject {
@@ -145,10 +146,11 @@ namespace Sentry.JavaSdk {
 		void Set (string? p0, string? p1, IMeasurementUnit? p2, global::System.Collections.Generic.IDictionary<string?, string?>? p3, long p4, IO.Sentry.Metrics.LocalMetricsAggregator? p5);
 
 	}
+#endif
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='ObjectWriter']"
 	[Register ("io/sentry/ObjectWriter", "", "Sentry.JavaSdk.IObjectWriterInvoker")]
-	internal interface IObjectWriter : IJavaObject {
+	internal interface IObjectWriter : IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/interface[@name='ObjectWriter']/method[@name='beginArray' and count(parameter)=0]"
 		[Register ("beginArray", "()Lio/sentry/ObjectWriter;", "GetBeginArrayHandler:Sentry.JavaSdk.IObjectWriterInvoker, Sentry.Bindings.Android")]
 		IObjectWriter? BeginArray ();

@@ -97,7 +97,7 @@ namespace IO.Sentry.Rrweb
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry.rrweb']/class[@name='RRWebEvent']/constructor[@name='RRWebEvent' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        protected RRWebEvent () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        protected unsafe RRWebEvent () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means the Java side built this object first and is activating its
             // managed peer. Creating a second Java instance here would orphan one of the two.
@@ -288,7 +288,7 @@ namespace IO.Sentry.Rrweb
             internal Deserializer (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
             [global::Android.Runtime.Register (".ctor", "()V", "")]
-            public Deserializer () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+            public unsafe Deserializer () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
                 // Skips creating a Java object when the peer is being attached to one that Java
                 // already made.
@@ -378,7 +378,7 @@ namespace IO.Sentry.Rrweb
 
             // Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry.rrweb']/class[@name='RRWebEvent']/class[@name='JsonKeys']/constructor[@name='RRWebEvent.JsonKeys' and count(parameter)=0]"
             [global::Android.Runtime.Register (".ctor", "()V", "")]
-            public JsonKeys () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+            public unsafe JsonKeys () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
                 // Same guard as the other constructors; JsonKeys only mirrors key names, so a Java
                 // instance has little use beyond matching the Java constructor.
@@ -426,7 +426,7 @@ namespace IO.Sentry.Rrweb
 
             // Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry.rrweb']/class[@name='RRWebEvent']/class[@name='Serializer']/constructor[@name='RRWebEvent.Serializer' and count(parameter)=0]"
             [global::Android.Runtime.Register (".ctor", "()V", "")]
-            public Serializer () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+            public unsafe Serializer () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
                 // Same activation guard as the other constructors.
                 if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
@@ -667,7 +667,7 @@ namespace IO.Sentry.Rrweb
 
             // Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry.rrweb']/class[@name='RRWebEventType']/class[@name='Deserializer']/constructor[@name='RRWebEventType.Deserializer' and count(parameter)=0]"
             [global::Android.Runtime.Register (".ctor", "()V", "")]
-            public Deserializer () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+            public unsafe Deserializer () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
             {
                 // Same activation guard as the other constructors.
                 if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)

@@ -86,7 +86,7 @@ namespace Sentry.JavaSdk.Hints
 
         static bool n_IgnoreCurrentThread (IntPtr jnienv, IntPtr native__this)
         {
-            Sentry.JavaSdk.Hints.IAbnormalExit __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Hints.IAbnormalExit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Sentry.JavaSdk.Hints.IAbnormalExit __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Hints.IAbnormalExit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             return __this.IgnoreCurrentThread ();
         }
 #pragma warning restore 0169
@@ -114,7 +114,7 @@ namespace Sentry.JavaSdk.Hints
 
         static IntPtr n_Mechanism (IntPtr jnienv, IntPtr native__this)
         {
-            Sentry.JavaSdk.Hints.IAbnormalExit __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Hints.IAbnormalExit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Sentry.JavaSdk.Hints.IAbnormalExit __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Hints.IAbnormalExit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.NewString (__this.Mechanism ());
         }
 #pragma warning restore 0169
@@ -139,7 +139,7 @@ namespace Sentry.JavaSdk.Hints
 
         static IntPtr n_Timestamp (IntPtr jnienv, IntPtr native__this)
         {
-            Sentry.JavaSdk.Hints.IAbnormalExit __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Hints.IAbnormalExit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Sentry.JavaSdk.Hints.IAbnormalExit __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Hints.IAbnormalExit> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // A null Long is returned to Java as a null reference.
             return JNIEnv.ToLocalJniHandle (__this.Timestamp ());
         }

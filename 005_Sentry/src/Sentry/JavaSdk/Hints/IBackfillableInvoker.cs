@@ -84,7 +84,7 @@ namespace Sentry.JavaSdk.Hints
 
         static bool n_ShouldEnrich (IntPtr jnienv, IntPtr native__this)
         {
-            Sentry.JavaSdk.Hints.IBackfillable __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Hints.IBackfillable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Sentry.JavaSdk.Hints.IBackfillable __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Hints.IBackfillable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             return __this.ShouldEnrich ();
         }
 #pragma warning restore 0169

@@ -5,7 +5,7 @@ namespace Sentry.JavaSdk.Protocol;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Contexts']"
 [Register("io/sentry/protocol/Contexts", DoNotGenerateAcw=true)]
-internal sealed class Contexts : global::Java.Util.Concurrent.ConcurrentHashMap {
+internal class Contexts : global::Java.Util.Concurrent.ConcurrentHashMap {
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Contexts']/field[@name='REPLAY_ID']"
 	[Register("REPLAY_ID")]
@@ -185,12 +185,12 @@ internal sealed class Contexts : global::Java.Util.Concurrent.ConcurrentHashMap 
 		}
 	}
 
-	public unsafe OperatingSystem OperatingSystem {
+	public unsafe global::Sentry.JavaSdk.Protocol.OperatingSystem OperatingSystem {
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Contexts']/method[@name='getOperatingSystem' and count(parameter)=0]"
 		[Register("getOperatingSystem", "()Lio/sentry/protocol/OperatingSystem;", "")]
 		get {
 			var result = _members.InstanceMethods.InvokeAbstractObjectMethod("getOperatingSystem.()Lio/sentry/protocol/OperatingSystem;", this, null);
-			return global::Java.Lang.Object.GetObject<OperatingSystem>(result.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.OperatingSystem>(result.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Contexts']/method[@name='setOperatingSystem' and count(parameter)=1 and parameter[1][@type='io.sentry.protocol.OperatingSystem']]"
 		[Register("setOperatingSystem", "(Lio/sentry/protocol/OperatingSystem;)V", "")]

@@ -54,7 +54,7 @@ namespace Sentry.JavaSdk.Protocol {
 		static readonly global::Java.Interop.JniPeerMembers _members =  new global::Android.Runtime.XAPeerMembers ("io/sentry/protocol/SentrySpan", typeof (SentrySpan));
 
 		[global::Android.Runtime.Register (".ctor", "(Lio/sentry/Span;)V", "")]
-		public unsafe SentrySpan (Sentry.JavaSdk.Span? span) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SentrySpan (global::Sentry.JavaSdk.Span? span) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means this wrapper is already bound to a Java object, so no second
 			// Java instance is created.
@@ -80,7 +80,7 @@ namespace Sentry.JavaSdk.Protocol {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "(Lio/sentry/Span;Ljava/util/Map;)V", "")]
-		public unsafe SentrySpan (Sentry.JavaSdk.Span? span, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? data) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SentrySpan (global::Sentry.JavaSdk.Span? span, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? data) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -105,7 +105,7 @@ namespace Sentry.JavaSdk.Protocol {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/Double;Ljava/lang/Double;Lio/sentry/protocol/SentryId;Lio/sentry/SpanId;Lio/sentry/SpanId;Ljava/lang/String;Ljava/lang/String;Lio/sentry/SpanStatus;Ljava/lang/String;Ljava/util/Map;Ljava/util/Map;Ljava/util/Map;Ljava/util/Map;)V", "")]
-		public unsafe SentrySpan (global::Java.Lang.Double? startTimestamp, global::Java.Lang.Double? timestamp, global::Sentry.JavaSdk.Protocol.SentryId? traceId, global::Sentry.JavaSdk.SpanId? spanId, global::Sentry.JavaSdk.SpanId? parentSpanId, string? op, string? description, global::Sentry.JavaSdk.SpanStatus? status, string? origin, global::System.Collections.Generic.IDictionary<string, string>? tags, global::System.Collections.Generic.IDictionary<string, global::Sentry.JavaSdk.MeasurementValue>? measurements, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.MetricSummary>>? metricSummaries, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? data) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SentrySpan (global::Java.Lang.Double? startTimestamp, global::Java.Lang.Double? timestamp, global::Sentry.JavaSdk.Protocol.SentryId? traceId, global::Sentry.JavaSdk.SpanId? spanId, global::Sentry.JavaSdk.SpanId? parentSpanId, string? op, string? description, global::Sentry.JavaSdk.SpanStatus? status, string? origin, global::System.Collections.Generic.IDictionary<string, string>? tags, global::System.Collections.Generic.IDictionary<string, global::Sentry.JavaSdk.Protocol.MeasurementValue>? measurements, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.MetricSummary>>? metricSummaries, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? data) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -116,8 +116,8 @@ namespace Sentry.JavaSdk.Protocol {
 			IntPtr native_description = global::Android.Runtime.JNIEnv.NewString (description);
 			IntPtr native_origin = global::Android.Runtime.JNIEnv.NewString (origin);
 			IntPtr native_tags = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (tags);
-			IntPtr native_measurements = global::Android.Runtime.JavaDictionary<string, global::Sentry.JavaSdk.MeasurementValue>.ToLocalJniHandle (measurements);
-			IntPtr native_metricSummaries = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.MetricSummary>>.ToLocalJniHandle (metricSummaries);
+			IntPtr native_measurements = global::Android.Runtime.JavaDictionary<string, global::Sentry.JavaSdk.Protocol.MeasurementValue>.ToLocalJniHandle (measurements);
+			IntPtr native_metricSummaries = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.MetricSummary>>.ToLocalJniHandle (metricSummaries);
 			IntPtr native_data = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (data);
 			try {
 				// Slot order must match the parameter order in the descriptor exactly. The buffer
@@ -221,14 +221,14 @@ namespace Sentry.JavaSdk.Protocol {
 			}
 		}
 
-		public unsafe global::System.Collections.Generic.IDictionary<string, global::Sentry.JavaSdk.MeasurementValue> Measurements {
+		public unsafe global::System.Collections.Generic.IDictionary<string, global::Sentry.JavaSdk.Protocol.MeasurementValue> Measurements {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.protocol']/class[@name='SentrySpan']/method[@name='getMeasurements' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getMeasurements", "()Ljava/util/Map;", "")]
 			get {
 				const string __id = "getMeasurements.()Ljava/util/Map;";
 				
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Android.Runtime.JavaDictionary<string, global::Sentry.JavaSdk.MeasurementValue>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaDictionary<string, global::Sentry.JavaSdk.Protocol.MeasurementValue>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -236,14 +236,14 @@ namespace Sentry.JavaSdk.Protocol {
 		/// The property name follows the Java getter getMetricsSummaries, while the matching JSON
 		/// key constant is named MetricsSummary.
 		/// </summary>
-		public unsafe global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.MetricSummary>> MetricsSummaries {
+		public unsafe global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.MetricSummary>> MetricsSummaries {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.protocol']/class[@name='SentrySpan']/method[@name='getMetricsSummaries' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getMetricsSummaries", "()Ljava/util/Map;", "")]
 			get {
 				const string __id = "getMetricsSummaries.()Ljava/util/Map;";
 				
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.MetricSummary>>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.MetricSummary>>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 

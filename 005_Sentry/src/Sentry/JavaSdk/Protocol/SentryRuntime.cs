@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.Collections.Generic;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;

@@ -86,7 +86,7 @@ internal sealed class SentryTransaction : global::Sentry.JavaSdk.SentryBaseEvent
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='io.sentry.protocol']/class[@name='SentryTransaction']/constructor[@name='SentryTransaction' and count(parameter)=7 and parameter[1][@type='java.lang.String'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='java.util.List&lt;io.sentry.SentrySpan&gt;'] and parameter[5][@type='java.util.Map&lt;java.lang.String, io.sentry.protocol.MeasurementValue&gt;'] and parameter[6][@type='java.util.Map&lt;java.lang.String, java.util.List&lt;io.sentry.protocol.MetricSummary&gt;&gt;'] and parameter[7][@type='io.sentry.protocol.TransactionInfo']]"
 	[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/Double;Ljava/lang/Double;Ljava/util/List;Ljava/util/Map;Ljava/util/Map;Lio/sentry/protocol/TransactionInfo;)V", "")]
-	public unsafe SentryTransaction (string? transaction, global::Java.Lang.Double? startTimestamp, global::Java.Lang.Double? timestamp, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.SentrySpan>? spans, global::System.Collections.Generic.IDictionary<string, global::Sentry.JavaSdk.Protocol.MeasurementValue>? measurements, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.MetricSummary>>? metricsSummaries, global::Sentry.JavaSdk.Protocol.TransactionInfo? transactionInfo)
+	public unsafe SentryTransaction (string? transaction, global::Java.Lang.Double? startTimestamp, global::Java.Lang.Double? timestamp, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.SentrySpan>? spans, global::System.Collections.Generic.IDictionary<string, global::Sentry.JavaSdk.Protocol.MeasurementValue>? measurements, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.MetricSummary>>? metricsSummaries, global::Sentry.JavaSdk.Protocol.TransactionInfo? transactionInfo)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Same guard as the one-argument constructor: creation is skipped when a peer is already
@@ -97,7 +97,7 @@ internal sealed class SentryTransaction : global::Sentry.JavaSdk.SentryBaseEvent
 		// The string and the three collections are converted into local JNI references before the
 		// try. The finally block below deletes each of them whether or not construction succeeds.
 		IntPtr native_transaction = global::Android.Runtime.JNIEnv.NewString (transaction);
-		IntPtr native_spans = global::Android.Runtime.JavaList<global::Sentry.JavaSdk.SentrySpan>.ToLocalJniHandle (spans);
+		IntPtr native_spans = global::Android.Runtime.JavaList<global::Sentry.JavaSdk.Protocol.SentrySpan>.ToLocalJniHandle (spans);
 		IntPtr native_measurements = global::Android.Runtime.JavaDictionary<string, global::Sentry.JavaSdk.Protocol.MeasurementValue>.ToLocalJniHandle (measurements);
 		IntPtr native_metricsSummaries = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.MetricSummary>>.ToLocalJniHandle (metricsSummaries);
 		try {
@@ -209,12 +209,12 @@ internal sealed class SentryTransaction : global::Sentry.JavaSdk.SentryBaseEvent
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.protocol']/class[@name='SentryTransaction']/method[@name='getSpans' and count(parameter)=0]"
-	public unsafe global::System.Collections.Generic.IList<global::Sentry.JavaSdk.SentrySpan>? Spans {
+	public unsafe global::System.Collections.Generic.IList<global::Sentry.JavaSdk.Protocol.SentrySpan>? Spans {
 		[global::Android.Runtime.Register ("getSpans", "()Ljava/util/List;", "")]
 		get {
 			const string __id = "getSpans.()Ljava/util/List;";
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-			return global::Android.Runtime.JavaList<global::Sentry.JavaSdk.SentrySpan>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<global::Sentry.JavaSdk.Protocol.SentrySpan>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 

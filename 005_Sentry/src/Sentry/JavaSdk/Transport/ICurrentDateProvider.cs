@@ -6,7 +6,7 @@ namespace Sentry.JavaSdk.Transport;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry.transport']/interface[@name='ICurrentDateProvider']"
 [Register ("io/sentry/transport/ICurrentDateProvider", DoNotGenerateAcw = true)]
-partial interface ICurrentDateProvider : global::Java.Lang.IObject
+partial interface ICurrentDateProvider : global::Android.Runtime.IJavaObject
 {
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.transport']/interface[@name='ICurrentDateProvider']/method[@name='getCurrentTimeMillis' and count(parameter)=0]"
 	[Register ("getCurrentTimeMillis", "()J", "GetGetCurrentTimeMillisHandler")]

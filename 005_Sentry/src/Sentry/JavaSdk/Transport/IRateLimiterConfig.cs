@@ -17,7 +17,7 @@ internal interface IRateLimiterConfig : global::Android.Runtime.IJavaObject, Sys
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.transport']/interface[@name='RateLimiterConfig']/method[@name='getLogger' and count(parameter)=0]"
-	Sentry.JavaSdk.ILogger Logger {
+	global::Sentry.JavaSdk.ILogger Logger {
 		// The handler string names a method on IRateLimiterConfigInvoker in the
 		// Sentry.Bindings.Android assembly. Renaming either one breaks dispatch of getLogger to a
 		// managed implementation.
@@ -26,7 +26,7 @@ internal interface IRateLimiterConfig : global::Android.Runtime.IJavaObject, Sys
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.transport']/interface[@name='RateLimiterConfig']/method[@name='getTimerExecutorService' and count(parameter)=0]"
-	Sentry.JavaSdk.ISentryExecutorService TimerExecutorService {
+	global::Sentry.JavaSdk.ISentryExecutorService TimerExecutorService {
 		// The return type is io.sentry.ISentryExecutorService, written in JNI form with a leading
 		// L and a trailing semicolon.
 		[global::Android.Runtime.Register("getTimerExecutorService", "()Lio/sentry/ISentryExecutorService;", "GetGetTimerExecutorServiceHandler:Sentry.JavaSdk.Transport.IRateLimiterConfigInvoker, Sentry.Bindings.Android")]

@@ -6,7 +6,7 @@ namespace Sentry.JavaSdk.Transport;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry.transport']/interface[@name='ITransportGate']"
 [Register ("io/sentry/transport/ITransportGate", DoNotGenerateAcw = true)]
-internal partial interface ITransportGate : global::Java.Lang.IObject
+internal partial interface ITransportGate : global::Android.Runtime.IJavaObject
 {
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.transport']/interface[@name='ITransportGate']/method[@name='isConnected' and count(parameter)=0]"
 	[Register ("isConnected", "()Z", "GetIsConnectedHandler")]

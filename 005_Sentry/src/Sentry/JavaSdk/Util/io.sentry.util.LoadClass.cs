@@ -85,7 +85,7 @@ namespace Sentry.JavaSdk.Util {
 			try {
 				// The incoming references belong to the Java caller, so DoNotTransfer leaves them
 				// for Java to release. The ! assumes Java calls this only on a live instance.
-				var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				string? clazz = global::Android.Runtime.JNIEnv.GetString (native_clazz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				global::Sentry.JavaSdk.ILogger? logger = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ILogger> (native_logger, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				bool __ret = __this.IsClassAvailable (clazz, logger);
@@ -122,7 +122,7 @@ namespace Sentry.JavaSdk.Util {
 			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __trans, out __r))
 				return default;
 			try {
-				var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				string? clazz = global::Android.Runtime.JNIEnv.GetString (native_clazz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				// A null Java argument yields null for clazz or options. It is passed to the
 				// override unchanged.
@@ -155,7 +155,7 @@ namespace Sentry.JavaSdk.Util {
 			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __trans, out __r))
 				return default;
 			try {
-				var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				string? clazz = global::Android.Runtime.JNIEnv.GetString (native_clazz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				global::Sentry.JavaSdk.ILogger? logger = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ILogger> (native_logger, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				global::Sentry.JavaSdk.Util.LazyEvaluator? __ret = __this.IsClassAvailableLazy (clazz, logger);
@@ -188,7 +188,7 @@ namespace Sentry.JavaSdk.Util {
 			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __trans, out __r))
 				return default;
 			try {
-				var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				string? clazz = global::Android.Runtime.JNIEnv.GetString (native_clazz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				global::Sentry.JavaSdk.SentryOptions? options = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryOptions> (native_options, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				global::Sentry.JavaSdk.Util.LazyEvaluator? __ret = __this.IsClassAvailableLazy (clazz, options);
@@ -219,7 +219,7 @@ namespace Sentry.JavaSdk.Util {
 			if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod (jnienv, out __trans, out __r))
 				return default;
 			try {
-				var __this = global::Java.Lang.Object.GetObject<Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+				var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Util.LoadClass> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 				string? clazz = global::Android.Runtime.JNIEnv.GetString (native_clazz, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				global::Sentry.JavaSdk.ILogger? logger = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ILogger> (native_logger, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.Class? __ret = __this.InvokeLoadClass (clazz, logger);

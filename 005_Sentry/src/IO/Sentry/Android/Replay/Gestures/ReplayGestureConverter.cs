@@ -82,7 +82,7 @@ internal sealed class ReplayGestureConverter : Java.Lang.Object
     /// <param name="recorderConfig">The screenshot recorder configuration</param>
     /// <returns>A list of RRWeb incremental snapshot events</returns>
     [Register("convert", "(Landroid/view/MotionEvent;Lio/sentry/android/replay/ScreenshotRecorderConfig;)Ljava/util/List;", "")]
-    public unsafe IList<RRWebIncrementalSnapshotEvent> Convert(MotionEvent e, ScreenshotRecorderConfig recorderConfig)
+    public unsafe IList<RRWebIncrementalSnapshotEvent> Convert(MotionEvent e, global::Sentry.JavaSdk.Android.Replay.ScreenshotRecorderConfig recorderConfig)
     {
         try
         {

@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace IO.Sentry.Internal.Debugmeta {
+
+	// Metadata.xml XPath interface reference: io/sentry/internal/debugmeta/IDebugMetaLoader
+	[Register ("io/sentry/internal/debugmeta/IDebugMetaLoader", "", "IO.Sentry.Internal.Debugmeta.IDebugMetaLoaderInvoker")]
+	internal partial interface IDebugMetaLoader : IJavaObject, IJavaPeerable {
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sentry.JavaSdk.Android.Core {
+
+	// Metadata.xml XPath interface reference: io/sentry/android/core/IDebugImagesLoader
+	[Register ("io/sentry/android/core/IDebugImagesLoader", "", "Sentry.JavaSdk.Android.Core.IDebugImagesLoaderInvoker")]
+	internal partial interface IDebugImagesLoader : IJavaObject, IJavaPeerable {
+	}
+}

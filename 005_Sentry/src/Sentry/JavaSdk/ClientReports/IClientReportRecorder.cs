@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sentry.JavaSdk.ClientReports {
+
+	// Metadata.xml XPath interface reference: io/sentry/clientreport/IClientReportRecorder
+	[Register ("io/sentry/clientreport/IClientReportRecorder", "", "Sentry.JavaSdk.ClientReports.IClientReportRecorderInvoker")]
+	internal partial interface IClientReportRecorder : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: io/sentry/clientreport/IClientReportRecorder.attachReportToEnvelope
+		[Register ("attachReportToEnvelope", "(Lio/sentry/SentryEnvelope;)Lio/sentry/SentryEnvelope;", "GetAttachReportToEnvelope_Lio_sentry_SentryEnvelope_Handler:Sentry.JavaSdk.ClientReports.IClientReportRecorderInvoker, Sentry.Bindings.Android")]
+		global::Sentry.JavaSdk.SentryEnvelope AttachReportToEnvelope (global::Sentry.JavaSdk.SentryEnvelope? p0);
+
+		// Metadata.xml XPath method reference: io/sentry/clientreport/IClientReportRecorder.recordLostEnvelope
+		[Register ("recordLostEnvelope", "(Lio/sentry/clientreport/DiscardReason;Lio/sentry/SentryEnvelope;)V", "GetRecordLostEnvelope_Lio_sentry_clientreport_DiscardReason_Lio_sentry_SentryEnvelope_Handler:Sentry.JavaSdk.ClientReports.IClientReportRecorderInvoker, Sentry.Bindings.Android")]
+		void RecordLostEnvelope (global::Sentry.JavaSdk.ClientReports.DiscardReason p0, global::Sentry.JavaSdk.SentryEnvelope? p1);
+
+		// Metadata.xml XPath method reference: io/sentry/clientreport/IClientReportRecorder.recordLostEnvelopeItem
+		[Register ("recordLostEnvelopeItem", "(Lio/sentry/clientreport/DiscardReason;Lio/sentry/SentryEnvelopeItem;)V", "GetRecordLostEnvelopeItem_Lio_sentry_clientreport_DiscardReason_Lio_sentry_SentryEnvelopeItem_Handler:Sentry.JavaSdk.ClientReports.IClientReportRecorderInvoker, Sentry.Bindings.Android")]
+		void RecordLostEnvelopeItem (global::Sentry.JavaSdk.ClientReports.DiscardReason p0, global::Sentry.JavaSdk.SentryEnvelopeItem? p1);
+
+		// Metadata.xml XPath method reference: io/sentry/clientreport/IClientReportRecorder.recordLostEvent
+		[Register ("recordLostEvent", "(Lio/sentry/clientreport/DiscardReason;Lio/sentry/DataCategory;)V", "GetRecordLostEvent_Lio_sentry_clientreport_DiscardReason_Lio_sentry_DataCategory_Handler:Sentry.JavaSdk.ClientReports.IClientReportRecorderInvoker, Sentry.Bindings.Android")]
+		void RecordLostEvent (global::Sentry.JavaSdk.ClientReports.DiscardReason p0, global::Sentry.JavaSdk.DataCategory? p1);
+
+		// Metadata.xml XPath method reference: io/sentry/clientreport/IClientReportRecorder.recordLostEvent
+		[Register ("recordLostEvent", "(Lio/sentry/clientreport/DiscardReason;Lio/sentry/DataCategory;J)V", "GetRecordLostEvent_Lio_sentry_clientreport_DiscardReason_Lio_sentry_DataCategory_JHandler:Sentry.JavaSdk.ClientReports.IClientReportRecorderInvoker, Sentry.Bindings.Android")]
+		void RecordLostEvent (global::Sentry.JavaSdk.ClientReports.DiscardReason p0, global::Sentry.JavaSdk.DataCategory? p1, long p2);
+
+	}
+}

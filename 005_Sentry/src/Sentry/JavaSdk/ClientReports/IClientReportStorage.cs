@@ -1,0 +1,15 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sentry.JavaSdk.ClientReports {
+
+	// Metadata.xml XPath interface reference: io/sentry/clientreport/IClientReportStorage
+	[Register ("io/sentry/clientreport/IClientReportStorage", "", "Sentry.JavaSdk.ClientReports.IClientReportStorageInvoker")]
+	internal partial interface IClientReportStorage : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: io/sentry/clientreport/IClientReportStorage.resetCountsAndGet
+		[Register ("resetCountsAndGet", "()Ljava/util/List;", "GetResetCountsAndGetHandler:Sentry.JavaSdk.ClientReports.IClientReportStorageInvoker, Sentry.Bindings.Android")]
+		System.Collections.Generic.IList<global::Sentry.JavaSdk.ClientReports.DiscardedEvent>? ResetCountsAndGet ();
+
+	}
+}

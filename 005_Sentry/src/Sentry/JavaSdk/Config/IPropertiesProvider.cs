@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sentry.JavaSdk.Config {
+
+	// Metadata.xml XPath interface reference: io/sentry/config/PropertiesProvider
+	[Register ("io/sentry/config/PropertiesProvider", "", "Sentry.JavaSdk.Config.IPropertiesProviderInvoker")]
+	internal partial interface IPropertiesProvider : IJavaObject, IJavaPeerable {
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sentry.JavaSdk {
+
+	// Metadata.xml XPath interface reference: io/sentry/ITransactionProfiler
+	[Register ("io/sentry/ITransactionProfiler", "", "Sentry.JavaSdk.ITransactionProfilerInvoker")]
+	internal partial interface ITransactionProfiler : IJavaObject, IJavaPeerable {
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sentry.JavaSdk {
+
+	// Metadata.xml XPath interface reference: io/sentry/ITransportFactory
+	[Register ("io/sentry/ITransportFactory", "", "Sentry.JavaSdk.ITransportFactoryInvoker")]
+	internal partial interface ITransportFactory : IJavaObject, IJavaPeerable {
+	}
+}

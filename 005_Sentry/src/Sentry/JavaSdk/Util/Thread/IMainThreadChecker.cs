@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sentry.JavaSdk.Util.Thread {
+
+	// Metadata.xml XPath interface reference: io/sentry/util/thread/IMainThreadChecker
+	[Register ("io/sentry/util/thread/IMainThreadChecker", "", "Sentry.JavaSdk.Util.Thread.IMainThreadCheckerInvoker")]
+	internal partial interface IMainThreadChecker : IJavaObject, IJavaPeerable {
+	}
+}
