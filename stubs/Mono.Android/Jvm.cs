@@ -310,7 +310,7 @@ namespace JvmStandIn
 					: pt == typeof (sbyte) && a is bool b ? (sbyte) (b ? 1 : 0)
 					: Convert.ChangeType (a, pt);
 			}
-			Dispatch ("callback", reg.Name, name + "." + sig, self, callArgs.Skip (2).ToArray ());
+			Dispatch ("callback", owner.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? Get (self)?.ClassName ?? "", name + "." + sig, self, callArgs.Skip (2).ToArray ());
 			PendingException = null;
 			var result = del.DynamicInvoke (callArgs);
 			if (PendingException is { } e) {

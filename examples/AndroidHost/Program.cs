@@ -1,0 +1,41 @@
+// Android host, played against the stand-in JVM: makes the application Context, starts the SDK
+// through SentryAndroid.Init with an options callback, and, as the Java SDK would, calls that
+// callback through its connector. Prints every call that reached the JVM.
+using System;
+using Android.Runtime;
+using JvmStandIn;
+using Sentry.JavaSdk.Android.Core;
+
+namespace AndroidHost;
+
+static class Program
+{
+    sealed class ConfigureOptions : Java.Lang.Object, global::Sentry.JavaSdk.Sentry.IOptionsConfiguration
+    {
+        public void Configure(Java.Lang.Object p0)
+        {
+            var options = p0.JavaCast<SentryAndroidOptions>()!;
+            options.Dsn = "https://public@example.invalid/42";
+            options.Environment = "production";
+            options.SetTag("host", "AndroidHost");
+        }
+    }
+
+    static void Main()
+    {
+        Jvm.Reset();
+        var context = new Android.App.Application(Jvm.NewObject("android/app/Application"), JniHandleOwnership.DoNotTransfer);
+
+        // The Java side of init: it makes the options object and calls configure(options) on the callback.
+        Jvm.On("io/sentry/android/core/SentryAndroid",
+            "init.(Landroid/content/Context;Lio/sentry/Sentry$OptionsConfiguration;)V",
+            call => Jvm.CallBack(call.Obj(1), "configure", "(Lio/sentry/SentryOptions;)V",
+                Jvm.NewObject("io/sentry/android/core/SentryAndroidOptions")));
+
+        SentryAndroid.Init(context, new ConfigureOptions());
+
+        Console.WriteLine("Calls that reached the JVM:");
+        foreach (var call in Jvm.Log)
+            Console.WriteLine("  " + call);
+    }
+}
