@@ -70,3 +70,41 @@ public class Part005JobsTests
         Assert.Equal((scope, "in", "scope"), (inScope.Self, inScope.Str(0), inScope.Str(1)));
     }
 }
+
+public class Part005TracingTests
+{
+    sealed class Sampler : Java.Lang.Object, SentryOptions.ITracesSamplerCallback
+    {
+        public Java.Lang.Double? Sample(SamplingContext p0) => new Java.Lang.Double(0.25);
+    }
+
+    [Fact]
+    public void A5_TransactionSpanFinishAndSamplerCalledFromJvm()
+    {
+        Jvm.Reset();
+        var options = new Sentry.JavaSdk.Android.Core.SentryAndroidOptions();
+        options.TracesSampler = new Sampler();
+        var sampler = Jvm.Calls("setTracesSampler")[0].Obj(0);
+        object? rate = null;
+        Jvm.On("io/sentry/Sentry", "startTransaction.(Ljava/lang/String;Ljava/lang/String;)Lio/sentry/ITransaction;", c =>
+        {
+            var answer = (IntPtr) Jvm.CallBack(sampler, "sample", "(Lio/sentry/SamplingContext;)Ljava/lang/Double;", Jvm.NewObject("io/sentry/SamplingContext"))!;
+            rate = Jvm.Get(answer)!.Value;
+            return Jvm.NewObject("io/sentry/SentryTracer");
+        });
+        Jvm.On(null, "startChild.(Ljava/lang/String;)Lio/sentry/ISpan;", _ => Jvm.NewObject("io/sentry/Span"));
+
+        var tx = Sentry.JavaSdk.Sentry.StartTransaction("checkout", "http.server");
+        var span = tx.StartChild("db.query")!;
+        span.Finish();
+        tx.Finish();
+
+        Assert.Equal(0.25, rate);
+        var start = Jvm.Calls("startTransaction")[0];
+        Assert.Equal(("checkout", "http.server"), (start.Str(0), start.Str(1)));
+        Assert.IsType<ITransactionInvoker>(tx);
+        Assert.Equal("db.query", Jvm.Calls("startChild")[0].Str(0));
+        Assert.Equal(Jvm.Calls("startChild")[0].Self, tx.Handle);
+        Assert.Equal(new[] { span.Handle, tx.Handle }, Array.ConvertAll(Jvm.Calls("finish.()V"), c => c.Self));
+    }
+}

@@ -15,6 +15,12 @@ namespace Java.Lang
 		public bool BooleanValue () => Jvm.Get (Handle)?.Value is bool b && b;
 	}
 
+	public partial class Double
+	{
+		public Double (double value) : base (Jvm.NewObject ("java/lang/Double", value), JniHandleOwnership.TransferLocalRef) { }
+		public double DoubleValue () => Jvm.Get (Handle)?.Value is double d ? d : 0;
+	}
+
 	public partial class String
 	{
 		public String (string value) : base (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef) { }
