@@ -108,3 +108,37 @@ public class Part005TracingTests
         Assert.Equal(new[] { span.Handle, tx.Handle }, Array.ConvertAll(Jvm.Calls("finish.()V"), c => c.Self));
     }
 }
+
+public class Part005EnvelopeTests
+{
+    [Fact]
+    public void A6_EnvelopesCrossWithTheirBytesEventAndReader()
+    {
+        Jvm.Reset();
+        Jvm.On(null, "captureEnvelope.([BZ)Lio/sentry/protocol/SentryId;", _ => Jvm.NewObject("io/sentry/protocol/SentryId"));
+        Jvm.On(null, "fromEvent.(Lio/sentry/ISerializer;Lio/sentry/SentryBaseEvent;)Lio/sentry/SentryEnvelopeItem;", _ => Jvm.NewObject("io/sentry/SentryEnvelopeItem"));
+        Jvm.On(null, "from.(Lio/sentry/ISerializer;Lio/sentry/SentryBaseEvent;Lio/sentry/protocol/SdkVersion;)Lio/sentry/SentryEnvelope;", _ => Jvm.NewObject("io/sentry/SentryEnvelope"));
+        Jvm.On(null, "getEnvelopeReader.()Lio/sentry/IEnvelopeReader;", _ => Jvm.NewObject("io/sentry/EnvelopeReader"));
+        Jvm.On(null, "read.(Ljava/io/InputStream;)Lio/sentry/SentryEnvelope;", _ => Jvm.NewObject("io/sentry/SentryEnvelope"));
+        var serializer = Java.Lang.Object.GetObject<ISerializer>(Jvm.NewObject("io/sentry/JsonSerializer"), JniHandleOwnership.DoNotTransfer)!;
+        var evt = Java.Lang.Object.GetObject<SentryEvent>(Jvm.NewObject("io/sentry/SentryEvent"), JniHandleOwnership.DoNotTransfer)!;
+        var bytes = new byte[] { 1, 2, 3 };
+        var stream = new System.IO.MemoryStream(bytes);
+
+        var id = Sentry.JavaSdk.Android.Core.InternalSentrySdk.CaptureEnvelope(bytes, true);
+        var item = SentryEnvelopeItem.FromEvent(serializer, evt);
+        var envelope = SentryEnvelope.From(serializer, evt, null);
+        var read = new Sentry.JavaSdk.Android.Core.SentryAndroidOptions().EnvelopeReader!.Read(stream);
+
+        var capture = Jvm.Calls("captureEnvelope")[0];
+        Assert.Equal(bytes, (byte[]) Jvm.Get(capture.Obj(0))!.Value!);
+        Assert.Equal(true, capture.Args[1]);
+        Assert.NotNull(id);
+        Assert.Equal(new[] { serializer.Handle, evt.Handle }, new[] { Jvm.Calls("fromEvent")[0].Obj(0), Jvm.Calls("fromEvent")[0].Obj(1) });
+        Assert.Equal(Jvm.Calls("from")[0].Obj(1), evt.Handle);
+        Assert.Equal("io/sentry/SentryEnvelopeItem", Jvm.Get(item.Handle)!.ClassName);
+        Assert.Equal("io/sentry/SentryEnvelope", Jvm.Get(envelope!.Handle)!.ClassName);
+        Assert.Same(stream, Jvm.Get(Jvm.Calls("read")[0].Obj(0))!.Value);
+        Assert.NotNull(read);
+    }
+}

@@ -6,7 +6,7 @@ namespace Sentry.JavaSdk {
 
 	// Metadata.xml XPath class reference: io/sentry/SentryEvent
 	[global::Android.Runtime.Register ("io/sentry/SentryEvent", DoNotGenerateAcw=true)]
-	internal partial class SentryEvent : global::Java.Lang.Object {
+	internal partial class SentryEvent : global::Sentry.JavaSdk.SentryBaseEvent {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryEvent", typeof (SentryEvent));
 
 		internal static IntPtr class_ref {
