@@ -142,3 +142,48 @@ public class Part005EnvelopeTests
         Assert.NotNull(read);
     }
 }
+
+public class Part005ReplayTests
+{
+    sealed class Clock : Java.Lang.Object, Sentry.JavaSdk.Transport.ICurrentDateProvider
+    {
+        public long CurrentTimeMillis => 1234;
+    }
+
+    [Fact]
+    public void A7_ReplayIntegrationAndFixedWindowCallback()
+    {
+        Jvm.Reset();
+        const string Replay = "io/sentry/android/replay/ReplayIntegration";
+        var context = new Android.App.Application(Jvm.NewObject("android/app/Application"), JniHandleOwnership.DoNotTransfer);
+        var clock = new Clock();
+        object? now = null;
+        Jvm.On(Replay, "start.()V", c => now = Jvm.CallBack(clock.Handle, "getCurrentTimeMillis", "()J"));
+        Jvm.On(Replay, "captureReplay.(Ljava/lang/Boolean;)Lio/sentry/protocol/SentryId;", _ => Jvm.NewObject("io/sentry/protocol/SentryId"));
+        // Java's FixedWindowCallback keeps the delegate and forwards dispatchTouchEvent to it.
+        Jvm.On(null, "<init>.(Landroid/view/Window$Callback;)V", c => Jvm.Get(c.Self)!.Fields["delegate.Landroid/view/Window$Callback;"] = c.Obj(0));
+        Jvm.On(null, "dispatchTouchEvent.(Landroid/view/MotionEvent;)Z", c => c.Kind == "jni" ? true :
+            Java.Lang.Object.GetObject<Android.Views.Window.ICallback>((IntPtr) Jvm.Get(c.Self)!.Fields["delegate.Landroid/view/Window$Callback;"]!, JniHandleOwnership.DoNotTransfer)!
+                .DispatchTouchEvent(Java.Lang.Object.GetObject<Android.Views.MotionEvent>(c.Obj(0), JniHandleOwnership.DoNotTransfer)));
+
+        var replay = new Sentry.JavaSdk.Android.Replay.ReplayIntegration(context, clock);
+        replay.Start();
+        replay.Stop();
+        var id = replay.CaptureReplay(new Java.Lang.Boolean(true));
+        var window = Java.Lang.Object.GetObject<Android.Views.Window.ICallback>(Jvm.NewObject("com/example/AppWindowCallback"), JniHandleOwnership.DoNotTransfer)!;
+        var fixedCallback = new IO.Sentry.Android.Replay.Util.FixedWindowCallback(window);
+        var touch = new Android.Views.MotionEvent(Jvm.NewObject("android/view/MotionEvent"), JniHandleOwnership.DoNotTransfer);
+        var consumed = fixedCallback.DispatchTouchEvent(touch);
+
+        var init = Jvm.Calls("<init>.(Landroid/content/Context;Lio/sentry/transport/ICurrentDateProvider;)V")[0];
+        Assert.Equal((Replay, context.Handle, clock.Handle), (init.Class, init.Obj(0), init.Obj(1)));
+        Assert.Equal(1234L, now);
+        Assert.Single(Jvm.Calls("stop.()V"));
+        Assert.Equal(true, Jvm.Get(Jvm.Calls("captureReplay")[0].Obj(0))!.Value);
+        Assert.NotNull(id);
+        Assert.Equal(window.Handle, fixedCallback.Delegate.Handle);
+        var forwarded = Assert.Single(Jvm.Calls("dispatchTouchEvent"), c => c.Kind == "jni");
+        Assert.Equal(("com/example/AppWindowCallback", window.Handle, touch.Handle), (forwarded.Class, forwarded.Self, forwarded.Obj(0)));
+        Assert.True(consumed);
+    }
+}

@@ -9,7 +9,7 @@ namespace Sentry.JavaSdk.Transport;
 partial interface ICurrentDateProvider : global::Android.Runtime.IJavaObject
 {
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.transport']/interface[@name='ICurrentDateProvider']/method[@name='getCurrentTimeMillis' and count(parameter)=0]"
-	[Register ("getCurrentTimeMillis", "()J", "GetGetCurrentTimeMillisHandler")]
+	[Register ("getCurrentTimeMillis", "()J", "GetGetCurrentTimeMillisHandler:Sentry.JavaSdk.Transport.ICurrentDateProviderInvoker, Sentry.Bindings.Android")]
 	long CurrentTimeMillis { get; }
 }
 
