@@ -187,3 +187,37 @@ public class Part005ReplayTests
         Assert.True(consumed);
     }
 }
+
+public class Part005MetricsLogsTests
+{
+    [Fact]
+    public void A8_MetricsCounterIncrementReachesMetricsApi()
+    {
+        Jvm.Reset();
+        Jvm.On("io/sentry/Sentry", "metrics.()Lio/sentry/metrics/MetricsApi;", _ => Jvm.NewObject("io/sentry/metrics/MetricsApi"));
+
+        var metrics = Sentry.JavaSdk.Sentry.Metrics();
+        metrics.Increment("orders");
+        metrics.Increment("orders", 2.5);
+
+        var calls = Jvm.Calls("increment");
+        Assert.Equal(("io/sentry/metrics/MetricsApi", metrics.Handle, "orders"), (calls[0].Class, calls[0].Self, calls[0].Str(0)));
+        Assert.Equal(("increment.(Ljava/lang/String;D)V", 2.5), (calls[1].Member, calls[1].Args[1]));
+    }
+
+    [Fact]
+    public void A9_LoggerInfoCarriesMessageAndArguments()
+    {
+        Jvm.Reset();
+        Jvm.On(null, "getInstance.()Lio/sentry/ScopesAdapter;", _ => Jvm.NewObject("io/sentry/ScopesAdapter"));
+        Jvm.On(null, "logger.()Lio/sentry/logger/ILoggerApi;", _ => Jvm.NewObject("io/sentry/logger/LoggerApi"));
+
+        var logger = ScopesAdapter.Instance.Logger();
+        logger.Info("user %s paid %s", new Java.Lang.String("ann"), new Java.Lang.Double(9.5));
+
+        var info = Assert.Single(Jvm.Calls("info.(Ljava/lang/String;[Ljava/lang/Object;)V"));
+        Assert.Equal((logger.Handle, "user %s paid %s"), (info.Self, info.Str(0)));
+        var args = (IntPtr[]) Jvm.Get(info.Obj(1))!.Value!;
+        Assert.Equal(("ann", 9.5), (Jvm.StringOf(args[0]), Jvm.Get(args[1])!.Value));
+    }
+}
