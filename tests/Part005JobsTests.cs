@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 using JvmStandIn;
 using Sentry.JavaSdk;
@@ -219,5 +220,94 @@ public class Part005MetricsLogsTests
         Assert.Equal((logger.Handle, "user %s paid %s"), (info.Self, info.Str(0)));
         var args = (IntPtr[]) Jvm.Get(info.Obj(1))!.Value!;
         Assert.Equal(("ann", 9.5), (Jvm.StringOf(args[0]), Jvm.Get(args[1])!.Value));
+    }
+}
+
+public class Part005ScopesAdapterTests
+{
+    static ScopesAdapter Adapter()
+    {
+        Jvm.Reset();
+        Jvm.On(null, "getInstance.()Lio/sentry/ScopesAdapter;", _ => Jvm.NewObject("io/sentry/ScopesAdapter"));
+        Jvm.On(null, "captureFeedback.(Lio/sentry/protocol/Feedback;)Lio/sentry/protocol/SentryId;", _ => Jvm.NewObject("io/sentry/protocol/SentryId"));
+        Jvm.On(null, "captureCheckIn.(Lio/sentry/CheckIn;)Lio/sentry/protocol/SentryId;", _ => Jvm.NewObject("io/sentry/protocol/SentryId"));
+        return ScopesAdapter.Instance;
+    }
+
+    [Fact]
+    public void A10_ProfilerStartsAndStops()
+    {
+        var adapter = Adapter();
+        adapter.StartProfiler();
+        adapter.StopProfiler();
+        var calls = Jvm.Log.Skip(1).ToArray();
+        Assert.Equal(new[] { "startProfiler.()V", "stopProfiler.()V" }, calls.Select(c => c.Member));
+        Assert.All(calls, c => Assert.Equal(adapter.Handle, c.Self));
+    }
+
+    [Fact]
+    public void A11_CaptureFeedbackSendsTheFeedbackAndReturnsItsId()
+    {
+        var adapter = Adapter();
+        var feedback = new Sentry.JavaSdk.Protocol.Feedback("it broke");
+        var id = adapter.CaptureFeedback(feedback);
+        Assert.Equal("it broke", Jvm.Calls("<init>.(Ljava/lang/String;)V")[0].Str(0));
+        Assert.Equal(feedback.Handle, Jvm.Calls("captureFeedback")[0].Obj(0));
+        Assert.Equal("io/sentry/protocol/SentryId", Jvm.Get(id.Handle)!.ClassName);
+    }
+
+    [Fact]
+    public void A12_CaptureCheckInSendsTheCheckIn()
+    {
+        var adapter = Adapter();
+        var checkIn = Java.Lang.Object.GetObject<CheckIn>(Jvm.NewObject("io/sentry/CheckIn"), JniHandleOwnership.DoNotTransfer)!;
+        var viaAdapter = adapter.CaptureCheckIn(checkIn);
+        var viaSdk = Sentry.JavaSdk.Sentry.CaptureCheckIn(checkIn);
+        Assert.All(Jvm.Calls("captureCheckIn"), c => Assert.Equal(checkIn.Handle, c.Obj(0)));
+        Assert.Equal(new[] { "io/sentry/ScopesAdapter", "io/sentry/Sentry" }, Array.ConvertAll(Jvm.Calls("captureCheckIn"), c => c.Class));
+        Assert.NotNull(viaAdapter);
+        Assert.NotNull(viaSdk);
+    }
+
+    [Fact]
+    public void A13_SessionFlushCloseAndIsEnabled()
+    {
+        Jvm.Reset();
+        Jvm.On("io/sentry/Sentry", "isEnabled.()Z", _ => true);
+        Sentry.JavaSdk.Sentry.StartSession();
+        Sentry.JavaSdk.Sentry.EndSession();
+        Sentry.JavaSdk.Sentry.Flush(2000);
+        Sentry.JavaSdk.Sentry.Close();
+        Assert.True(Sentry.JavaSdk.Sentry.IsEnabled);
+        Assert.Equal(new[] { "startSession.()V", "endSession.()V", "flush.(J)V", "close.()V", "isEnabled.()Z" }, Jvm.Log.Select(c => c.Member));
+        Assert.Equal(2000L, Jvm.Log[2].Args[0]);
+    }
+
+    sealed class AddAttachment(Attachment attachment) : Java.Lang.Object, IScopeCallback
+    {
+        public void Run(IScope? p0) => p0!.AddAttachment(attachment);
+    }
+
+    [Fact]
+    public void A14_AttachmentFromPathIsAddedToTheScope()
+    {
+        Jvm.Reset();
+        var scope = Jvm.NewObject("io/sentry/Scope");
+        Jvm.On(null, "configureScope.(Lio/sentry/ScopeCallback;)V", c => Jvm.CallBack(c.Obj(0), "run", "(Lio/sentry/IScope;)V", scope));
+        var attachment = new Attachment("/data/log.txt");
+        Sentry.JavaSdk.Sentry.ConfigureScope(new AddAttachment(attachment));
+        var init = Jvm.Calls("<init>.(Ljava/lang/String;)V")[0];
+        Assert.Equal(("io/sentry/Attachment", "/data/log.txt"), (init.Class, init.Str(0)));
+        var add = Assert.Single(Jvm.Calls("addAttachment"));
+        Assert.Equal((scope, attachment.Handle), (add.Self, add.Obj(0)));
+    }
+
+    [Fact]
+    public void A15_FeatureFlagCarriesNameAndBoolean()
+    {
+        var adapter = Adapter();
+        adapter.AddFeatureFlag("new-checkout", new Java.Lang.Boolean(true));
+        var flag = Assert.Single(Jvm.Calls("addFeatureFlag.(Ljava/lang/String;Ljava/lang/Boolean;)V"));
+        Assert.Equal(("new-checkout", true), (flag.Str(0), Jvm.Get(flag.Obj(1))!.Value));
     }
 }
