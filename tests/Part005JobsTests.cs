@@ -311,3 +311,35 @@ public class Part005ScopesAdapterTests
         Assert.Equal(("new-checkout", true), (flag.Str(0), Jvm.Get(flag.Obj(1))!.Value));
     }
 }
+
+public class Part005CallbackTests
+{
+    sealed class TagProcessor : Java.Lang.Object, IEventProcessor
+    {
+        public int Seen;
+        public SentryEvent? Process(SentryEvent? e, Hint? hint) { Seen++; return e; }
+    }
+
+    [Fact]
+    public void A16_JvmCallsEventProcessorThroughConnectorAndIntegrationRegisters()
+    {
+        Jvm.Reset();
+        var options = new Sentry.JavaSdk.Android.Core.SentryAndroidOptions();
+        var processor = new TagProcessor();
+        options.AddEventProcessor(processor);
+        var evt = Jvm.NewObject("io/sentry/SentryEvent");
+        var registered = Jvm.Calls("addEventProcessor.(Lio/sentry/EventProcessor;)V")[0].Obj(0);
+        var returned = Jvm.CallBack(registered, "process", "(Lio/sentry/SentryEvent;Lio/sentry/Hint;)Lio/sentry/SentryEvent;", evt, Jvm.NewObject("io/sentry/Hint"));
+
+        var application = new Android.App.Application(Jvm.NewObject("android/app/Application"), JniHandleOwnership.DoNotTransfer);
+        var hub = Java.Lang.Object.GetObject<IHub>(Jvm.NewObject("io/sentry/Hub"), JniHandleOwnership.DoNotTransfer)!;
+        var integration = new Sentry.JavaSdk.Android.Core.CurrentActivityIntegration(application);
+        integration.Register(hub, options);
+
+        Assert.Equal(processor.Handle, registered);
+        Assert.Equal((1, evt), (processor.Seen, (IntPtr) returned!));
+        Assert.Equal(application.Handle, Jvm.Calls("<init>.(Landroid/app/Application;)V")[0].Obj(0));
+        var register = Assert.Single(Jvm.Calls("register.(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V"));
+        Assert.Equal((integration.Handle, hub.Handle, options.Handle), (register.Self, register.Obj(0), register.Obj(1)));
+    }
+}
