@@ -343,3 +343,26 @@ public class Part005CallbackTests
         Assert.Equal((integration.Handle, hub.Handle, options.Handle), (register.Self, register.Obj(0), register.Obj(1)));
     }
 }
+
+public class Part005HybridTests
+{
+    [Fact]
+    public void A17_CurrentScopeAndSerializeScopeCrossTheBridge()
+    {
+        Jvm.Reset();
+        var scopeHandle = Jvm.NewObject("io/sentry/Scope");
+        Jvm.On(null, "getCurrentScope.()Lio/sentry/IScope;", _ => scopeHandle);
+        Jvm.On(null, "serializeScope.(Landroid/content/Context;Lio/sentry/android/core/SentryAndroidOptions;Lio/sentry/IScope;)Ljava/util/Map;",
+            _ => JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(new Dictionary<string, Java.Lang.Object> { ["user"] = new Java.Lang.String("ann") }));
+        var context = new Android.App.Application(Jvm.NewObject("android/app/Application"), JniHandleOwnership.DoNotTransfer);
+        var options = new Sentry.JavaSdk.Android.Core.SentryAndroidOptions();
+
+        var scope = Sentry.JavaSdk.Android.Core.InternalSentrySdk.CurrentScope!;
+        var map = Sentry.JavaSdk.Android.Core.InternalSentrySdk.SerializeScope(context, options, scope)!;
+
+        Assert.Equal(scopeHandle, scope.Handle);
+        var call = Jvm.Calls("serializeScope")[0];
+        Assert.Equal((context.Handle, options.Handle, scopeHandle), (call.Obj(0), call.Obj(1), call.Obj(2)));
+        Assert.Equal("ann", Jvm.StringOf(map["user"]!.Handle));
+    }
+}
