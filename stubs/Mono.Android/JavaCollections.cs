@@ -9,7 +9,7 @@ using JvmStandIn;
 
 namespace Android.Runtime
 {
-	static class JavaElements
+	static partial class JavaElements
 	{
 		internal static IntPtr ToList (string cls, IEnumerable? items) =>
 			items == null ? IntPtr.Zero : Jvm.NewObject (cls, items.Cast<object?> ().Select (Jvm.ToHandle).ToList ());

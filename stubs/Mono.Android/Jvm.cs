@@ -10,7 +10,7 @@ using Android.Runtime;
 namespace JvmStandIn
 {
 	/// <summary>A stand-in Java object: its class, its value (string, array, list, box) and its fields.</summary>
-	public sealed class JavaObject
+	public sealed partial class JavaObject
 	{
 		public IntPtr Handle { get; internal set; }
 		public string ClassName { get; internal set; } = "";
@@ -22,7 +22,7 @@ namespace JvmStandIn
 	}
 
 	/// <summary>One call that reached the stand-in JVM.</summary>
-	public sealed class JvmCall
+	public sealed partial class JvmCall
 	{
 		/// <summary>static, virtual, abstract, nonvirtual, new, init, get, set, jni, callback.</summary>
 		public string Kind { get; init; } = "";
@@ -40,7 +40,7 @@ namespace JvmStandIn
 			$"{Kind} {Class}.{Member} self={Jvm.Describe (Self)} args=[{string.Join (", ", Args.Select (a => a is IntPtr h ? Jvm.Describe (h) : a?.ToString () ?? "null"))}]";
 	}
 
-	public static class Jvm
+	public static partial class Jvm
 	{
 		static readonly object gate = new ();
 		static readonly Dictionary<long, JavaObject> objects = new ();
