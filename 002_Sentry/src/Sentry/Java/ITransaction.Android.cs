@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace Sentry.Java {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='ITransaction']"
 	[Register ("io/sentry/ITransaction", DoNotGenerateAcw=true)]
-	public partial interface ITransaction : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+	internal partial interface ITransaction : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/interface[@name='ITransaction']/method[@name='getDescription' and count(parameter)=0]"
 		unsafe string Description {

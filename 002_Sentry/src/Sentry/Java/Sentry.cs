@@ -3,7 +3,7 @@ using Java.Interop;
 using System;
 using System.Collections.Generic;
 
-namespace Sentry.Java;
+namespace Sentry.Java.Sdk;
 
 /// <summary>
 /// Binds the existing Java class rather than generating a Java callable wrapper for it. Every
@@ -30,7 +30,7 @@ internal sealed class Sentry : global::Java.Lang.Object
     /// The Java type parameter T, bounded by SentryOptions, is erased across JNI. That is why
     /// Configure receives a plain Java.Lang.Object that callers must cast themselves.
     /// </summary>
-    [Register("io/sentry/Sentry$OptionsConfiguration", "", "Sentry.Java.Sentry/IOptionsConfigurationInvoker")]
+    [Register("io/sentry/Sentry$OptionsConfiguration", "", "Sentry.Java.Sdk.Sentry/IOptionsConfigurationInvoker")]
     [global::Java.Interop.JavaTypeParameters(new string[] { "T extends io.sentry.SentryOptions" })]
     internal interface IOptionsConfiguration : IJavaObject, IDisposable, IJavaPeerable
     {
@@ -38,7 +38,7 @@ internal sealed class Sentry : global::Java.Lang.Object
         // The third Register argument names the handler method and the type that holds it.
         // Renaming GetConfigure_Lio_sentry_SentryOptions_Handler or the invoker class breaks the
         // binding, even though no C# code calls the handler directly.
-        [Register("configure", "(Lio/sentry/SentryOptions;)V", "GetConfigure_Lio_sentry_SentryOptions_Handler:Sentry.Java.Sentry/IOptionsConfigurationInvoker, Sentry")]
+        [Register("configure", "(Lio/sentry/SentryOptions;)V", "GetConfigure_Lio_sentry_SentryOptions_Handler:Sentry.Java.Sdk.Sentry/IOptionsConfigurationInvoker, Sentry")]
         void Configure(global::Java.Lang.Object p0);
 
     }
@@ -128,7 +128,7 @@ internal sealed class Sentry : global::Java.Lang.Object
         {
             // The target is resolved through the interface type, so whatever managed peer is
             // registered for native__this receives the call.
-            var __this = global::Java.Lang.Object.GetObject<global::Sentry.Java.Sentry.IOptionsConfiguration>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Sentry.Java.Sdk.Sentry.IOptionsConfiguration>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(native_p0, JniHandleOwnership.DoNotTransfer)!;
             __this.Configure(p0);
         }
