@@ -691,6 +691,9 @@ namespace Sentry.Java {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='ScopeCallback']"
 	[global::Android.Runtime.Register ("io/sentry/ScopeCallback", "", "Sentry.Java.IScopeCallbackInvoker")]
 	internal partial interface IScopeCallback : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/interface[@name='ScopeCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='io.sentry.Scope']]"
+		[global::Android.Runtime.Register ("run", "(Lio/sentry/Scope;)V", "GetRun_Lio_sentry_Scope_Handler:Sentry.Java.IScopeCallbackInvoker, Sentry")]
+		void Run (global::Sentry.Java.Scope? p0);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='ISpan']"
@@ -850,6 +853,83 @@ namespace Sentry.Java {
 			global::System.IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+		}
+	}
+
+	[global::Android.Runtime.Register ("io/sentry/ScopeCallback", DoNotGenerateAcw=true)]
+	internal partial class IScopeCallbackInvoker : global::Java.Lang.Object, IScopeCallback {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("io/sentry/ScopeCallback", typeof (IScopeCallbackInvoker));
+
+		static global::System.IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		global::System.IntPtr class_ref;
+
+		public static IScopeCallback? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IScopeCallback> (handle, transfer);
+		}
+
+		static global::System.IntPtr Validate (global::System.IntPtr handle)
+		{
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "io.sentry.ScopeCallback"));
+			return handle;
+		}
+
+		public IScopeCallbackInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			global::System.IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static global::System.Delegate? cb_run_Lio_sentry_Scope_;
+#pragma warning disable 0169
+		static global::System.Delegate GetRun_Lio_sentry_Scope_Handler ()
+		{
+			if (cb_run_Lio_sentry_Scope_ == null)
+				cb_run_Lio_sentry_Scope_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_Run_Lio_sentry_Scope_));
+			return cb_run_Lio_sentry_Scope_;
+		}
+
+		static void n_Run_Lio_sentry_Scope_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.Java.IScopeCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.Java.Scope> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.Run (p0);
+		}
+#pragma warning restore 0169
+
+		global::System.IntPtr id_run_Lio_sentry_Scope_;
+		public unsafe void Run (global::Sentry.Java.Scope? p0)
+		{
+			if (id_run_Lio_sentry_Scope_ == global::System.IntPtr.Zero)
+				id_run_Lio_sentry_Scope_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "run", "(Lio/sentry/Scope;)V");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+			__args [0] = new global::Android.Runtime.JValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_run_Lio_sentry_Scope_, __args);
+			global::System.GC.KeepAlive (p0);
 		}
 	}
 }

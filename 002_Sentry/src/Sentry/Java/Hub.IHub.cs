@@ -1,0 +1,5 @@
+namespace Sentry.Java
+{
+	internal sealed partial class Hub : global::Sentry.Java.IHub {
+	}
+}
