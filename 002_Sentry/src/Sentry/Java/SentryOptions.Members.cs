@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.Java {
 	// The members of io/sentry/SentryOptions that its other partial files use and none declares:
-	// the member table, the cached handler delegates, MaxBreadcrumbs and AddIntegration.
+	// the member table, the cached handler delegates, one handler getter, MaxBreadcrumbs and AddIntegration.
 	internal partial class SentryOptions {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryOptions", typeof (SentryOptions));
@@ -105,6 +105,15 @@ namespace Sentry.Java {
 		static Delegate? cb_setTransportFactory_Lio_sentry_ITransportFactory_;
 		static Delegate? cb_setTransportGate_Lio_sentry_transport_ITransportGate_;
 #pragma warning restore 0169
+
+		// The getter of ReadTimeoutMillis (Sentry.Java.cs) names this handler; its n_ method is there.
+		static Delegate? cb_getReadTimeoutMillis;
+		static Delegate GetGetReadTimeoutMillisHandler ()
+		{
+			if (cb_getReadTimeoutMillis == null)
+				cb_getReadTimeoutMillis = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetReadTimeoutMillis));
+			return cb_getReadTimeoutMillis;
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/class[@name='SentryOptions']/method[@name='getMaxBreadcrumbs' and count(parameter)=0]"
 		public virtual unsafe int MaxBreadcrumbs {
