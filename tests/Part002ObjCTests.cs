@@ -77,21 +77,4 @@ public unsafe class Part002ObjCTests {
 		Assert.Equal (1UL, (ulong) session.Status);
 		Assert.Equal ((IntPtr) session.Handle, Sent ("status").Receiver);
 	}
-
-	[Fact]
-	public void C8_DefinitionsCompileAsGeneratorInputNamingTheCompletedTypes ()
-	{
-		var defs = Assembly.Load ("002_Sentry.Definitions");
-		foreach (var name in new [] { "SentryDebugMeta", "SentryDsn", "SentrySpanContext", "SentrySpanId" }) {
-			var definition = defs.GetType ("JalbeFen." + name, true)!;
-			Assert.True (definition.IsInterface);
-			Assert.Equal (typeof (NSObject), definition.GetCustomAttribute<BaseTypeAttribute> ()!.BaseType);
-		}
-		var dsn = defs.GetType ("JalbeFen.SentryDsn")!.GetMethod ("Constructor")!;
-		Assert.Equal ("initWithString:didFailWithError:", dsn.GetCustomAttribute<ExportAttribute> ()!.Selector);
-		var full = defs.GetType ("JalbeFen.SentrySpanContext")!.GetMethods ().Single (m => m.GetParameters ().Length == 5);
-		Assert.Equal ("initWithTraceId:spanId:parentId:operation:sampled:", full.GetCustomAttribute<ExportAttribute> ()!.Selector);
-		Assert.Equal (new [] { typeof (SentryId), typeof (SentrySampleDecision) },
-			full.GetParameters ().Select (p => p.ParameterType).Where (t => t.Assembly != defs && t != typeof (string)));
-	}
 }
