@@ -1,6 +1,7 @@
 // Android host, played against the stand-in JVM: makes the application Context, starts the SDK
 // through SentryAndroid.Init with an options callback, and, as the Java SDK would, calls that
-// callback through its connector. Prints every call that reached the JVM.
+// callback through its connector. Then starts part 002 as Android does: it makes the two content
+// providers that the manifest names and calls their OnCreate. Prints every call that reached the JVM.
 using System;
 using Android.Runtime;
 using JvmStandIn;
@@ -33,6 +34,15 @@ static class Program
                 Jvm.NewObject("io/sentry/android/core/SentryAndroidOptions")));
 
         SentryAndroid.Init(context, new ConfigureOptions());
+
+        // Part 002's start: Android makes each provider of the manifest and calls onCreate on it.
+        Jvm.On(null, "onCreate.()Z", call => true);
+        var initProvider = Java.Lang.Object.GetObject<Sentry.Android.SentryInitProvider>(
+            Jvm.NewObject("io/sentry/android/core/SentryInitProvider"), JniHandleOwnership.TransferLocalRef)!;
+        var performanceProvider = Java.Lang.Object.GetObject<Sentry.Android.SentryPerformanceProvider>(
+            Jvm.NewObject("io/sentry/android/core/SentryPerformanceProvider"), JniHandleOwnership.TransferLocalRef)!;
+        Console.WriteLine($"SentryInitProvider.OnCreate() -> {initProvider.OnCreate()}");
+        Console.WriteLine($"SentryPerformanceProvider.OnCreate() -> {performanceProvider.OnCreate()}");
 
         Console.WriteLine("Calls that reached the JVM:");
         foreach (var call in Jvm.Log)
