@@ -88,6 +88,8 @@ public class Part001JobsTests
 
         options.MaskAllText = false;
         options.Quality = (SentryObjCReplayQuality)2;
+        options.SessionSampleRate = 0.25f;
+        options.OnErrorSampleRate = 0.75f;
         options.NetworkRequestHeaders = new[] { "X-Trace" };
         options.MaskedViewClasses = new[] { new Class("UILabel") };
         var replay = SentryObjCSDK.Internal.Replay;
@@ -96,6 +98,8 @@ public class Part001JobsTests
 
         Assert.Equal(0, (byte)Sent("setMaskAllText:", options.Handle).Args[0]);
         Assert.Equal(2, (long)Sent("setQuality:", options.Handle).Args[0]);
+        Assert.Equal(0.25f, Sent("setSessionSampleRate:", options.Handle).FloatArg(0));
+        Assert.Equal(0.75f, Sent("setOnErrorSampleRate:", options.Handle).FloatArg(0));
         var headers = (IntPtr[])ObjCStandIn.ValueOf(Sent("setNetworkRequestHeaders:", options.Handle).Args[0])!;
         Assert.Equal(new[] { "X-Trace" }, headers.Select(ObjCStandIn.StringOf));
         var classes = (IntPtr[])ObjCStandIn.ValueOf(Sent("setMaskedViewClasses:", options.Handle).Args[0])!;

@@ -76,5 +76,13 @@ public unsafe class Part002ObjCTests {
 		Assert.Equal ("app@1.0", ObjCStandIn.StringOf (Sent ("initWithReleaseName:").Args [0]));
 		Assert.Equal (1UL, (ulong) session.Status);
 		Assert.Equal ((IntPtr) session.Handle, Sent ("status").Receiver);
+		ObjCStandIn.On ("duration", c => { c.DoubleResult = 1.5; return IntPtr.Zero; });
+		var at = Runtime.GetNSObject<NSDate> (ObjCStandIn.NewObject ("NSDate"))!;
+		var app = new SentryAppStartMeasurement ((SentryAppStartType) 1, at, 2.25, at, at);
+		var appInit = Sent ("initWithType:appStartTimestamp:duration:runtimeInitTimestamp:didFinishLaunchingTimestamp:");
+		IntPtr date = at.Handle;
+		Assert.Equal (new [] { 1, date, date, date }, appInit.Args.Take (4));
+		Assert.Equal (2.25, appInit.DoubleArg (0));
+		Assert.Equal (1.5, app.Duration);
 	}
 }

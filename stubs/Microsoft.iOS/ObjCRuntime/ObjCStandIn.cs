@@ -21,7 +21,17 @@ namespace ObjCRuntime {
 		public bool IsSuper { get; init; }
 		/// <summary>Integer/pointer arguments, as many as the selector has colons.</summary>
 		public IntPtr [] Args { get; init; } = Array.Empty<IntPtr> ();
+		/// <summary>Raw bits of the 8 floating-point argument registers: the float/double arguments in order (a float in
+		/// the low 32 bits), past them leftovers. They take no slot in Args, where the integer ones close up.</summary>
+		public ulong [] FloatArgs { get; init; } = Array.Empty<ulong> ();
+		public double DoubleArg (int i) => BitConverter.UInt64BitsToDouble (FloatArgs [i]);
+		public float FloatArg (int i) => BitConverter.Int32BitsToSingle ((int) FloatArgs [i]);
 		public IntPtr Result { get; set; }
+		/// <summary>Raw bits answered in the floating-point result register, beside Result; a handler sets them
+		/// through DoubleResult or FloatResult.</summary>
+		public ulong FloatResultBits { get; set; }
+		public double DoubleResult { get => BitConverter.UInt64BitsToDouble (FloatResultBits); set => FloatResultBits = BitConverter.DoubleToUInt64Bits (value); }
+		public float FloatResult { get => BitConverter.Int32BitsToSingle ((int) FloatResultBits); set => FloatResultBits = (uint) BitConverter.SingleToInt32Bits (value); }
 		public Exception? HandlerException { get; set; }
 
 		public override string ToString ()
@@ -81,7 +91,7 @@ namespace ObjCRuntime {
 		}
 
 		[DllImport (NativeLibraryName)]
-		static extern void objcstub_set_dispatcher (delegate* unmanaged<int, IntPtr, IntPtr, IntPtr*, int, IntPtr> dispatch, delegate* unmanaged<int, byte*, IntPtr> name);
+		static extern void objcstub_set_dispatcher (delegate* unmanaged<int, IntPtr, IntPtr, IntPtr*, int, ulong*, ulong*, IntPtr> dispatch, delegate* unmanaged<int, byte*, IntPtr> name);
 
 		/// <summary>Clears the log and the handlers (handles stay valid).</summary>
 		public static void Reset ()
@@ -207,17 +217,17 @@ namespace ObjCRuntime {
 		}
 
 		[UnmanagedCallersOnly]
-		static IntPtr Dispatch (int super, IntPtr receiver, IntPtr selector, IntPtr* args, int count)
+		static IntPtr Dispatch (int super, IntPtr receiver, IntPtr selector, IntPtr* args, int count, ulong* fargs, ulong* fresult)
 		{
 			try {
-				return Send (super != 0, receiver, selector, args, count);
+				return Send (super != 0, receiver, selector, args, count, fargs, fresult);
 			} catch (Exception e) {
 				Console.Error.WriteLine ($"objc stand-in: {e}");
 				return IntPtr.Zero;
 			}
 		}
 
-		static IntPtr Send (bool super, IntPtr receiver, IntPtr selector, IntPtr* args, int count)
+		static IntPtr Send (bool super, IntPtr receiver, IntPtr selector, IntPtr* args, int count, ulong* fargs = null, ulong* fresult = null)
 		{
 			if (super && receiver != IntPtr.Zero)
 				receiver = *(IntPtr*) receiver; // objc_super: the receiver, then the class to look up from
@@ -235,6 +245,7 @@ namespace ObjCRuntime {
 			var call = new MessageCall {
 				Selector = name, Receiver = receiver, ReceiverClass = target?.ClassName,
 				IsClassReceiver = target?.IsClass == true, IsSuper = super, Args = values,
+				FloatArgs = fargs is null ? Array.Empty<ulong> () : new ReadOnlySpan<ulong> (fargs, 8).ToArray (),
 			};
 			lock (gate)
 				log.Add (call);
@@ -247,6 +258,8 @@ namespace ObjCRuntime {
 			} else {
 				call.Result = Default (call, target);
 			}
+			if (fresult is not null)
+				*fresult = call.FloatResultBits;
 			return call.Result;
 		}
 
