@@ -75,6 +75,29 @@ public class Part002Tests
         Assert.Equal(new object?[] { 50 }, Jvm.Calls("setMaxBreadcrumbs.(I)V").Single().Args);
     }
 
+    sealed class DropEvents : Java.Lang.Object, global::Sentry.Java.SentryOptions.IBeforeSendCallback
+    {
+        public SentryEvent? Seen;
+        public SentryEvent? Execute(SentryEvent? e, Hint? hint) { Seen = e; return null; }
+    }
+
+    // A2: a before-send callback set on the options is called by Java through its connector; its null drops the event.
+    [Fact]
+    public void A2_JavaCallsBeforeSendThroughItsConnector()
+    {
+        Jvm.Reset();
+        var options = Java.Lang.Object.GetObject<SentryAndroidOptions>(Jvm.NewObject("io/sentry/android/core/SentryAndroidOptions"), JniHandleOwnership.DoNotTransfer)!;
+        var callback = new DropEvents();
+        options.BeforeSend = callback;
+        var set = Jvm.Calls("setBeforeSend.(Lio/sentry/SentryOptions$BeforeSendCallback;)V").Single();
+        var evt = Jvm.NewObject("io/sentry/SentryEvent");
+        var returned = Jvm.CallBack(set.Obj(0), "execute", "(Lio/sentry/SentryEvent;Lio/sentry/Hint;)Lio/sentry/SentryEvent;", evt, Jvm.NewObject("io/sentry/Hint"));
+
+        Assert.Equal((options.Handle, callback.Handle), (set.Self, set.Obj(0)));
+        Assert.Equal(evt, callback.Seen!.Handle);
+        Assert.Equal(IntPtr.Zero, (IntPtr) returned!);
+    }
+
     // A3: a message with its level and a Java exception reach captureMessage/captureException; the id comes back.
     [Fact]
     public void A3_CaptureReturnsTheJavaEventId()

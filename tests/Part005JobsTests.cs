@@ -342,6 +342,28 @@ public class Part005CallbackTests
         var register = Assert.Single(Jvm.Calls("register.(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V"));
         Assert.Equal((integration.Handle, hub.Handle, options.Handle), (register.Self, register.Obj(0), register.Obj(1)));
     }
+
+    sealed class NoteIntegration : Java.Lang.Object, IIntegration
+    {
+        public (IHub? Hub, SentryOptions? Options) Got;
+        public void Register(IHub? hub, SentryOptions? options) => Got = (hub, options);
+    }
+
+    [Fact]
+    public void A16_JvmRegistersManagedIntegrationThroughConnector()
+    {
+        Jvm.Reset();
+        var options = new Sentry.JavaSdk.Android.Core.SentryAndroidOptions();
+        var integration = new NoteIntegration();
+        options.AddIntegration(integration);
+        var registered = Jvm.Calls("addIntegration.(Lio/sentry/Integration;)V").Single().Obj(0);
+        var hub = Jvm.NewObject("io/sentry/Hub");
+        Jvm.CallBack(registered, "register", "(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V", hub, options.Handle);
+
+        Assert.Equal(integration.Handle, registered);
+        Assert.Equal(hub, integration.Got.Hub!.Handle);
+        Assert.Same(options, integration.Got.Options);
+    }
 }
 
 public class Part005HybridTests
