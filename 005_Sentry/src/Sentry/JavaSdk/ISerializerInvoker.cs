@@ -129,5 +129,112 @@ namespace Sentry.JavaSdk {
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/ISerializer", typeof (ISerializerInvoker));
+
+		static global::System.Delegate? cb_deserialize_Ljava_io_Reader_Ljava_lang_Class_;
+#pragma warning disable 0169
+		static global::System.Delegate GetDeserialize_Ljava_io_Reader_Ljava_lang_Class_Handler ()
+		{
+			if (cb_deserialize_Ljava_io_Reader_Ljava_lang_Class_ == null)
+				cb_deserialize_Ljava_io_Reader_Ljava_lang_Class_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_L (n_Deserialize_Ljava_io_Reader_Ljava_lang_Class_));
+			return cb_deserialize_Ljava_io_Reader_Ljava_lang_Class_;
+		}
+
+		static global::System.IntPtr n_Deserialize_Ljava_io_Reader_Ljava_lang_Class_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ISerializer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.IO.Reader> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Deserialize (p0, p1));
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_deserializeCollection_Ljava_io_Reader_Ljava_lang_Class_Lio_sentry_JsonDeserializer_;
+#pragma warning disable 0169
+		static global::System.Delegate GetDeserializeCollection_Ljava_io_Reader_Ljava_lang_Class_Lio_sentry_JsonDeserializer_Handler ()
+		{
+			if (cb_deserializeCollection_Ljava_io_Reader_Ljava_lang_Class_Lio_sentry_JsonDeserializer_ == null)
+				cb_deserializeCollection_Ljava_io_Reader_Ljava_lang_Class_Lio_sentry_JsonDeserializer_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLLL_L (n_DeserializeCollection_Ljava_io_Reader_Ljava_lang_Class_Lio_sentry_JsonDeserializer_));
+			return cb_deserializeCollection_Ljava_io_Reader_Ljava_lang_Class_Lio_sentry_JsonDeserializer_;
+		}
+
+		static global::System.IntPtr n_DeserializeCollection_Ljava_io_Reader_Ljava_lang_Class_Lio_sentry_JsonDeserializer_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1, global::System.IntPtr native_p2)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ISerializer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.IO.Reader> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.IJsonDeserializer> (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.DeserializeCollection (p0, p1, p2));
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_deserializeEnvelope_Ljava_io_InputStream_;
+#pragma warning disable 0169
+		static global::System.Delegate GetDeserializeEnvelope_Ljava_io_InputStream_Handler ()
+		{
+			if (cb_deserializeEnvelope_Ljava_io_InputStream_ == null)
+				cb_deserializeEnvelope_Ljava_io_InputStream_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_DeserializeEnvelope_Ljava_io_InputStream_));
+			return cb_deserializeEnvelope_Ljava_io_InputStream_;
+		}
+
+		static global::System.IntPtr n_DeserializeEnvelope_Ljava_io_InputStream_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ISerializer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.InputStreamInvoker.FromJniHandle (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.DeserializeEnvelope (p0));
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_serialize_Lio_sentry_SentryEnvelope_Ljava_io_OutputStream_;
+#pragma warning disable 0169
+		static global::System.Delegate GetSerialize_Lio_sentry_SentryEnvelope_Ljava_io_OutputStream_Handler ()
+		{
+			if (cb_serialize_Lio_sentry_SentryEnvelope_Ljava_io_OutputStream_ == null)
+				cb_serialize_Lio_sentry_SentryEnvelope_Ljava_io_OutputStream_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Serialize_Lio_sentry_SentryEnvelope_Ljava_io_OutputStream_));
+			return cb_serialize_Lio_sentry_SentryEnvelope_Ljava_io_OutputStream_;
+		}
+
+		static void n_Serialize_Lio_sentry_SentryEnvelope_Ljava_io_OutputStream_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ISerializer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryEnvelope> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Android.Runtime.OutputStreamInvoker.FromJniHandle (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.Serialize (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_serialize_Ljava_util_Map_;
+#pragma warning disable 0169
+		static global::System.Delegate GetSerialize_Ljava_util_Map_Handler ()
+		{
+			if (cb_serialize_Ljava_util_Map_ == null)
+				cb_serialize_Ljava_util_Map_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Serialize_Ljava_util_Map_));
+			return cb_serialize_Ljava_util_Map_;
+		}
+
+		static global::System.IntPtr n_Serialize_Ljava_util_Map_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ISerializer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.NewString (__this.Serialize (p0));
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_serialize_Ljava_lang_Object_Ljava_io_Writer_;
+#pragma warning disable 0169
+		static global::System.Delegate GetSerialize_Ljava_lang_Object_Ljava_io_Writer_Handler ()
+		{
+			if (cb_serialize_Ljava_lang_Object_Ljava_io_Writer_ == null)
+				cb_serialize_Ljava_lang_Object_Ljava_io_Writer_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Serialize_Ljava_lang_Object_Ljava_io_Writer_));
+			return cb_serialize_Ljava_lang_Object_Ljava_io_Writer_;
+		}
+
+		static void n_Serialize_Ljava_lang_Object_Ljava_io_Writer_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.ISerializer> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Java.IO.Writer> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.Serialize (p0, p1);
+		}
+#pragma warning restore 0169
 	}
 }

@@ -112,5 +112,172 @@ namespace IO.Sentry.Logger {
 				JNIEnv.DeleteLocalRef (native_p2);
 			}
 		}
+
+		static global::System.Delegate? cb_debug_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetDebug_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_debug_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_debug_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Debug_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_debug_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Debug_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Debug (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_error_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetError_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_error_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_error_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Error_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_error_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Error_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Error (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_fatal_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetFatal_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_fatal_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_fatal_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Fatal_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_fatal_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Fatal_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Fatal (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_info_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetInfo_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_info_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_info_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Info_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_info_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Info_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Info (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_log_Lio_sentry_SentryLogLevel_Lio_sentry_logger_SentryLogParameters_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetLog_Lio_sentry_SentryLogLevel_Lio_sentry_logger_SentryLogParameters_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_log_Lio_sentry_SentryLogLevel_Lio_sentry_logger_SentryLogParameters_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_log_Lio_sentry_SentryLogLevel_Lio_sentry_logger_SentryLogParameters_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLLLL_V (n_Log_Lio_sentry_SentryLogLevel_Lio_sentry_logger_SentryLogParameters_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_log_Lio_sentry_SentryLogLevel_Lio_sentry_logger_SentryLogParameters_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Log_Lio_sentry_SentryLogLevel_Lio_sentry_logger_SentryLogParameters_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1, global::System.IntPtr native_p2, global::System.IntPtr native_p3)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryLogLevel> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.SentryLogParameters> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Android.Runtime.JNIEnv.GetString (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p3 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Log (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_log_Lio_sentry_SentryLogLevel_Lio_sentry_SentryDate_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetLog_Lio_sentry_SentryLogLevel_Lio_sentry_SentryDate_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_log_Lio_sentry_SentryLogLevel_Lio_sentry_SentryDate_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_log_Lio_sentry_SentryLogLevel_Lio_sentry_SentryDate_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLLLL_V (n_Log_Lio_sentry_SentryLogLevel_Lio_sentry_SentryDate_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_log_Lio_sentry_SentryLogLevel_Lio_sentry_SentryDate_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Log_Lio_sentry_SentryLogLevel_Lio_sentry_SentryDate_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1, global::System.IntPtr native_p2, global::System.IntPtr native_p3)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryLogLevel> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryDate> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Android.Runtime.JNIEnv.GetString (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p3 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Log (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_log_Lio_sentry_SentryLogLevel_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetLog_Lio_sentry_SentryLogLevel_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_log_Lio_sentry_SentryLogLevel_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_log_Lio_sentry_SentryLogLevel_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLLL_V (n_Log_Lio_sentry_SentryLogLevel_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_log_Lio_sentry_SentryLogLevel_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Log_Lio_sentry_SentryLogLevel_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1, global::System.IntPtr native_p2)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryLogLevel> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Android.Runtime.JNIEnv.GetString (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p2 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Log (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_trace_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetTrace_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_trace_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_trace_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Trace_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_trace_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Trace_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Trace (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static global::System.Delegate? cb_warn_Ljava_lang_String_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static global::System.Delegate GetWarn_Ljava_lang_String_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_warn_Ljava_lang_String_arrayLjava_lang_Object_ == null)
+				cb_warn_Ljava_lang_String_arrayLjava_lang_Object_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Warn_Ljava_lang_String_arrayLjava_lang_Object_));
+			return cb_warn_Ljava_lang_String_arrayLjava_lang_Object_;
+		}
+
+		static void n_Warn_Ljava_lang_String_arrayLjava_lang_Object_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Sentry.Logger.ILoggerApi> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = (global::Java.Lang.Object[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Warn (p0, p1);
+		}
+#pragma warning restore 0169
 	}
 }

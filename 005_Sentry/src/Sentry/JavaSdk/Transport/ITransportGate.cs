@@ -9,7 +9,7 @@ namespace Sentry.JavaSdk.Transport;
 internal partial interface ITransportGate : global::Android.Runtime.IJavaObject
 {
 	// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.transport']/interface[@name='ITransportGate']/method[@name='isConnected' and count(parameter)=0]"
-	[Register ("isConnected", "()Z", "GetIsConnectedHandler")]
+	[Register ("isConnected", "()Z", "GetIsConnectedHandler:Sentry.JavaSdk.Transport.ITransportGateInvoker, Sentry.Bindings.Android")]
 	bool IsConnected { get; }
 }
 
