@@ -12,7 +12,7 @@ namespace Il2CppInterop.StandIn
     public delegate IntPtr Il2CppHandler(Il2CppCall call);
 
     /// <summary>One il2cpp_runtime_invoke as it arrived.</summary>
-    public sealed unsafe class Il2CppCall
+    public sealed unsafe partial class Il2CppCall
     {
         public string Class { get; init; } = "";
         public long? Token { get; init; }
@@ -41,7 +41,7 @@ namespace Il2CppInterop.StandIn
         public override string ToString() => Class + "::" + (Name ?? "#" + Token);
     }
 
-    public static unsafe class Il2CppRuntime
+    public static unsafe partial class Il2CppRuntime
     {
         private static readonly Dictionary<string, Il2CppHandler> handlers = new();
         private static readonly List<Il2CppCall> log = new();

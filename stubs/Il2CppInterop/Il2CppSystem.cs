@@ -247,8 +247,6 @@ namespace Il2CppSystem
                 Unsafe.Write((void*)target, value);
         }
 
-        public unsafe bool HasValue => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasValue));
-
         public T Value => IL2CPP.PointerToValueGeneric<T>(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), true, false);
     }
 

@@ -7,7 +7,7 @@ using JvmStandIn;
 
 namespace Java.Interop
 {
-	public interface IJavaPeerable : IDisposable
+	public partial interface IJavaPeerable : IDisposable
 	{
 		int JniIdentityHashCode { get; }
 		JniObjectReference PeerReference { get; }
@@ -27,7 +27,6 @@ namespace Java.Interop
 	{
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
@@ -132,12 +131,6 @@ namespace Java.Interop
 		public JniStaticFields StaticFields { get; }
 
 		static IntPtr Self (IJavaPeerable? self) => self == null ? IntPtr.Zero : self.PeerReference.Handle;
-
-		static char ReturnKind (string member)
-		{
-			int p = member.IndexOf (')');
-			return p < 0 ? 'V' : member [p + 1];
-		}
 
 		public sealed unsafe partial class JniInstanceMethods
 		{

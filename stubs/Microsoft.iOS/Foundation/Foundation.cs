@@ -175,7 +175,6 @@ namespace Foundation {
 		public ExportAttribute (string? selector, ArgumentSemantic semantic) { Selector = selector; ArgumentSemantic = semantic; }
 		public string? Selector { get; set; }
 		public ArgumentSemantic ArgumentSemantic { get; set; }
-		public bool IsVariadic { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
@@ -184,7 +183,6 @@ namespace Foundation {
 		public RegisterAttribute (string name) { Name = name; }
 		public RegisterAttribute (string name, bool skipRegistration) { Name = name; SkipRegistration = skipRegistration; }
 		public string? Name { get; set; }
-		public bool IsWrapper { get; set; }
 		public bool SkipRegistration { get; set; }
 	}
 
@@ -192,8 +190,6 @@ namespace Foundation {
 	public sealed partial class ProtocolAttribute : Attribute {
 		public string? Name { get; set; }
 		public Type? WrapperType { get; set; }
-		public bool IsInformal { get; set; }
-		public string? FormalSince { get; set; }
 		public bool FormalProtocol { get; set; }
 		public bool BackwardsCompatibleCodeGeneration { get; set; }
 		public bool AutoGenerateFormalProtocolInheritance { get; set; }
@@ -207,11 +203,8 @@ namespace Foundation {
 		public string? Name { get; set; }
 		public string? Selector { get; set; }
 		public Type? ReturnType { get; set; }
-		public Type? ReturnTypeDelegateProxy { get; set; }
 		public Type []? ParameterType { get; set; }
 		public bool []? ParameterByRef { get; set; }
-		public Type []? ParameterBlockProxy { get; set; }
-		public bool IsVariadic { get; set; }
 		public Type? PropertyType { get; set; }
 		public string? GetterSelector { get; set; }
 		public string? SetterSelector { get; set; }
@@ -223,7 +216,6 @@ namespace Foundation {
 
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
 	public sealed partial class PreserveAttribute : Attribute {
-		public bool AllMembers { get; set; }
 		public bool Conditional { get; set; }
 	}
 }

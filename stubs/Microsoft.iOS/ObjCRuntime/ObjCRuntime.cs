@@ -97,8 +97,6 @@ namespace ObjCRuntime {
 
 		public static T? GetNSObject<T> (IntPtr ptr, IntPtr sel, RuntimeMethodHandle method_handle, bool evenInMoreCases) where T : class, INativeObject => GetNSObject<T> (ptr);
 
-		public static T? GetINativeObject<T> (IntPtr ptr, bool owns) where T : class, INativeObject => GetNSObject<T> (ptr, owns);
-
 		public static bool TryReleaseINativeObject (INativeObject? obj) => obj is not null;
 
 		public static byte HasNSObject (IntPtr ptr) => (byte) (PeerOf (ptr) is null ? 0 : 1);
