@@ -67,6 +67,9 @@ public class Part005JobsTests
         Assert.Equal("u1", Jvm.Calls("setId")[0].Str(0));
         Assert.Equal(user.Handle, Jvm.Calls("setUser")[0].Obj(0));
         Assert.Equal("crumb", Jvm.Calls("addBreadcrumb")[0].Str(0));
+        Assert.Equal(new[] { "setTag.(Ljava/lang/String;Ljava/lang/String;)V", "setExtra.(Ljava/lang/String;Ljava/lang/String;)V", "setLevel.(Lio/sentry/SentryLevel;)V",
+                "setFingerprint.(Ljava/util/List;)V", "setUser.(Lio/sentry/protocol/User;)V", "addBreadcrumb.(Ljava/lang/String;)V", "configureScope.(Lio/sentry/ScopeCallback;)V" },
+            Jvm.Log.Where(c => c.Class == Sdk && c.Kind == "static").Select(c => c.Member));
         var inScope = Jvm.Calls("setTag")[1];
         Assert.Equal((scope, "in", "scope"), (inScope.Self, inScope.Str(0), inScope.Str(1)));
     }
@@ -116,11 +119,12 @@ public class Part005EnvelopeTests
     public void A6_EnvelopesCrossWithTheirBytesEventAndReader()
     {
         Jvm.Reset();
-        Jvm.On(null, "captureEnvelope.([BZ)Lio/sentry/protocol/SentryId;", _ => Jvm.NewObject("io/sentry/protocol/SentryId"));
+        IntPtr sentId = Jvm.NewObject("io/sentry/protocol/SentryId"), readEnvelope = Jvm.NewObject("io/sentry/SentryEnvelope");
+        Jvm.On("io/sentry/android/core/InternalSentrySdk", "captureEnvelope.([BZ)Lio/sentry/protocol/SentryId;", _ => sentId);
         Jvm.On(null, "fromEvent.(Lio/sentry/ISerializer;Lio/sentry/SentryBaseEvent;)Lio/sentry/SentryEnvelopeItem;", _ => Jvm.NewObject("io/sentry/SentryEnvelopeItem"));
         Jvm.On(null, "from.(Lio/sentry/ISerializer;Lio/sentry/SentryBaseEvent;Lio/sentry/protocol/SdkVersion;)Lio/sentry/SentryEnvelope;", _ => Jvm.NewObject("io/sentry/SentryEnvelope"));
         Jvm.On(null, "getEnvelopeReader.()Lio/sentry/IEnvelopeReader;", _ => Jvm.NewObject("io/sentry/EnvelopeReader"));
-        Jvm.On(null, "read.(Ljava/io/InputStream;)Lio/sentry/SentryEnvelope;", _ => Jvm.NewObject("io/sentry/SentryEnvelope"));
+        Jvm.On(null, "read.(Ljava/io/InputStream;)Lio/sentry/SentryEnvelope;", _ => readEnvelope);
         var serializer = Java.Lang.Object.GetObject<ISerializer>(Jvm.NewObject("io/sentry/JsonSerializer"), JniHandleOwnership.DoNotTransfer)!;
         var evt = Java.Lang.Object.GetObject<SentryEvent>(Jvm.NewObject("io/sentry/SentryEvent"), JniHandleOwnership.DoNotTransfer)!;
         var bytes = new byte[] { 1, 2, 3 };
@@ -134,13 +138,13 @@ public class Part005EnvelopeTests
         var capture = Jvm.Calls("captureEnvelope")[0];
         Assert.Equal(bytes, (byte[]) Jvm.Get(capture.Obj(0))!.Value!);
         Assert.Equal(true, capture.Args[1]);
-        Assert.NotNull(id);
+        Assert.Equal(sentId, id!.Handle);
         Assert.Equal(new[] { serializer.Handle, evt.Handle }, new[] { Jvm.Calls("fromEvent")[0].Obj(0), Jvm.Calls("fromEvent")[0].Obj(1) });
         Assert.Equal(Jvm.Calls("from")[0].Obj(1), evt.Handle);
         Assert.Equal("io/sentry/SentryEnvelopeItem", Jvm.Get(item.Handle)!.ClassName);
         Assert.Equal("io/sentry/SentryEnvelope", Jvm.Get(envelope!.Handle)!.ClassName);
         Assert.Same(stream, Jvm.Get(Jvm.Calls("read")[0].Obj(0))!.Value);
-        Assert.NotNull(read);
+        Assert.Equal(readEnvelope, read!.Handle);
     }
 }
 
@@ -160,7 +164,8 @@ public class Part005ReplayTests
         var clock = new Clock();
         object? now = null;
         Jvm.On(Replay, "start.()V", c => now = Jvm.CallBack(clock.Handle, "getCurrentTimeMillis", "()J"));
-        Jvm.On(Replay, "captureReplay.(Ljava/lang/Boolean;)Lio/sentry/protocol/SentryId;", _ => Jvm.NewObject("io/sentry/protocol/SentryId"));
+        var replayId = Jvm.NewObject("io/sentry/protocol/SentryId");
+        Jvm.On(Replay, "captureReplay.(Ljava/lang/Boolean;)Lio/sentry/protocol/SentryId;", _ => replayId);
         // Java's FixedWindowCallback keeps the delegate and forwards dispatchTouchEvent to it.
         Jvm.On(null, "<init>.(Landroid/view/Window$Callback;)V", c => Jvm.Get(c.Self)!.Fields["delegate.Landroid/view/Window$Callback;"] = c.Obj(0));
         Jvm.On(null, "dispatchTouchEvent.(Landroid/view/MotionEvent;)Z", c => c.Kind == "jni" ? true :
@@ -181,7 +186,7 @@ public class Part005ReplayTests
         Assert.Equal(1234L, now);
         Assert.Single(Jvm.Calls("stop.()V"));
         Assert.Equal(true, Jvm.Get(Jvm.Calls("captureReplay")[0].Obj(0))!.Value);
-        Assert.NotNull(id);
+        Assert.Equal(replayId, id!.Handle);
         Assert.Equal(window.Handle, fixedCallback.Delegate.Handle);
         var forwarded = Assert.Single(Jvm.Calls("dispatchTouchEvent"), c => c.Kind == "jni");
         Assert.Equal(("com/example/AppWindowCallback", window.Handle, touch.Handle), (forwarded.Class, forwarded.Self, forwarded.Obj(0)));
@@ -265,8 +270,7 @@ public class Part005ScopesAdapterTests
         var viaSdk = Sentry.JavaSdk.Sentry.CaptureCheckIn(checkIn);
         Assert.All(Jvm.Calls("captureCheckIn"), c => Assert.Equal(checkIn.Handle, c.Obj(0)));
         Assert.Equal(new[] { "io/sentry/ScopesAdapter", "io/sentry/Sentry" }, Array.ConvertAll(Jvm.Calls("captureCheckIn"), c => c.Class));
-        Assert.NotNull(viaAdapter);
-        Assert.NotNull(viaSdk);
+        Assert.All(new[] { viaAdapter, viaSdk }, id => Assert.Equal("io/sentry/protocol/SentryId", Jvm.Get(id.Handle)!.ClassName));
     }
 
     [Fact]
