@@ -12,13 +12,11 @@ namespace Java.Lang
 	public partial class Boolean
 	{
 		public Boolean (bool value) : base (Jvm.NewObject ("java/lang/Boolean", value), JniHandleOwnership.TransferLocalRef) { }
-		public bool BooleanValue () => Jvm.Get (Handle)?.Value is bool b && b;
 	}
 
 	public partial class Double
 	{
 		public Double (double value) : base (Jvm.NewObject ("java/lang/Double", value), JniHandleOwnership.TransferLocalRef) { }
-		public double DoubleValue () => Jvm.Get (Handle)?.Value is double d ? d : 0;
 	}
 
 	public partial class String
