@@ -194,8 +194,6 @@ namespace ObjCRuntime {
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
 	public sealed partial class NativeAttribute : Attribute {
 		public NativeAttribute () { }
-		public NativeAttribute (string name) { NativeName = name; }
-		public string? NativeName { get; set; }
 	}
 
 	// Attributes of the binding definitions (input of the binding generator).
