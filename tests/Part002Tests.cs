@@ -49,6 +49,11 @@ public class Part002Tests
         var calls = Jvm.Calls("onCreate.()Z");
         Assert.Equal(new[] { init.Handle, perf.Handle }, calls.Select(c => c.Self));
         Assert.Equal(new[] { "io/sentry/android/core/SentryInitProvider", "io/sentry/android/core/SentryPerformanceProvider" }, calls.Select(c => c.Class));
+
+        Jvm.On(null, "query.(Landroid/net/Uri;[Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;)Landroid/database/Cursor;",
+            c => Jvm.NewObject("android/database/Cursor", c.Str(2)));
+        var cursor = perf.Query(null, null, "name = 'anr'", null, null)!;
+        Assert.Equal(("android/database/Cursor", "name = 'anr'"), (Jvm.Get(cursor.Handle)!.ClassName, Jvm.Get(cursor.Handle)!.Value));
     }
 
     // A2: init hands the configuration to Java, Java calls configure with its options, the setters reach Java.
@@ -209,7 +214,20 @@ public class Part002Tests
         Assert.Equal(new object?[] { 2000L }, Jvm.Log[2].Args);
     }
 
-    // A16: both integrations register with the hub and options they are given.
+    sealed class NoteIntegration : Java.Lang.Object, IIntegration
+    {
+        public (IHub? Hub, Sentry.Java.SentryOptions? Options) Got;
+        public void Register(IHub? hub, Sentry.Java.SentryOptions? options) => Got = (hub, options);
+    }
+
+    sealed class DropRepeats : Java.Lang.Object, IEventProcessor
+    {
+        readonly System.Collections.Generic.HashSet<IntPtr> seen = new();
+        public SentryEvent? Process(SentryEvent? e, Hint? hint) => seen.Add(e!.Handle) ? e : null;
+    }
+
+    // A16: both integrations register with the hub and options they are given; Java registers a managed
+    // integration the same way and runs a managed processor, which keeps an event and drops its repeat.
     [Fact]
     public void A16_IntegrationsRegisterWithHubAndOptions()
     {
@@ -223,17 +241,30 @@ public class Part002Tests
         var calls = Jvm.Calls("register.(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V");
         Assert.Equal(new[] { ui.Handle, system.Handle }, calls.Select(c => c.Self));
         Assert.All(calls, c => Assert.Equal(new object?[] { hub.Handle, options.Handle }, c.Args));
+
+        Jvm.On(null, "addIntegration.(Lio/sentry/Integration;)V", c => Jvm.CallBack(c.Obj(0), "register", "(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V", hub, c.Self));
+        var evt = Jvm.NewObject("io/sentry/SentryEvent");
+        var back = new System.Collections.Generic.List<object?>();
+        Jvm.On(null, "addEventProcessor.(Lio/sentry/EventProcessor;)V", c => { for (var i = 0; i < 2; i++)
+            back.Add(Jvm.CallBack(c.Obj(0), "process", "(Lio/sentry/SentryEvent;Lio/sentry/Hint;)Lio/sentry/SentryEvent;", evt, Jvm.NewObject("io/sentry/Hint"))); return null; });
+        var integration = new NoteIntegration();
+        options.AddIntegration(integration);
+        options.AddEventProcessor(new DropRepeats());
+        Assert.Equal((hub.Handle, options.Handle), (integration.Got.Hub!.Handle, integration.Got.Options!.Handle));
+        Assert.Equal(new object?[] { evt, IntPtr.Zero }, back);
     }
 
-    // A18: the root check answers what Java says; the test crash throws what Java throws, with the message passed.
+    // A18: the root check answers what Java says of each device; the test crash throws what Java throws, with the message passed.
     [Fact]
     public void A18_RootCheckAndTestCrash()
     {
         Jvm.Reset();
-        var checker = Peer<RootChecker>("io/sentry/android/core/internal/util/RootChecker");
-        Jvm.On(null, "isDeviceRooted.()Z", c => true);
-        Assert.True(checker.IsDeviceRooted);
-        Assert.Equal(checker.Handle, Jvm.Calls("isDeviceRooted").Single().Self);
+        RootChecker Device(string tags) => Java.Lang.Object.GetObject<RootChecker>(
+            Jvm.NewObject("io/sentry/android/core/internal/util/RootChecker", tags), JniHandleOwnership.TransferLocalRef)!;
+        var (rooted, stock) = (Device("test-keys"), Device("release-keys"));
+        Jvm.On(null, "isDeviceRooted.()Z", c => ((string)Jvm.Get(c.Self)!.Value!).Contains("test-keys"));
+        Assert.Equal((true, false), (rooted.IsDeviceRooted, stock.IsDeviceRooted));
+        Assert.Equal(new[] { rooted.Handle, stock.Handle }, Jvm.Calls("isDeviceRooted").Select(c => c.Self));
         Jvm.On("io/sentry/android/supplemental/Buggy", "throwRuntimeException.(Ljava/lang/String;)V",
             c => throw new InvalidOperationException(c.Str(0)));
         var e = Assert.Throws<InvalidOperationException>(() => Buggy.ThrowRuntimeException("crash test"));

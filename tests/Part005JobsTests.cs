@@ -261,6 +261,11 @@ public class Part005ScopesAdapterTests
         Assert.Equal("io/sentry/protocol/SentryId", Jvm.Get(id.Handle)!.ClassName);
     }
 
+    sealed class Job(Func<Java.Lang.Object?> run) : Java.Lang.Object, Java.Util.Concurrent.ICallable
+    {
+        public Java.Lang.Object? Call() => run();
+    }
+
     [Fact]
     public void A12_CaptureCheckInSendsTheCheckIn()
     {
@@ -271,6 +276,21 @@ public class Part005ScopesAdapterTests
         Assert.All(Jvm.Calls("captureCheckIn"), c => Assert.Equal(checkIn.Handle, c.Obj(0)));
         Assert.Equal(new[] { "io/sentry/ScopesAdapter", "io/sentry/Sentry" }, Array.ConvertAll(Jvm.Calls("captureCheckIn"), c => c.Class));
         Assert.All(new[] { viaAdapter, viaSdk }, id => Assert.Equal("io/sentry/protocol/SentryId", Jvm.Get(id.Handle)!.ClassName));
+
+        var steps = new List<string>();
+        Jvm.On("io/sentry/util/CheckInUtils", "withCheckIn.(Ljava/lang/String;Lio/sentry/MonitorConfig;Ljava/util/concurrent/Callable;)Ljava/lang/Object;", c =>
+        {
+            steps.Add(c.Str(0) + " in_progress");
+            var result = (IntPtr)Jvm.CallBack(c.Obj(2), "call", "()Ljava/lang/Object;")!;
+            steps.Add(c.Str(0) + " ok: " + Jvm.StringOf(result));
+            return result;
+        });
+        var rows = new[] { 3, 4 };
+        var monitor = Java.Lang.Object.GetObject<MonitorConfig>(Jvm.NewObject("io/sentry/MonitorConfig"), JniHandleOwnership.DoNotTransfer);
+        var done = Sentry.JavaSdk.Util.CheckInUtils.WithCheckIn("nightly", monitor, new Job(() => { steps.Add("job"); return new Java.Lang.String($"{rows.Sum()} rows"); }));
+        Assert.Equal(new[] { "nightly in_progress", "job", "nightly ok: 7 rows" }, steps);
+        Assert.Equal("7 rows", Jvm.StringOf(done!.Handle));
+        Assert.Equal(monitor!.Handle, Jvm.Calls("withCheckIn").Single().Obj(1));
     }
 
     [Fact]

@@ -1,7 +1,8 @@
 // Stands in for the Android platform members part 002 calls beyond the shared surface: the abstract
 // members of android.content.ContentProvider that its providers override, and the platform types their
 // signatures name (android.net.Uri, android.content.ContentValues, android.database.Cursor,
-// javax.net.ssl.HostnameVerifier, java.io.Flushable). Shells only; calls go through the bindings.
+// javax.net.ssl.HostnameVerifier, java.io.Flushable). Shells, and the Cursor invoker a provider's query wraps
+// its answer in.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -60,6 +61,18 @@ namespace Android.Database
 {
 	[Register ("android/database/Cursor", "", "Android.Database.ICursorInvoker")]
 	public partial interface ICursor : global::Java.IO.ICloseable {
+	}
+
+	/// <summary>A Java android.database.Cursor seen from managed code (what a provider's query answers).</summary>
+	[Register ("android/database/Cursor", DoNotGenerateAcw=true)]
+	internal sealed partial class ICursorInvoker : global::Java.Lang.Object, ICursor {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/database/Cursor", typeof (ICursorInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public ICursorInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe void Close () => _members.InstanceMethods.InvokeAbstractVoidMethod ("close.()V", this, null);
 	}
 }
 

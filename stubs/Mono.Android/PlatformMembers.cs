@@ -1,6 +1,7 @@
 // Stands in for the members, nested types and interfaces of the Java/Android platform that the bindings
 // call or implement (Window.Callback, Application.ActivityLifecycleCallbacks, Closeable, Runnable...),
-// and for the Android.Runtime stream/char-sequence bridges. Interfaces carry the members bindings implement.
+// and for the Android.Runtime stream/char-sequence bridges. Interfaces carry the members bindings implement;
+// Callable also has its invoker, whose connector Java calls.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -86,6 +87,26 @@ namespace Java.Util.Concurrent
 
 	[Register ("java/util/concurrent/Callable", "", "Java.Util.Concurrent.ICallableInvoker")]
 	public partial interface ICallable : IJavaObject, IJavaPeerable {
+		[Register ("call", "()Ljava/lang/Object;", "GetCallHandler:Java.Util.Concurrent.ICallableInvoker, Mono.Android")]
+		global::Java.Lang.Object? Call ();
+	}
+
+	/// <summary>A java.util.concurrent.Callable seen from managed code; its connector lets Java call a managed one.</summary>
+	[Register ("java/util/concurrent/Callable", DoNotGenerateAcw=true)]
+	internal sealed partial class ICallableInvoker : global::Java.Lang.Object, ICallable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/concurrent/Callable", typeof (ICallableInvoker));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		public ICallableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate? cb_call;
+		static Delegate GetCallHandler () => cb_call ??= JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_Call));
+		static IntPtr n_Call (IntPtr jnienv, IntPtr native__this) =>
+			JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<ICallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Call ());
+
+		public unsafe global::Java.Lang.Object? Call () =>
+			global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("call.()Ljava/lang/Object;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }
 

@@ -709,11 +709,17 @@ namespace Sentry.Java {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='Integration']"
 	[global::Android.Runtime.Register ("io/sentry/Integration", "", "Sentry.Java.IIntegrationInvoker")]
 	internal partial interface IIntegration : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/interface[@name='Integration']/method[@name='register' and count(parameter)=2 and parameter[1][@type='io.sentry.IHub'] and parameter[2][@type='io.sentry.SentryOptions']]"
+		[global::Android.Runtime.Register ("register", "(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V", "GetRegister_Lio_sentry_IHub_Lio_sentry_SentryOptions_Handler:Sentry.Java.IIntegrationInvoker, Sentry")]
+		void Register (global::Sentry.Java.IHub? p0, global::Sentry.Java.SentryOptions? p1);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='EventProcessor']"
 	[global::Android.Runtime.Register ("io/sentry/EventProcessor", "", "Sentry.Java.IEventProcessorInvoker")]
 	internal partial interface IEventProcessor : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry']/interface[@name='EventProcessor']/method[@name='process' and count(parameter)=2 and parameter[1][@type='io.sentry.SentryEvent'] and parameter[2][@type='io.sentry.Hint']]"
+		[global::Android.Runtime.Register ("process", "(Lio/sentry/SentryEvent;Lio/sentry/Hint;)Lio/sentry/SentryEvent;", "GetProcess_Lio_sentry_SentryEvent_Lio_sentry_Hint_Handler:Sentry.Java.IEventProcessorInvoker, Sentry")]
+		global::Sentry.Java.SentryEvent? Process (global::Sentry.Java.SentryEvent? p0, global::Sentry.Java.Hint? p1);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='IEnvelopeReader']"

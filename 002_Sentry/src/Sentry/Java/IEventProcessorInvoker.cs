@@ -55,5 +55,34 @@ namespace Sentry.Java {
 			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		static global::System.Delegate? cb_process_Lio_sentry_SentryEvent_Lio_sentry_Hint_;
+#pragma warning disable 0169
+		static global::System.Delegate GetProcess_Lio_sentry_SentryEvent_Lio_sentry_Hint_Handler ()
+		{
+			if (cb_process_Lio_sentry_SentryEvent_Lio_sentry_Hint_ == null)
+				cb_process_Lio_sentry_SentryEvent_Lio_sentry_Hint_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_L (n_Process_Lio_sentry_SentryEvent_Lio_sentry_Hint_));
+			return cb_process_Lio_sentry_SentryEvent_Lio_sentry_Hint_;
+		}
+
+		static global::System.IntPtr n_Process_Lio_sentry_SentryEvent_Lio_sentry_Hint_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.Java.IEventProcessor> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.Java.SentryEvent> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Sentry.Java.Hint> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Process (p0, p1));
+		}
+#pragma warning restore 0169
+
+		global::System.IntPtr id_process_Lio_sentry_SentryEvent_Lio_sentry_Hint_;
+		public unsafe global::Sentry.Java.SentryEvent? Process (global::Sentry.Java.SentryEvent? p0, global::Sentry.Java.Hint? p1)
+		{
+			if (id_process_Lio_sentry_SentryEvent_Lio_sentry_Hint_ == global::System.IntPtr.Zero)
+				id_process_Lio_sentry_SentryEvent_Lio_sentry_Hint_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "process", "(Lio/sentry/SentryEvent;Lio/sentry/Hint;)Lio/sentry/SentryEvent;");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			__args [1] = new global::Android.Runtime.JValue (p1);
+			return global::Java.Lang.Object.GetObject<global::Sentry.Java.SentryEvent> (global::Android.Runtime.JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_process_Lio_sentry_SentryEvent_Lio_sentry_Hint_, __args), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

@@ -55,5 +55,34 @@ namespace Sentry.Java {
 			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
+
+		static global::System.Delegate? cb_register_Lio_sentry_IHub_Lio_sentry_SentryOptions_;
+#pragma warning disable 0169
+		static global::System.Delegate GetRegister_Lio_sentry_IHub_Lio_sentry_SentryOptions_Handler ()
+		{
+			if (cb_register_Lio_sentry_IHub_Lio_sentry_SentryOptions_ == null)
+				cb_register_Lio_sentry_IHub_Lio_sentry_SentryOptions_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_Register_Lio_sentry_IHub_Lio_sentry_SentryOptions_));
+			return cb_register_Lio_sentry_IHub_Lio_sentry_SentryOptions_;
+		}
+
+		static void n_Register_Lio_sentry_IHub_Lio_sentry_SentryOptions_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_p0, global::System.IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Sentry.Java.IIntegration> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Sentry.Java.IHub> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Sentry.Java.SentryOptions> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			__this.Register (p0, p1);
+		}
+#pragma warning restore 0169
+
+		global::System.IntPtr id_register_Lio_sentry_IHub_Lio_sentry_SentryOptions_;
+		public unsafe void Register (global::Sentry.Java.IHub? p0, global::Sentry.Java.SentryOptions? p1)
+		{
+			if (id_register_Lio_sentry_IHub_Lio_sentry_SentryOptions_ == global::System.IntPtr.Zero)
+				id_register_Lio_sentry_IHub_Lio_sentry_SentryOptions_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "register", "(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V");
+			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
+			__args [0] = new global::Android.Runtime.JValue (p0);
+			__args [1] = new global::Android.Runtime.JValue (p1);
+			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_register_Lio_sentry_IHub_Lio_sentry_SentryOptions_, __args);
+		}
 	}
 }
