@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/BaggageHeader
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='BaggageHeader']"
 	[global::Android.Runtime.Register ("io/sentry/BaggageHeader", DoNotGenerateAcw=true)]
 	internal partial class BaggageHeader : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/BaggageHeader", typeof (BaggageHeader));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/Breadcrumb
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='Breadcrumb']"
 	[global::Android.Runtime.Register ("io/sentry/Breadcrumb", DoNotGenerateAcw=true)]
 	internal partial class Breadcrumb : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/Breadcrumb", typeof (Breadcrumb));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/CheckIn
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='CheckIn']"
 	[global::Android.Runtime.Register ("io/sentry/CheckIn", DoNotGenerateAcw=true)]
 	internal partial class CheckIn : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/CheckIn", typeof (CheckIn));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/CustomSamplingContext
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='CustomSamplingContext']"
 	[global::Android.Runtime.Register ("io/sentry/CustomSamplingContext", DoNotGenerateAcw=true)]
 	internal partial class CustomSamplingContext : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/CustomSamplingContext", typeof (CustomSamplingContext));

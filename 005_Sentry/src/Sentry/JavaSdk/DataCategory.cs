@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/DataCategory
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='DataCategory']"
 	[global::Android.Runtime.Register ("io/sentry/DataCategory", DoNotGenerateAcw=true)]
 	internal sealed partial class DataCategory : global::Java.Lang.Enum {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/DataCategory", typeof (DataCategory));

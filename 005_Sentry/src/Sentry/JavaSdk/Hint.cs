@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/Hint
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='Hint']"
 	[global::Android.Runtime.Register ("io/sentry/Hint", DoNotGenerateAcw=true)]
 	internal partial class Hint : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/Hint", typeof (Hint));

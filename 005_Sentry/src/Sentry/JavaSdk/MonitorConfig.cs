@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/MonitorConfig
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='MonitorConfig']"
 	[global::Android.Runtime.Register ("io/sentry/MonitorConfig", DoNotGenerateAcw=true)]
 	internal partial class MonitorConfig : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/MonitorConfig", typeof (MonitorConfig));

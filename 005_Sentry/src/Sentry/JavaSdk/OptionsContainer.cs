@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/OptionsContainer
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='OptionsContainer']"
 	[global::Android.Runtime.Register ("io/sentry/OptionsContainer", DoNotGenerateAcw=true)]
 	internal partial class OptionsContainer : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/OptionsContainer", typeof (OptionsContainer));

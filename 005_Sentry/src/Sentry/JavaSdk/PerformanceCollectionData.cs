@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/PerformanceCollectionData
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='PerformanceCollectionData']"
 	[global::Android.Runtime.Register ("io/sentry/PerformanceCollectionData", DoNotGenerateAcw=true)]
 	internal partial class PerformanceCollectionData : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/PerformanceCollectionData", typeof (PerformanceCollectionData));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/ProfileLifecycle
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='ProfileLifecycle']"
 	[global::Android.Runtime.Register ("io/sentry/ProfileLifecycle", DoNotGenerateAcw=true)]
 	internal sealed partial class ProfileLifecycle : global::Java.Lang.Enum {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/ProfileLifecycle", typeof (ProfileLifecycle));

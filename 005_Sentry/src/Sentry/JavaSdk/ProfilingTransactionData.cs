@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/ProfilingTransactionData
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='ProfilingTransactionData']"
 	[global::Android.Runtime.Register ("io/sentry/ProfilingTransactionData", DoNotGenerateAcw=true)]
 	internal partial class ProfilingTransactionData : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/ProfilingTransactionData", typeof (ProfilingTransactionData));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/PropagationContext
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='PropagationContext']"
 	[global::Android.Runtime.Register ("io/sentry/PropagationContext", DoNotGenerateAcw=true)]
 	internal partial class PropagationContext : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/PropagationContext", typeof (PropagationContext));

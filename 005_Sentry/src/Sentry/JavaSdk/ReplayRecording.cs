@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/ReplayRecording
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='ReplayRecording']"
 	[global::Android.Runtime.Register ("io/sentry/ReplayRecording", DoNotGenerateAcw=true)]
 	internal partial class ReplayRecording : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/ReplayRecording", typeof (ReplayRecording));

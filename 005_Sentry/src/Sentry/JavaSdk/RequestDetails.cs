@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/RequestDetails
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='RequestDetails']"
 	[global::Android.Runtime.Register ("io/sentry/RequestDetails", DoNotGenerateAcw=true)]
 	internal partial class RequestDetails : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/RequestDetails", typeof (RequestDetails));

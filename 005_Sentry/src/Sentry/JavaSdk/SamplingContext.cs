@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SamplingContext
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SamplingContext']"
 	[global::Android.Runtime.Register ("io/sentry/SamplingContext", DoNotGenerateAcw=true)]
 	internal partial class SamplingContext : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SamplingContext", typeof (SamplingContext));

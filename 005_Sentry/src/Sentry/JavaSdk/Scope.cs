@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/Scope
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='Scope']"
 	[global::Android.Runtime.Register ("io/sentry/Scope", DoNotGenerateAcw=true)]
 	internal partial class Scope : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/Scope", typeof (Scope));
@@ -35,17 +35,17 @@ namespace Sentry.JavaSdk {
 		{
 		}
 
-		// Metadata.xml XPath interface reference: io/sentry/Scope$IWithPropagationContext
+		// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='Scope.IWithPropagationContext']"
 		[Register ("io/sentry/Scope$IWithPropagationContext", "", "Sentry.JavaSdk.Scope/IWithPropagationContextInvoker")]
 		internal partial interface IWithPropagationContext : IJavaObject, IJavaPeerable {
 		}
 
-		// Metadata.xml XPath interface reference: io/sentry/Scope$IWithTransaction
+		// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='Scope.IWithTransaction']"
 		[Register ("io/sentry/Scope$IWithTransaction", "", "Sentry.JavaSdk.Scope/IWithTransactionInvoker")]
 		internal partial interface IWithTransaction : IJavaObject, IJavaPeerable {
 		}
 
-		// Metadata.xml XPath interface reference: io/sentry/Scope$IWithSession
+		// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='Scope.IWithSession']"
 		[Register ("io/sentry/Scope$IWithSession", "", "Sentry.JavaSdk.Scope/IWithSessionInvoker")]
 		internal partial interface IWithSession : IJavaObject, IJavaPeerable {
 		}

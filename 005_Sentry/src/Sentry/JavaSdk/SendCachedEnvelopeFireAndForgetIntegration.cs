@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SendCachedEnvelopeFireAndForgetIntegration
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SendCachedEnvelopeFireAndForgetIntegration']"
 	[global::Android.Runtime.Register ("io/sentry/SendCachedEnvelopeFireAndForgetIntegration", DoNotGenerateAcw=true)]
 	internal partial class SendCachedEnvelopeFireAndForgetIntegration : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SendCachedEnvelopeFireAndForgetIntegration", typeof (SendCachedEnvelopeFireAndForgetIntegration));
@@ -35,12 +35,12 @@ namespace Sentry.JavaSdk {
 		{
 		}
 
-		// Metadata.xml XPath interface reference: io/sentry/SendCachedEnvelopeFireAndForgetIntegration$SendFireAndForgetDirPath
+		// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='SendCachedEnvelopeFireAndForgetIntegration.SendFireAndForgetDirPath']"
 		[Register ("io/sentry/SendCachedEnvelopeFireAndForgetIntegration$SendFireAndForgetDirPath", "", "Sentry.JavaSdk.SendCachedEnvelopeFireAndForgetIntegration/ISendFireAndForgetDirPathInvoker")]
 		internal partial interface ISendFireAndForgetDirPath : IJavaObject, IJavaPeerable {
 		}
 
-		// Metadata.xml XPath interface reference: io/sentry/SendCachedEnvelopeFireAndForgetIntegration$SendFireAndForget
+		// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='SendCachedEnvelopeFireAndForgetIntegration.SendFireAndForget']"
 		[Register ("io/sentry/SendCachedEnvelopeFireAndForgetIntegration$SendFireAndForget", "", "Sentry.JavaSdk.SendCachedEnvelopeFireAndForgetIntegration/ISendFireAndForgetInvoker")]
 		internal partial interface ISendFireAndForget : IJavaObject, IJavaPeerable {
 		}

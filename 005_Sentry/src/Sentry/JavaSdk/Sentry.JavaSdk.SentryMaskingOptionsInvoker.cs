@@ -15,20 +15,6 @@ namespace Sentry.JavaSdk {
 		/// </summary>
 		public SentryMaskingOptionsInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		static Delegate? cb_trackCustomMasking;
-		static Delegate GetTrackCustomMaskingHandler ()
-		{
-			if (cb_trackCustomMasking == null)
-				cb_trackCustomMasking = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_TrackCustomMasking);
-			return cb_trackCustomMasking;
-		}
-
-		static void n_TrackCustomMasking (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryMaskingOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.TrackCustomMasking ();
-		}
-
 		/// <summary>
 		/// Has its own member table keyed to the invoker type, so calls from this wrapper use
 		/// virtual dispatch and reach the Java subclass's implementations.

@@ -15,35 +15,6 @@ namespace Sentry.JavaSdk {
 
 		public SentryDateInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		static Delegate? cb_nanoTimestamp;
-		static Delegate GetNanoTimestampHandler ()
-		{
-			if (cb_nanoTimestamp == null)
-				cb_nanoTimestamp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_NanoTimestamp);
-			return cb_nanoTimestamp;
-		}
-
-		static long n_NanoTimestamp (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryDate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.NanoTimestamp ();
-		}
-
-		static Delegate? cb_compareTo_Ljava_lang_Object_;
-		static Delegate GetCompareTo_Ljava_lang_Object_Handler ()
-		{
-			if (cb_compareTo_Ljava_lang_Object_ == null)
-				cb_compareTo_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_CompareTo_Ljava_lang_Object_);
-			return cb_compareTo_Ljava_lang_Object_;
-		}
-
-		static int n_CompareTo_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_o)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.SentryDate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var o = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_o, JniHandleOwnership.DoNotTransfer);
-			return __this.CompareTo (o!);
-		}
-
 		[global::Android.Runtime.Register ("nanoTimestamp", "()J", "GetNanoTimestampHandler")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "HAA0101:Array allocation for params parameter", Justification = "Deliberate")]
 		public unsafe override long NanoTimestamp ()

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryEnvelopeItemHeader
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryEnvelopeItemHeader']"
 	[global::Android.Runtime.Register ("io/sentry/SentryEnvelopeItemHeader", DoNotGenerateAcw=true)]
 	internal partial class SentryEnvelopeItemHeader : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryEnvelopeItemHeader", typeof (SentryEnvelopeItemHeader));

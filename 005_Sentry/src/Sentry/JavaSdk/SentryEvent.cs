@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryEvent
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryEvent']"
 	[global::Android.Runtime.Register ("io/sentry/SentryEvent", DoNotGenerateAcw=true)]
 	internal partial class SentryEvent : global::Sentry.JavaSdk.SentryBaseEvent {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryEvent", typeof (SentryEvent));

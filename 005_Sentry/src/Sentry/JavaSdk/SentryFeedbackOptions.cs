@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryFeedbackOptions
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryFeedbackOptions']"
 	[global::Android.Runtime.Register ("io/sentry/SentryFeedbackOptions", DoNotGenerateAcw=true)]
 	internal partial class SentryFeedbackOptions : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryFeedbackOptions", typeof (SentryFeedbackOptions));
@@ -35,7 +35,7 @@ namespace Sentry.JavaSdk {
 		{
 		}
 
-		// Metadata.xml XPath interface reference: io/sentry/SentryFeedbackOptions$OptionsConfigurator
+		// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry']/interface[@name='SentryFeedbackOptions.OptionsConfigurator']"
 		[Register ("io/sentry/SentryFeedbackOptions$OptionsConfigurator", "", "Sentry.JavaSdk.SentryFeedbackOptions/IOptionsConfiguratorInvoker")]
 		internal partial interface IOptionsConfigurator : IJavaObject, IJavaPeerable {
 		}

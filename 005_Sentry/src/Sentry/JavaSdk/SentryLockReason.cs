@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryLockReason
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryLockReason']"
 	[global::Android.Runtime.Register ("io/sentry/SentryLockReason", DoNotGenerateAcw=true)]
 	internal partial class SentryLockReason : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryLockReason", typeof (SentryLockReason));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryLogEventAttributeValue
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryLogEventAttributeValue']"
 	[global::Android.Runtime.Register ("io/sentry/SentryLogEventAttributeValue", DoNotGenerateAcw=true)]
 	internal partial class SentryLogEventAttributeValue : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryLogEventAttributeValue", typeof (SentryLogEventAttributeValue));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryLogLevel
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryLogLevel']"
 	[global::Android.Runtime.Register ("io/sentry/SentryLogLevel", DoNotGenerateAcw=true)]
 	internal sealed partial class SentryLogLevel : global::Java.Lang.Enum {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryLogLevel", typeof (SentryLogLevel));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryMetricsEvent
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryMetricsEvent']"
 	[global::Android.Runtime.Register ("io/sentry/SentryMetricsEvent", DoNotGenerateAcw=true)]
 	internal partial class SentryMetricsEvent : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryMetricsEvent", typeof (SentryMetricsEvent));

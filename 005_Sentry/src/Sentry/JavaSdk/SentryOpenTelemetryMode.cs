@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryOpenTelemetryMode
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryOpenTelemetryMode']"
 	[global::Android.Runtime.Register ("io/sentry/SentryOpenTelemetryMode", DoNotGenerateAcw=true)]
 	internal sealed partial class SentryOpenTelemetryMode : global::Java.Lang.Enum {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryOpenTelemetryMode", typeof (SentryOpenTelemetryMode));

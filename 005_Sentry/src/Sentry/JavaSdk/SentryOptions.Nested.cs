@@ -7,7 +7,7 @@ namespace Sentry.JavaSdk {
 	// Nested types of SentryOptions that its callers name.
 	internal partial class SentryOptions {
 
-		// Metadata.xml XPath class reference: io/sentry/SentryOptions$Cron
+		// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryOptions.Cron']"
 		[global::Android.Runtime.Register ("io/sentry/SentryOptions$Cron", DoNotGenerateAcw=true)]
 		internal partial class Cron : global::Java.Lang.Object {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryOptions$Cron", typeof (Cron));
@@ -39,7 +39,7 @@ namespace Sentry.JavaSdk {
 			}
 		}
 
-		// Metadata.xml XPath class reference: io/sentry/SentryOptions$Proxy
+		// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryOptions.Proxy']"
 		[global::Android.Runtime.Register ("io/sentry/SentryOptions$Proxy", DoNotGenerateAcw=true)]
 		internal partial class Proxy : global::Java.Lang.Object {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryOptions$Proxy", typeof (Proxy));

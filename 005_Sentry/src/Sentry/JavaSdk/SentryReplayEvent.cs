@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/SentryReplayEvent
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='SentryReplayEvent']"
 	[global::Android.Runtime.Register ("io/sentry/SentryReplayEvent", DoNotGenerateAcw=true)]
 	internal partial class SentryReplayEvent : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/SentryReplayEvent", typeof (SentryReplayEvent));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/TracesSampler
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='TracesSampler']"
 	[global::Android.Runtime.Register ("io/sentry/TracesSampler", DoNotGenerateAcw=true)]
 	internal partial class TracesSampler : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/TracesSampler", typeof (TracesSampler));

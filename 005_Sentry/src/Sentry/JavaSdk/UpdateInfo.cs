@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/UpdateInfo
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='UpdateInfo']"
 	[global::Android.Runtime.Register ("io/sentry/UpdateInfo", DoNotGenerateAcw=true)]
 	internal partial class UpdateInfo : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/UpdateInfo", typeof (UpdateInfo));

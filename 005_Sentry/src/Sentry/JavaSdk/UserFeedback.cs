@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk {
 
-	// Metadata.xml XPath class reference: io/sentry/UserFeedback
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry']/class[@name='UserFeedback']"
 	[global::Android.Runtime.Register ("io/sentry/UserFeedback", DoNotGenerateAcw=true)]
 	internal partial class UserFeedback : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/UserFeedback", typeof (UserFeedback));

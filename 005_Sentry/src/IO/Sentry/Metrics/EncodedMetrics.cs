@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Sentry.Metrics {
 
-	// Metadata.xml XPath class reference: io/sentry/metrics/EncodedMetrics
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.metrics']/class[@name='EncodedMetrics']"
 	[global::Android.Runtime.Register ("io/sentry/metrics/EncodedMetrics", DoNotGenerateAcw=true)]
 	internal partial class EncodedMetrics : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/metrics/EncodedMetrics", typeof (EncodedMetrics));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Sentry.Metrics {
 
-	// Metadata.xml XPath class reference: io/sentry/metrics/LocalMetricsAggregator
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.metrics']/class[@name='LocalMetricsAggregator']"
 	[global::Android.Runtime.Register ("io/sentry/metrics/LocalMetricsAggregator", DoNotGenerateAcw=true)]
 	internal partial class LocalMetricsAggregator : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/metrics/LocalMetricsAggregator", typeof (LocalMetricsAggregator));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Sentry.Metrics {
 
-	// Metadata.xml XPath class reference: io/sentry/metrics/Metric
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.metrics']/class[@name='Metric']"
 	[global::Android.Runtime.Register ("io/sentry/metrics/Metric", DoNotGenerateAcw=true)]
 	internal abstract partial class Metric : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/metrics/Metric", typeof (Metric));
@@ -35,16 +35,16 @@ namespace IO.Sentry.Metrics {
 		{
 		}
 
-		// Metadata.xml XPath method reference: io/sentry/metrics/Metric.getWeight()
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.metrics']/class[@name='Metric']/method[@name='getWeight' and count(parameter)=0]"
 		public abstract int Weight {
 			[Register ("getWeight", "()I", "")] get;
 		}
 
-		// Metadata.xml XPath method reference: io/sentry/metrics/Metric.add(double)
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.metrics']/class[@name='Metric']/method[@name='add' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("add", "(D)V", "")]
 		public abstract void Add (double value);
 
-		// Metadata.xml XPath method reference: io/sentry/metrics/Metric.serialize()
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.metrics']/class[@name='Metric']/method[@name='serialize' and count(parameter)=0]"
 		[Register ("serialize", "()Ljava/lang/Iterable;", "")]
 		public abstract global::Java.Lang.IIterable Serialize ();
 	}

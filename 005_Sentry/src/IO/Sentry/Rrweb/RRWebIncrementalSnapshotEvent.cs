@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Sentry.Rrweb {
 
-	// Metadata.xml XPath class reference: io/sentry/rrweb/RRWebIncrementalSnapshotEvent
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.rrweb']/class[@name='RRWebIncrementalSnapshotEvent']"
 	[global::Android.Runtime.Register ("io/sentry/rrweb/RRWebIncrementalSnapshotEvent", DoNotGenerateAcw=true)]
 	internal abstract partial class RRWebIncrementalSnapshotEvent : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/rrweb/RRWebIncrementalSnapshotEvent", typeof (RRWebIncrementalSnapshotEvent));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Sentry.Time {
 
-	// Metadata.xml XPath class reference: io/sentry/time/Timestamp
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.time']/class[@name='Timestamp']"
 	[global::Android.Runtime.Register ("io/sentry/time/Timestamp", DoNotGenerateAcw=true)]
 	internal partial class Timestamp : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/time/Timestamp", typeof (Timestamp));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.ClientReports {
 
-	// Metadata.xml XPath class reference: io/sentry/clientreport/ClientReport
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.clientreport']/class[@name='ClientReport']"
 	[global::Android.Runtime.Register ("io/sentry/clientreport/ClientReport", DoNotGenerateAcw=true)]
 	internal partial class ClientReport : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/clientreport/ClientReport", typeof (ClientReport));

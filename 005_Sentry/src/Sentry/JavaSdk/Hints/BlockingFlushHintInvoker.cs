@@ -21,36 +21,6 @@ namespace Sentry.JavaSdk.Hints
 
         public BlockingFlushHintInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-        static Delegate? cb_isFlushable_Lio_sentry_protocol_SentryId_;
-        static Delegate GetIsFlushable_Lio_sentry_protocol_SentryId_Handler ()
-        {
-            if (cb_isFlushable_Lio_sentry_protocol_SentryId_ == null)
-                cb_isFlushable_Lio_sentry_protocol_SentryId_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_IsFlushable_Lio_sentry_protocol_SentryId_);
-            return cb_isFlushable_Lio_sentry_protocol_SentryId_;
-        }
-
-        static bool n_IsFlushable_Lio_sentry_protocol_SentryId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-        {
-            var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Hints.BlockingFlushHint> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.SentryId> (native_p0, JniHandleOwnership.DoNotTransfer);
-            return __this.IsFlushable (p0!);
-        }
-
-        static Delegate? cb_setFlushable_Lio_sentry_protocol_SentryId_;
-        static Delegate GetSetFlushable_Lio_sentry_protocol_SentryId_Handler ()
-        {
-            if (cb_setFlushable_Lio_sentry_protocol_SentryId_ == null)
-                cb_setFlushable_Lio_sentry_protocol_SentryId_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetFlushable_Lio_sentry_protocol_SentryId_);
-            return cb_setFlushable_Lio_sentry_protocol_SentryId_;
-        }
-
-        static void n_SetFlushable_Lio_sentry_protocol_SentryId_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-        {
-            var __this = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Hints.BlockingFlushHint> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var p0 = global::Java.Lang.Object.GetObject<global::Sentry.JavaSdk.Protocol.SentryId> (native_p0, JniHandleOwnership.DoNotTransfer);
-            __this.SetFlushable (p0!);
-        }
-
         [DebuggerBrowsable (DebuggerBrowsableState.Never)]
         [EditorBrowsable (EditorBrowsableState.Never)]
         public override JniPeerMembers JniPeerMembers {

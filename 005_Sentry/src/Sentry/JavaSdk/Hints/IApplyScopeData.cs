@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Hints {
 
-	// Metadata.xml XPath interface reference: io/sentry/hints/ApplyScopeData
+	// Metadata.xml XPath interface reference: path="/api/package[@name='io.sentry.hints']/interface[@name='ApplyScopeData']"
 	[Register ("io/sentry/hints/ApplyScopeData", "", "Sentry.JavaSdk.Hints.IApplyScopeDataInvoker")]
 	internal partial interface IApplyScopeData : IJavaObject, IJavaPeerable {
 	}

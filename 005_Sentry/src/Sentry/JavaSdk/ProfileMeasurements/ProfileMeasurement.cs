@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.ProfileMeasurements {
 
-	// Metadata.xml XPath class reference: io/sentry/profilemeasurements/ProfileMeasurement
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.profilemeasurements']/class[@name='ProfileMeasurement']"
 	[global::Android.Runtime.Register ("io/sentry/profilemeasurements/ProfileMeasurement", DoNotGenerateAcw=true)]
 	internal partial class ProfileMeasurement : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/profilemeasurements/ProfileMeasurement", typeof (ProfileMeasurement));

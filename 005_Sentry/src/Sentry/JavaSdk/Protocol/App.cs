@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/App
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='App']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/App", DoNotGenerateAcw=true)]
 	internal partial class App : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/App", typeof (App));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/DebugMeta
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='DebugMeta']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/DebugMeta", DoNotGenerateAcw=true)]
 	internal partial class DebugMeta : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/DebugMeta", typeof (DebugMeta));

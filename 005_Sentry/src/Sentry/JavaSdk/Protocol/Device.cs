@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/Device
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Device']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/Device", DoNotGenerateAcw=true)]
 	internal partial class Device : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/Device", typeof (Device));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/Geo
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Geo']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/Geo", DoNotGenerateAcw=true)]
 	internal partial class Geo : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/Geo", typeof (Geo));

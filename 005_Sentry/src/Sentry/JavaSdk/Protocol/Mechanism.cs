@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/Mechanism
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Mechanism']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/Mechanism", DoNotGenerateAcw=true)]
 	internal partial class Mechanism : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/Mechanism", typeof (Mechanism));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/OperatingSystem
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='OperatingSystem']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/OperatingSystem", DoNotGenerateAcw=true)]
 	internal partial class OperatingSystem : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/OperatingSystem", typeof (OperatingSystem));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/Request
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Request']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/Request", DoNotGenerateAcw=true)]
 	internal partial class Request : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/Request", typeof (Request));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/Response
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='Response']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/Response", DoNotGenerateAcw=true)]
 	internal partial class Response : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/Response", typeof (Response));

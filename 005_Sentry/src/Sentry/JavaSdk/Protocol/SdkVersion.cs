@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/SdkVersion
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='SdkVersion']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/SdkVersion", DoNotGenerateAcw=true)]
 	internal partial class SdkVersion : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/SdkVersion", typeof (SdkVersion));

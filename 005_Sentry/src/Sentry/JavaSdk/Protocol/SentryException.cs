@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/SentryException
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='SentryException']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/SentryException", DoNotGenerateAcw=true)]
 	internal partial class SentryException : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/SentryException", typeof (SentryException));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/SentryId
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='SentryId']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/SentryId", DoNotGenerateAcw=true)]
 	internal partial class SentryId : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/SentryId", typeof (SentryId));

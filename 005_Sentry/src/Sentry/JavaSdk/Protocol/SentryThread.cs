@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/SentryThread
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='SentryThread']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/SentryThread", DoNotGenerateAcw=true)]
 	internal partial class SentryThread : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/SentryThread", typeof (SentryThread));

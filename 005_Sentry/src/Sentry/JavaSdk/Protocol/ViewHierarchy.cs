@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Protocol {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/ViewHierarchy
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol']/class[@name='ViewHierarchy']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/ViewHierarchy", DoNotGenerateAcw=true)]
 	internal partial class ViewHierarchy : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/ViewHierarchy", typeof (ViewHierarchy));

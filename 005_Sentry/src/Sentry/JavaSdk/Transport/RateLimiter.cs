@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Transport {
 
-	// Metadata.xml XPath class reference: io/sentry/transport/RateLimiter
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.transport']/class[@name='RateLimiter']"
 	[global::Android.Runtime.Register ("io/sentry/transport/RateLimiter", DoNotGenerateAcw=true)]
 	internal partial class RateLimiter : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/transport/RateLimiter", typeof (RateLimiter));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Util {
 
-	// Metadata.xml XPath class reference: io/sentry/util/FilterString
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.util']/class[@name='FilterString']"
 	[global::Android.Runtime.Register ("io/sentry/util/FilterString", DoNotGenerateAcw=true)]
 	internal partial class FilterString : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/util/FilterString", typeof (FilterString));

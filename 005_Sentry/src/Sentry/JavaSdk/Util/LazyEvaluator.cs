@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Util {
 
-	// Metadata.xml XPath class reference: io/sentry/util/LazyEvaluator
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.util']/class[@name='LazyEvaluator']"
 	[global::Android.Runtime.Register ("io/sentry/util/LazyEvaluator", DoNotGenerateAcw=true)]
 	internal partial class LazyEvaluator : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/util/LazyEvaluator", typeof (LazyEvaluator));

@@ -17,36 +17,6 @@ namespace IO.Sentry.Cache.Tape {
 		/// </summary>
 		public ObjectQueueInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		static global::System.Delegate? cb_add_Ljava_lang_Object_;
-		static global::System.Delegate GetAdd_Ljava_lang_Object_Handler () => cb_add_Ljava_lang_Object_ ??= global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_Add_Ljava_lang_Object_));
-		static void n_Add_Ljava_lang_Object_ (nint jnienv, nint native__this, nint native_p0)
-			=> global::Java.Lang.Object.GetObject<ObjectQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Add (global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer));
-
-		static global::System.Delegate? cb_peek;
-		static global::System.Delegate GetPeekHandler () => cb_peek ??= global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Peek));
-		static nint n_Peek (nint jnienv, nint native__this)
-			=> global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<ObjectQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Peek ());
-
-		static global::System.Delegate? cb_remove_I;
-		static global::System.Delegate GetRemove_IHandler () => cb_remove_I ??= global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPI_V (n_Remove_I));
-		static void n_Remove_I (nint jnienv, nint native__this, int p0)
-			=> global::Java.Lang.Object.GetObject<ObjectQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Remove (p0);
-
-		static global::System.Delegate? cb_size;
-		static global::System.Delegate GetSizeHandler () => cb_size ??= global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_Size));
-		static int n_Size (nint jnienv, nint native__this)
-			=> global::Java.Lang.Object.GetObject<ObjectQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Size ();
-
-		static global::System.Delegate? cb_close;
-		static global::System.Delegate GetCloseHandler () => cb_close ??= global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_V (n_Close));
-		static void n_Close (nint jnienv, nint native__this)
-			=> global::Java.Lang.Object.GetObject<ObjectQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Close ();
-
-		static global::System.Delegate? cb_iterator;
-		static global::System.Delegate GetIteratorHandler () => cb_iterator ??= global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Iterator));
-		static nint n_Iterator (nint jnienv, nint native__this)
-			=> global::Android.Runtime.JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<ObjectQueue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Iterator ());
-
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

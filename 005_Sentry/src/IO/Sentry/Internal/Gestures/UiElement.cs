@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Sentry.Internal.Gestures {
 
-	// Metadata.xml XPath class reference: io/sentry/internal/gestures/UiElement
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.internal.gestures']/class[@name='UiElement']"
 	[global::Android.Runtime.Register ("io/sentry/internal/gestures/UiElement", DoNotGenerateAcw=true)]
 	internal partial class UiElement : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/internal/gestures/UiElement", typeof (UiElement));
@@ -35,7 +35,7 @@ namespace IO.Sentry.Internal.Gestures {
 		{
 		}
 
-		// Metadata.xml XPath class reference: io/sentry/internal/gestures/UiElement$Type
+		// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.internal.gestures']/class[@name='UiElement.Type']"
 		[global::Android.Runtime.Register ("io/sentry/internal/gestures/UiElement$Type", DoNotGenerateAcw=true)]
 		internal sealed partial class Type : global::Java.Lang.Enum {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/internal/gestures/UiElement$Type", typeof (Type));

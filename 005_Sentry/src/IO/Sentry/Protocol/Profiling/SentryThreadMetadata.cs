@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Sentry.Protocol.Profiling {
 
-	// Metadata.xml XPath class reference: io/sentry/protocol/profiling/SentryThreadMetadata
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.protocol.profiling']/class[@name='SentryThreadMetadata']"
 	[global::Android.Runtime.Register ("io/sentry/protocol/profiling/SentryThreadMetadata", DoNotGenerateAcw=true)]
 	internal partial class SentryThreadMetadata : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/protocol/profiling/SentryThreadMetadata", typeof (SentryThreadMetadata));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace IO.Sentry.Util.Network {
 
-	// Metadata.xml XPath class reference: io/sentry/util/network/NetworkBody
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.util.network']/class[@name='NetworkBody']"
 	[global::Android.Runtime.Register ("io/sentry/util/network/NetworkBody", DoNotGenerateAcw=true)]
 	internal partial class NetworkBody : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/util/network/NetworkBody", typeof (NetworkBody));

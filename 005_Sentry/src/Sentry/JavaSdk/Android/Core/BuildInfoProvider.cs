@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Android.Core {
 
-	// Metadata.xml XPath class reference: io/sentry/android/core/BuildInfoProvider
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.android.core']/class[@name='BuildInfoProvider']"
 	[global::Android.Runtime.Register ("io/sentry/android/core/BuildInfoProvider", DoNotGenerateAcw=true)]
 	internal partial class BuildInfoProvider : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/android/core/BuildInfoProvider", typeof (BuildInfoProvider));

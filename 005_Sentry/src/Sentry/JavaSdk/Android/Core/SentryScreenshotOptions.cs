@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Android.Core {
 
-	// Metadata.xml XPath class reference: io/sentry/android/core/SentryScreenshotOptions
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.android.core']/class[@name='SentryScreenshotOptions']"
 	[global::Android.Runtime.Register ("io/sentry/android/core/SentryScreenshotOptions", DoNotGenerateAcw=true)]
 	internal partial class SentryScreenshotOptions : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/android/core/SentryScreenshotOptions", typeof (SentryScreenshotOptions));

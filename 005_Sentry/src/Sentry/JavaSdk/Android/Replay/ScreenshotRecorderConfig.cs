@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Android.Replay {
 
-	// Metadata.xml XPath class reference: io/sentry/android/replay/ScreenshotRecorderConfig
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.android.replay']/class[@name='ScreenshotRecorderConfig']"
 	[global::Android.Runtime.Register ("io/sentry/android/replay/ScreenshotRecorderConfig", DoNotGenerateAcw=true)]
 	internal partial class ScreenshotRecorderConfig : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/android/replay/ScreenshotRecorderConfig", typeof (ScreenshotRecorderConfig));

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Internal.Modules {
 
-	// Metadata.xml XPath class reference: io/sentry/internal/modules/ModulesLoader
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.internal.modules']/class[@name='ModulesLoader']"
 	[global::Android.Runtime.Register ("io/sentry/internal/modules/ModulesLoader", DoNotGenerateAcw=true)]
 	internal abstract partial class ModulesLoader : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/internal/modules/ModulesLoader", typeof (ModulesLoader));
@@ -35,7 +35,7 @@ namespace Sentry.JavaSdk.Internal.Modules {
 		{
 		}
 
-		// Metadata.xml XPath method reference: io/sentry/internal/modules/ModulesLoader.loadModules()
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.internal.modules']/class[@name='ModulesLoader']/method[@name='loadModules' and count(parameter)=0]"
 		[Register ("loadModules", "()Ljava/util/Map;", "")]
 		protected abstract global::System.Collections.Generic.IDictionary<string, string>? LoadModules ();
 	}

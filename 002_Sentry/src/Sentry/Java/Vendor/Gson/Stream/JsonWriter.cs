@@ -236,21 +236,6 @@ namespace Sentry.Java.Vendor.Gson.Stream {
 			}
 		}
 
-		static Delegate? cb_isLenient;
-#pragma warning disable 0169
-		static Delegate GetIsLenientHandler ()
-		{
-			if (cb_isLenient is null)
-				cb_isLenient = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsLenient);
-			return cb_isLenient;
-		}
-
-		static bool n_IsLenient (IntPtr jnienv, IntPtr native__this)
-		{
-			return global::Java.Lang.Object.GetObject<JsonWriter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Lenient;
-		}
-#pragma warning restore 0169
-
 		public unsafe bool Lenient {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.sentry.vendor.gson.stream']/class[@name='JsonWriter']/method[@name='isLenient' and count(parameter)=0]"
 			[Register ("isLenient", "()Z", "GetIsLenientHandler")]

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Sentry.JavaSdk.Android.Core.Internal.ThreadDump {
 
-	// Metadata.xml XPath class reference: io/sentry/android/core/internal/threaddump/Line
+	// Metadata.xml XPath class reference: path="/api/package[@name='io.sentry.android.core.internal.threaddump']/class[@name='Line']"
 	[global::Android.Runtime.Register ("io/sentry/android/core/internal/threaddump/Line", DoNotGenerateAcw=true)]
 	internal partial class Line : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/sentry/android/core/internal/threaddump/Line", typeof (Line));
