@@ -49,6 +49,32 @@ public class Part012Tests
         Assert.All(Il2CppRuntime.Log.Where(c => c.Class == Encoder), c => Assert.Equal(instance, c.Obj));
     }
 
+    // I8: a text through Encode: the runtime escapes the source span's characters into the
+    // destination span and reports the counts; each span keeps its array, as its constructor does.
+    [Fact]
+    public unsafe void EncoderEncodesAText()
+    {
+        Il2CppRuntime.Reset();
+        Il2CppRuntime.On("System.ReadOnlySpan`1[System.Char]", 100663411, c => { *(IntPtr*)c.Obj = c.Arg(0); return IntPtr.Zero; });
+        Il2CppRuntime.On("System.Span`1[System.Char]", 100663431, c => { *(IntPtr*)c.Obj = c.Arg(0); return IntPtr.Zero; });
+        bool? final = null;
+        Il2CppRuntime.On(Encoder, 100663407, c =>
+        {
+            var source = new Il2CppStructArray<char>(*(IntPtr*)c.Arg(0));
+            var destination = new Il2CppStructArray<char>(*(IntPtr*)c.Arg(1));
+            var encoded = string.Concat(Enumerable.Range(0, source.Length).Select(i => source[i] == '<' ? "\\u003C" : source[i].ToString()));
+            for (int i = 0; i < encoded.Length; i++) destination[i] = encoded[i];
+            (*(int*)c.Arg(2), *(int*)c.Arg(3), final) = (source.Length, encoded.Length, c.Value<bool>(4));
+            return Il2CppRuntime.Box((int)(encoded.Length <= destination.Length ? Il2CppSystem.Buffers.OperationStatus.Done : Il2CppSystem.Buffers.OperationStatus.DestinationTooSmall));
+        });
+
+        var output = new Il2CppStructArray<char>(new char[16]);
+        var status = new JavaScriptEncoder(New<JavaScriptEncoder>()).Encode(new Il2CppSystem.ReadOnlySpan<char>(new Il2CppStructArray<char>("a<b".ToCharArray())), new Il2CppSystem.Span<char>(output), out var consumed, out var written);
+
+        Assert.Equal((Il2CppSystem.Buffers.OperationStatus.Done, 3, 8, (bool?)true), (status, consumed, written, final));
+        Assert.Equal("a\\u003Cb", new string(Enumerable.Range(0, written).Select(i => output[i]).ToArray()));
+    }
+
     // I8: settings built from a range, then allowing one range and an array of ranges, hand the
     // runtime the ranges UnicodeRanges returned (a null array goes as an empty one); the allowed
     // code points come back as a sequence.

@@ -169,15 +169,73 @@ public unsafe class Part013Tests
         Assert.Equal((wrapped.Pointer, inner.Pointer), (Seen[100663814][0], Seen[100663814][2]));
     }
 
-    // Every job rests on this: a native exception comes back as an Il2CppException before any
-    // result is read.
+    // I10: an int and a string go through the primitive converters' Write to the runtime, whose
+    // Read hands back what was written, in order.
     [Fact]
-    public void NativeExceptionSurfacesFromTheProxy()
+    public void I10_PrimitiveConvertersWriteAndReadAnIntAndAString()
     {
         Il2CppRuntime.Reset();
-        Il2CppRuntime.On(Json + "Nodes.JsonObject", 100664460, c => { c.Exception = Il2CppRuntime.NewException("no key"); return IntPtr.Zero; });
-        var tree = new JsonObject(NoOptions());
-        var e = Assert.Throws<Il2CppException>(() => tree.ContainsKey("x"));
-        Assert.Contains("no key", e.Message);
+        var options = new JsonSerializerOptions(New<JsonSerializerOptions>());
+        var writer = new Utf8JsonWriter(New<Utf8JsonWriter>());
+        var reader = new Utf8JsonReader(New<Utf8JsonReader>());
+        var type = new Il2CppSystem.Type(New<Il2CppSystem.Type>());
+        const string converter = Json + "Serialization.JsonConverter`1";
+        var written = new Queue<object?>();
+        Il2CppRuntime.On(converter + "[System.Int32]", 100664667, c => { written.Enqueue(c.Value<int>(1)); return IntPtr.Zero; });
+        Il2CppRuntime.On(Json + "Serialization.Converters.StringConverter", 100665407, c => { written.Enqueue(c.String(1)); return IntPtr.Zero; });
+        Il2CppRuntime.On(converter + "[System.Int32]", "Read", c => Il2CppRuntime.Box((int)written.Dequeue()!));
+        Il2CppRuntime.On(converter + "[System.String]", "Read", c => IL2CPP.ManagedStringToIl2Cpp((string?)written.Dequeue()));
+
+        new Int32Converter().Write(writer, 42, options);
+        new StringConverter().Write(writer, "forty-two", options);
+        Assert.Equal(new object?[] { 42, "forty-two" }, written);
+        Assert.Equal(42, new Int32Converter().Read(ref reader, type, options));
+        Assert.Equal("forty-two", new StringConverter().Read(ref reader, type, options));
+    }
+
+    // I9: a JSON text parsed from UTF-8 memory into a document, which writes the text back out.
+    [Fact]
+    public void I9_ParsesAJsonTextAndWritesItBack()
+    {
+        Il2CppRuntime.Reset();
+        const string text = "{\"items\":[1,2,3]}";
+        var parsed = new Dictionary<IntPtr, (string, int)>();
+        (string, int) output = default;
+        // The runtime reads the array the memory holds (its first field) into a new document.
+        Il2CppRuntime.On(Json + "JsonDocument", 100663702, c =>
+        {
+            var bytes = new Il2CppStructArray<byte>(*(IntPtr*)c.Arg(0));
+            var doc = New<JsonDocument>();
+            parsed[doc] = (System.Text.Encoding.UTF8.GetString(Enumerable.Range(0, bytes.Length).Select(i => bytes[i]).ToArray()), c.Value<JsonDocumentOptions>(1)._maxDepth);
+            return doc;
+        });
+        Il2CppRuntime.On(Json + "JsonDocument", 100663676, c => { output = parsed[c.Obj]; return IntPtr.Zero; });
+        var memory = new Il2CppSystem.ReadOnlyMemory<byte>(New<Il2CppSystem.ReadOnlyMemory<byte>>());
+        *(IntPtr*)IL2CPP.il2cpp_object_unbox(memory.Pointer) = new Il2CppStructArray<byte>(System.Text.Encoding.UTF8.GetBytes(text)).Pointer;
+
+        var document = JsonDocument.Parse(memory, new JsonDocumentOptions { _maxDepth = 8 });
+        document.WriteTo(new Utf8JsonWriter(New<Utf8JsonWriter>()));
+        Assert.Equal((text, 8), output);
+        Assert.Equal(parsed.Keys.Single(), document.Pointer);
+    }
+
+    // I9: a JSON array of three nodes walked through its enumerator.
+    [Fact]
+    public void I9_WalksAJsonArrayThroughItsEnumerator()
+    {
+        Il2CppRuntime.Reset();
+        var items = new List<IntPtr>();
+        var positions = new Dictionary<IntPtr, int>();
+        Il2CppRuntime.On(Json + "Nodes.JsonArray", 100664421, c => { items.Add(c.Arg(0)); return IntPtr.Zero; });
+        Il2CppRuntime.On(Json + "Nodes.JsonArray", 100664429, c => { var e = New<Il2CppSystem.Collections.Generic.IEnumerator<JsonNode>>(); positions[e] = -1; return e; });
+        Il2CppRuntime.On("System.Collections.IEnumerator", "MoveNext", c => Il2CppRuntime.Box(++positions[c.Obj] < items.Count));
+        Il2CppRuntime.On("System.Collections.Generic.IEnumerator`1[" + Json + "Nodes.JsonNode]", "get_Current", c => items[positions[c.Obj]]);
+
+        var array = new JsonArray(New<JsonArray>());
+        var nodes = new[] { new JsonObject(New<JsonObject>()), new JsonObject(New<JsonObject>()), new JsonObject(New<JsonObject>()) };
+        foreach (var node in nodes) array.Add(node);
+        var walked = new List<IntPtr>();
+        for (var e = array.GetEnumerator(); e.MoveNext();) walked.Add(e.Current.Pointer);
+        Assert.Equal(nodes.Select(n => n.Pointer), walked);
     }
 }

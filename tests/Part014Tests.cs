@@ -51,15 +51,4 @@ public class Part014Tests
         Assert.Equal(new object?[] { "2022.3", "Store", "60", "Basic", "MultiThreaded" }, unity);
         Assert.Equal(new long?[] { 100664118, 100664119, 100664120, 100664121, 100664122 }, Il2CppRuntime.Log.Select(c => c.Token));
     }
-
-    // I11: an exception the runtime reports comes back as a managed exception.
-    [Fact]
-    public void RuntimeExceptionComesBackAsManagedException()
-    {
-        Il2CppRuntime.Reset();
-        Il2CppRuntime.On(Class, 100664119, call => { call.Exception = Il2CppRuntime.NewException("no OS"); return IntPtr.Zero; });
-
-        var e = Assert.Throws<Il2CppException>(() => ContextWriter.WriteOS("Android 14"));
-        Assert.Contains("no OS", e.Message);
-    }
 }

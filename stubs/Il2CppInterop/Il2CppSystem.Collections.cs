@@ -90,10 +90,32 @@ namespace Il2CppSystem.Collections.Generic
 
     public partial class IEnumerator<T> : Il2CppObjectBase
     {
-        static IEnumerator() => Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections.Generic", "IEnumerator`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+        private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Abstract_Virtual_New_Boolean_0;
+
+        static IEnumerator()
+        {
+            Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr = IL2CPP.MscorlibClass("System.Collections.Generic", "IEnumerator`1", Il2CppClassPointerStore<T>.NativeClassPtr);
+            NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr, false, "get_Current", "T");
+            // MoveNext is declared by the non-generic IEnumerator that IEnumerator<T> extends.
+            NativeMethodInfoPtr_MoveNext_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Il2CppSystem.Collections.IEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+        }
 
         public IEnumerator(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public unsafe bool MoveNext() => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_MoveNext_Public_Abstract_Virtual_New_Boolean_0));
+
+        public T Current => IL2CPP.PointerToValueGeneric<T>(InvokeVirtual(NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_T_0), false, true);
+
+        // As Stream's: a call without arguments through the object's own class.
+        private unsafe IntPtr InvokeVirtual(IntPtr method)
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result;
         }
     }
 

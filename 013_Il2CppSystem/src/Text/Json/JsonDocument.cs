@@ -937,6 +937,30 @@ public sealed class JsonDocument : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public static unsafe JsonDocument Parse(ReadOnlyMemory<byte> utf8Json, JsonDocumentOptions options = default)
+	{
+		IntPtr exc;
+		void** array = stackalloc void*[2];
+		// The memory struct goes as a pointer to its unboxed data, the options as a pointer to the
+		// managed copy, whose layout matches the native one.
+		*array = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(utf8Json));
+		array[1] = &options;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_JsonDocument_ReadOnlyMemory_1_Byte_JsonDocumentOptions_0, IntPtr.Zero, array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonDocument>(intPtr);
+	}
+
+	public static unsafe JsonDocument Parse(Stream utf8Json, JsonDocumentOptions options = default)
+	{
+		IntPtr exc;
+		void** array = stackalloc void*[2];
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(utf8Json);
+		array[1] = &options;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_JsonDocument_Stream_JsonDocumentOptions_0, IntPtr.Zero, array, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<JsonDocument>(intPtr);
+	}
+
 	[CachedScanResults(RefRangeStart = 1248604, RefRangeEnd = 1248605, XrefRangeStart = 1248551, XrefRangeEnd = 1248604, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(1)]
 	public static unsafe ArraySegment<byte> ReadToEnd(Stream stream)

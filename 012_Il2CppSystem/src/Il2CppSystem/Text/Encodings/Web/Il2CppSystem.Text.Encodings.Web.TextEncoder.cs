@@ -73,6 +73,46 @@ public class TextEncoder : Object
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
 
+	public unsafe virtual Il2CppSystem.Buffers.OperationStatus EncodeUtf8(ReadOnlySpan<byte> utf8Source, Span<byte> utf8Destination, out int bytesConsumed, out int bytesWritten, bool isFinalBlock = true)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		System.IntPtr exception = default;
+		// Same layout as Encode, over bytes.
+		int consumed = 0, written = 0;
+		System.IntPtr* ptr = stackalloc System.IntPtr[5];
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(utf8Source));
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(utf8Destination));
+		ptr[2] = (System.IntPtr)(&consumed);
+		ptr[3] = (System.IntPtr)(&written);
+		ptr[4] = (System.IntPtr)(&isFinalBlock);
+		System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EncodeUtf8_Public_Virtual_New_OperationStatus_ReadOnlySpan_1_Byte_Span_1_Byte_byref_Int32_byref_Int32_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		bytesConsumed = consumed;
+		bytesWritten = written;
+		return *(Il2CppSystem.Buffers.OperationStatus*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+	}
+
+	public unsafe virtual Il2CppSystem.Buffers.OperationStatus Encode(ReadOnlySpan<char> source, Span<char> destination, out int charsConsumed, out int charsWritten, bool isFinalBlock = true)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		System.IntPtr exception = default;
+		// The spans go as pointers to their unboxed data; the counts and the flag as pointers to
+		// locals, which the native side fills before they are copied to the out parameters.
+		int consumed = 0, written = 0;
+		System.IntPtr* ptr = stackalloc System.IntPtr[5];
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(source));
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(destination));
+		ptr[2] = (System.IntPtr)(&consumed);
+		ptr[3] = (System.IntPtr)(&written);
+		ptr[4] = (System.IntPtr)(&isFinalBlock);
+		// Virtual, like FindFirstCharacterToEncode, so the encoder's own override runs.
+		System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Encode_Public_Virtual_New_OperationStatus_ReadOnlySpan_1_Char_Span_1_Char_byref_Int32_byref_Int32_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		charsConsumed = consumed;
+		charsWritten = written;
+		return *(Il2CppSystem.Buffers.OperationStatus*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1490840, XrefRangeEnd = 1490848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static void ThrowArgumentException_MaxOutputCharsPerInputChar()
