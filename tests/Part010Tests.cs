@@ -6,51 +6,67 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.StandIn;
 using Xunit;
+using Buffers = Il2CppSystem.Buffers;
 using N = Il2CppSystem;
 
 namespace Tests;
 
 public class Part010Tests
 {
-    // Answers Length, CopyTo, ToArray and Clear of a span class, and the constructor, recording the argument slots.
-    private static List<(long? Token, IntPtr Arg)> Answer(string spanClass, long ctor, long length, long copyTo, long toArray, long clear, Il2CppStructArray<byte> copy)
+    private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
+
+    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+
+    private static byte[] Bytes(Il2CppArrayBase<byte> array) => Enumerable.Range(0, array.Length).Select(i => array[i]).ToArray();
+
+    // Answers a span class as the runtime would, over the native array that each span (its unboxed data)
+    // covers: the constructor records the array it gets; Length, CopyTo, ToArray and Clear work on it.
+    private static void Answer(string spanClass, long ctor, long length, long copyTo, long toArray, long clear, Dictionary<IntPtr, Il2CppStructArray<byte>> over)
     {
-        var calls = new List<(long?, IntPtr)>();
-        Il2CppHandler record = c => { calls.Add((c.Token, c.Token == ctor || c.Token == copyTo ? c.Arg(0) : IntPtr.Zero)); return IntPtr.Zero; };
-        Il2CppRuntime.On(spanClass, ctor, record);
-        Il2CppRuntime.On(spanClass, copyTo, record);
-        Il2CppRuntime.On(spanClass, clear, record);
-        Il2CppRuntime.On(spanClass, length, _ => Il2CppRuntime.Box(3));
-        Il2CppRuntime.On(spanClass, toArray, _ => copy.Pointer);
-        return calls;
+        Il2CppRuntime.On(spanClass, ctor, c => { over[c.Obj] = new Il2CppStructArray<byte>(c.Arg(0)); return IntPtr.Zero; });
+        Il2CppRuntime.On(spanClass, length, c => Il2CppRuntime.Box(over[c.Obj].Length));
+        Il2CppRuntime.On(spanClass, copyTo, c => { var (from, to) = (over[c.Obj], over[c.Arg(0)]); for (int i = 0; i < from.Length; i++) to[i] = from[i]; return IntPtr.Zero; });
+        Il2CppRuntime.On(spanClass, toArray, c => new Il2CppStructArray<byte>(Bytes(over[c.Obj])).Pointer);
+        Il2CppRuntime.On(spanClass, clear, c => { var array = over[c.Obj]; for (int i = 0; i < array.Length; i++) array[i] = 0; return IntPtr.Zero; });
     }
 
-    // I6: a Span and a ReadOnlySpan over a native array; SequencePosition; ThrowHelper raising the runtime's exception.
+    // I6: a Span and a ReadOnlySpan over native arrays; a sequence segment's memory, its Length and Span;
+    // SequencePosition; ThrowHelper raising the runtime's exception.
     [Fact]
     public void SpansOverNativeArraySequencePositionAndThrowHelper()
     {
         Il2CppRuntime.Reset();
+        var over = new Dictionary<IntPtr, Il2CppStructArray<byte>>();
+        Answer(Cls<N.Span<byte>>(), 100663431, 100663426, 100663440, 100663446, 100663438, over);
+        Answer(Cls<N.ReadOnlySpan<byte>>(), 100663411, 100663405, 100663417, 100663422, 0, over);
         var array = new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 });
-        var copy = new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 });
-        var spanCalls = Answer("System.Span`1[System.Byte]", 100663431, 100663426, 100663440, 100663446, 100663438, copy);
-        var readOnlyCalls = Answer("System.ReadOnlySpan`1[System.Byte]", 100663411, 100663405, 100663417, 100663422, 0, copy);
+        var target = new Il2CppStructArray<byte>(3L);
 
         var span = new N.Span<byte>(array);
-        var target = new Il2CppStructArray<byte>(3);
         var destination = new N.Span<byte>(target);
         Assert.Equal(3, span.Length);
         span.CopyTo(destination);
-        var back = span.ToArray();
-        Assert.Equal(copy.Pointer, back.Pointer);
-        Assert.Equal(3, back[2]);
+        Assert.Equal(new byte[] { 1, 2, 3 }, Bytes(target));
+        Assert.Equal(new byte[] { 1, 2, 3 }, Bytes(span.ToArray()));
         span.Clear();
-        Assert.Equal(new (long?, IntPtr)[] { (100663431, array.Pointer), (100663431, target.Pointer), (100663440, IL2CPP.il2cpp_object_unbox(destination.Pointer)), (100663438, IntPtr.Zero) }, spanCalls);
+        Assert.Equal(new byte[3], Bytes(array));
+        Assert.Equal(array.Pointer, over[IL2CPP.il2cpp_object_unbox(span.Pointer)].Pointer);
 
-        var readOnly = new N.ReadOnlySpan<byte>(array);
+        var readOnly = new N.ReadOnlySpan<byte>(target);
         Assert.Equal(3, readOnly.Length);
-        readOnly.CopyTo(destination);
-        Assert.Equal(copy.Pointer, readOnly.ToArray().Pointer);
-        Assert.Equal(new (long?, IntPtr)[] { (100663411, array.Pointer), (100663417, IL2CPP.il2cpp_object_unbox(destination.Pointer)) }, readOnlyCalls);
+        readOnly.CopyTo(span);
+        Assert.Equal(new byte[] { 1, 2, 3 }, Bytes(array));
+
+        // The segment's memory covers the array; its Span reads the bytes back.
+        IntPtr Cover(IntPtr box, IntPtr of) { over[IL2CPP.il2cpp_object_unbox(box)] = over[of]; return box; }
+        var sequence = new Buffers.ReadOnlySequenceSegment<byte>(New<Buffers.ReadOnlySequenceSegment<byte>>());
+        over[sequence.Pointer] = array;
+        Il2CppRuntime.On(Cls<Buffers.ReadOnlySequenceSegment<byte>>(), 100663543, c => Cover(New<N.ReadOnlyMemory<byte>>(), c.Obj));
+        Il2CppRuntime.On(Cls<N.ReadOnlyMemory<byte>>(), "get_Length", c => Il2CppRuntime.Box(over[c.Obj].Length));
+        Il2CppRuntime.On(Cls<N.ReadOnlyMemory<byte>>(), "get_Span", c => Cover(New<N.ReadOnlySpan<byte>>(), c.Obj));
+        var memory = sequence.Memory;
+        Assert.Equal(3, memory.Length);
+        Assert.Equal(new byte[] { 1, 2, 3 }, Bytes(memory.Span.ToArray()));
 
         var segment = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object"));
         Il2CppRuntime.On("System.SequencePosition", 100663301, _ => segment);

@@ -108,6 +108,8 @@ namespace Il2CppInterop.StandIn
 
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exc)
         {
+            // The runtime reads the method it is given: a pointer that nothing resolved faults there.
+            if (method == IntPtr.Zero) throw new NullReferenceException("il2cpp_runtime_invoke: method 0 (never resolved)");
             IL2CPP.NativeMethod? m;
             Il2CppHandler? handler = null;
             Il2CppCall call;

@@ -22,4 +22,9 @@ namespace Il2CppSystem.Reflection.PortableExecutable
     public enum DllCharacteristics : ushort
     {
     }
+
+    // Read by DebugDirectoryEntry.Type.
+    public enum DebugDirectoryEntryType : int
+    {
+    }
 }

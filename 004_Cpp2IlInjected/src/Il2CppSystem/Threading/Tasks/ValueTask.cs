@@ -39,6 +39,8 @@ namespace Il2CppSystem.Threading.Tasks
 
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_GetAwaiter_Public_ValueTaskAwaiter_1_TResult_0;
+
         // Methods
         [CallerCount(0)]
         public override unsafe Int32 GetHashCode()
@@ -150,6 +152,15 @@ namespace Il2CppSystem.Threading.Tasks
             return IL2CPP.Il2CppStringToManaged(gCHandle);
         }
 
+        public unsafe Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<TResult> GetAwaiter()
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* args = null;
+            IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_GetAwaiter_Public_ValueTaskAwaiter_1_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return new Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<TResult>(gCHandle);
+        }
+
         /// <summary>
         /// Runs once for each closed TResult; it fills every pointer below, so no member may be
         /// used before this has finished.
@@ -183,6 +194,8 @@ namespace Il2CppSystem.Threading.Tasks
             ValueTask<TResult>.NativeMethodInfoPtr_get_Result_Public_TResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueTask<TResult>>.NativeClassPtr, 100663324);
             ValueTask<TResult>.NativeMethodInfoPtr_ConfigureAwait_Public_ConfiguredValueTaskAwaitable_1_TResult_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueTask<TResult>>.NativeClassPtr, 100663325);
             ValueTask<TResult>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueTask<TResult>>.NativeClassPtr, 100663326);
+            // GetAwaiter has no token here, so it is resolved by name.
+            ValueTask<TResult>.NativeMethodInfoPtr_GetAwaiter_Public_ValueTaskAwaiter_1_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ValueTask<TResult>>.NativeClassPtr, false, "GetAwaiter", "System.Runtime.CompilerServices.ValueTaskAwaiter<TResult>", new string[0]);
         }
 
         /// <summary>
