@@ -10,6 +10,7 @@ using Sentry.Internal;
 using Sentry.Java;
 using Sentry.Java.Vendor.Gson.Stream;
 using Xunit;
+using static Tests.JavaObjects;
 using Sdk = Sentry.Java.Sdk.Sentry;
 
 namespace Tests;
@@ -17,9 +18,6 @@ namespace Tests;
 public class Part002Tests
 {
     const string SentryClass = "io/sentry/Sentry";
-
-    static T Peer<T>(string javaClass) where T : class =>
-        Java.Lang.Object.GetObject<T>(Jvm.NewObject(javaClass), JniHandleOwnership.TransferLocalRef)!;
 
     sealed class OptionsConfiguration(Action<Java.Lang.Object> configure) : Java.Lang.Object, Sdk.IOptionsConfiguration
     {
@@ -42,8 +40,8 @@ public class Part002Tests
     {
         Jvm.Reset();
         Jvm.On(null, "onCreate.()Z", c => true);
-        var init = Peer<SentryInitProvider>("io/sentry/android/core/SentryInitProvider");
-        var perf = Peer<SentryPerformanceProvider>("io/sentry/android/core/SentryPerformanceProvider");
+        var init = Wrap<SentryInitProvider>("io/sentry/android/core/SentryInitProvider");
+        var perf = Wrap<SentryPerformanceProvider>("io/sentry/android/core/SentryPerformanceProvider");
         Assert.True(init.OnCreate());
         Assert.True(perf.OnCreate());
         var calls = Jvm.Calls("onCreate.()Z");
@@ -142,8 +140,8 @@ public class Part002Tests
     public void A5_TracingReachesTheJavaTransactionAndSampler()
     {
         Jvm.Reset();
-        var tx = Jvm.NewObject("io/sentry/SentryTracer");
-        var span = Jvm.NewObject("io/sentry/Span");
+        var tx = Jvm.NewObject("io/sentry/SentryTracer", null, "io/sentry/ITransaction");
+        var span = Jvm.NewObject("io/sentry/Span", null, "io/sentry/ISpan");
         Jvm.On(SentryClass, "startTransaction.(Ljava/lang/String;Ljava/lang/String;)Lio/sentry/ITransaction;", c => tx);
         Jvm.On(null, "startChild.(Ljava/lang/String;)Lio/sentry/ISpan;", c => span);
         Jvm.On(null, "toSentryTrace.()Lio/sentry/SentryTraceHeader;", c => Jvm.NewObject("io/sentry/SentryTraceHeader"));
@@ -158,7 +156,7 @@ public class Part002Tests
         Assert.Equal(("db.query", tx), (Jvm.Calls("startChild").Single().Str(0), Jvm.Calls("startChild").Single().Self));
         Assert.Equal(tx, Jvm.Calls("finish.()V").Single().Self);
 
-        var options = Peer<SentryAndroidOptions>("io/sentry/android/core/SentryAndroidOptions");
+        var options = Wrap<SentryAndroidOptions>("io/sentry/android/core/SentryAndroidOptions");
         var context = Jvm.NewObject("io/sentry/SamplingContext");
         IntPtr seen = IntPtr.Zero;
         var sampler = new TracesSampler(c =>
@@ -180,18 +178,18 @@ public class Part002Tests
         var envelope = Jvm.NewObject("io/sentry/SentryEnvelope");
         Jvm.On(null, "read.(Ljava/io/InputStream;)Lio/sentry/SentryEnvelope;", c => envelope);
         var stream = new MemoryStream(new byte[] { 0x7b, 0x7d, 0x0a });
-        Assert.Equal(envelope, Peer<EnvelopeReader>("io/sentry/EnvelopeReader").Read(stream)!.Handle);
+        Assert.Equal(envelope, Wrap<EnvelopeReader>("io/sentry/EnvelopeReader").Read(stream)!.Handle);
         Assert.Same(stream, Jvm.Get(Jvm.Calls("read").Single().Obj(0))!.Value);
 
         var sender = Jvm.NewObject("io/sentry/SendCachedEnvelopeFireAndForgetIntegration$SendFireAndForget");
         Jvm.On(null, "create.(Lio/sentry/IHub;Lio/sentry/SentryOptions;)Lio/sentry/SendCachedEnvelopeFireAndForgetIntegration$SendFireAndForget;", c => sender);
-        var hub = Peer<Hub>("io/sentry/Hub");
-        var options = Peer<SentryAndroidOptions>("io/sentry/android/core/SentryAndroidOptions");
-        Assert.Equal(sender, Peer<SendFireAndForgetEnvelopeSender>("io/sentry/SendFireAndForgetEnvelopeSender").Create(hub, options).Handle);
-        Assert.Equal(sender, Peer<SendFireAndForgetOutboxSender>("io/sentry/SendFireAndForgetOutboxSender").Create(hub, options).Handle);
+        var hub = Wrap<IHub>("io/sentry/Hub", "io/sentry/IHub");
+        var options = Wrap<SentryAndroidOptions>("io/sentry/android/core/SentryAndroidOptions");
+        Assert.Equal(sender, Wrap<SendFireAndForgetEnvelopeSender>("io/sentry/SendFireAndForgetEnvelopeSender").Create(hub, options).Handle);
+        Assert.Equal(sender, Wrap<SendFireAndForgetOutboxSender>("io/sentry/SendFireAndForgetOutboxSender").Create(hub, options).Handle);
         Assert.All(Jvm.Calls("create"), c => Assert.Equal(new object?[] { hub.Handle, options.Handle }, c.Args));
 
-        var writer = Peer<JsonWriter>("io/sentry/vendor/gson/stream/JsonWriter");
+        var writer = Wrap<JsonWriter>("io/sentry/vendor/gson/stream/JsonWriter");
         foreach (var m in new[] { "beginObject.()", "endObject.()", "name.(Ljava/lang/String;)", "value.(Ljava/lang/String;)" })
             Jvm.On(null, m + "Lio/sentry/vendor/gson/stream/JsonWriter;", c => c.Self);
         Assert.Same(writer, writer.BeginObject()!.Name("level")!.Value("error")!.EndObject());
@@ -232,10 +230,10 @@ public class Part002Tests
     public void A16_IntegrationsRegisterWithHubAndOptions()
     {
         Jvm.Reset();
-        var hub = Peer<Hub>("io/sentry/Hub");
-        var options = Peer<SentryAndroidOptions>("io/sentry/android/core/SentryAndroidOptions");
-        var ui = Peer<UserInteractionIntegration>("io/sentry/android/core/UserInteractionIntegration");
-        var system = Peer<SystemEventsBreadcrumbsIntegration>("io/sentry/android/core/SystemEventsBreadcrumbsIntegration");
+        var hub = Wrap<IHub>("io/sentry/Hub", "io/sentry/IHub");
+        var options = Wrap<SentryAndroidOptions>("io/sentry/android/core/SentryAndroidOptions");
+        var ui = Wrap<UserInteractionIntegration>("io/sentry/android/core/UserInteractionIntegration");
+        var system = Wrap<SystemEventsBreadcrumbsIntegration>("io/sentry/android/core/SystemEventsBreadcrumbsIntegration");
         ui.Register(hub, options);
         system.Register(hub, options);
         var calls = Jvm.Calls("register.(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V");

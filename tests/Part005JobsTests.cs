@@ -5,6 +5,7 @@ using Android.Runtime;
 using JvmStandIn;
 using Sentry.JavaSdk;
 using Xunit;
+using static Tests.JavaObjects;
 using SentrySdk = Sentry.JavaSdk.Sentry;
 
 namespace Tests;
@@ -12,9 +13,6 @@ namespace Tests;
 public class Part005JobsTests
 {
     const string Sdk = "io/sentry/Sentry";
-
-    static T Wrap<T>(string javaClass) where T : class =>
-        Java.Lang.Object.GetObject<T>(Jvm.NewObject(javaClass), JniHandleOwnership.DoNotTransfer)!;
 
     [Fact]
     public void A3_CaptureReturnsTheSentryIdTheJvmAnswers()
@@ -47,7 +45,7 @@ public class Part005JobsTests
     public void A4_ScopeCallsCarryTheirValuesAndConfigureScopeRunsTheCallback()
     {
         Jvm.Reset();
-        var scope = Jvm.NewObject("io/sentry/Scope");
+        var scope = Jvm.NewObject("io/sentry/Scope", null, "io/sentry/IScope");
         Jvm.On(Sdk, "configureScope.(Lio/sentry/ScopeCallback;)V", c => Jvm.CallBack(c.Obj(0), "run", "(Lio/sentry/IScope;)V", scope));
         var user = new Sentry.JavaSdk.Protocol.User { Id = "u1" };
 
@@ -94,9 +92,9 @@ public class Part005TracingTests
         {
             var answer = (IntPtr) Jvm.CallBack(sampler, "sample", "(Lio/sentry/SamplingContext;)Ljava/lang/Double;", Jvm.NewObject("io/sentry/SamplingContext"))!;
             rate = Jvm.Get(answer)!.Value;
-            return Jvm.NewObject("io/sentry/SentryTracer");
+            return Jvm.NewObject("io/sentry/SentryTracer", null, "io/sentry/ITransaction");
         });
-        Jvm.On(null, "startChild.(Ljava/lang/String;)Lio/sentry/ISpan;", _ => Jvm.NewObject("io/sentry/Span"));
+        Jvm.On(null, "startChild.(Ljava/lang/String;)Lio/sentry/ISpan;", _ => Jvm.NewObject("io/sentry/Span", null, "io/sentry/ISpan"));
 
         var tx = Sentry.JavaSdk.Sentry.StartTransaction("checkout", "http.server");
         var span = tx.StartChild("db.query")!;
@@ -123,9 +121,9 @@ public class Part005EnvelopeTests
         Jvm.On("io/sentry/android/core/InternalSentrySdk", "captureEnvelope.([BZ)Lio/sentry/protocol/SentryId;", _ => sentId);
         Jvm.On(null, "fromEvent.(Lio/sentry/ISerializer;Lio/sentry/SentryBaseEvent;)Lio/sentry/SentryEnvelopeItem;", _ => Jvm.NewObject("io/sentry/SentryEnvelopeItem"));
         Jvm.On(null, "from.(Lio/sentry/ISerializer;Lio/sentry/SentryBaseEvent;Lio/sentry/protocol/SdkVersion;)Lio/sentry/SentryEnvelope;", _ => Jvm.NewObject("io/sentry/SentryEnvelope"));
-        Jvm.On(null, "getEnvelopeReader.()Lio/sentry/IEnvelopeReader;", _ => Jvm.NewObject("io/sentry/EnvelopeReader"));
+        Jvm.On(null, "getEnvelopeReader.()Lio/sentry/IEnvelopeReader;", _ => Jvm.NewObject("io/sentry/EnvelopeReader", null, "io/sentry/IEnvelopeReader"));
         Jvm.On(null, "read.(Ljava/io/InputStream;)Lio/sentry/SentryEnvelope;", _ => readEnvelope);
-        var serializer = Java.Lang.Object.GetObject<ISerializer>(Jvm.NewObject("io/sentry/JsonSerializer"), JniHandleOwnership.DoNotTransfer)!;
+        var serializer = Wrap<ISerializer>("io/sentry/JsonSerializer", "io/sentry/ISerializer");
         var evt = Java.Lang.Object.GetObject<SentryEvent>(Jvm.NewObject("io/sentry/SentryEvent"), JniHandleOwnership.DoNotTransfer)!;
         var bytes = new byte[] { 1, 2, 3 };
         var stream = new System.IO.MemoryStream(bytes);
@@ -316,7 +314,7 @@ public class Part005ScopesAdapterTests
     public void A14_AttachmentFromPathIsAddedToTheScope()
     {
         Jvm.Reset();
-        var scope = Jvm.NewObject("io/sentry/Scope");
+        var scope = Jvm.NewObject("io/sentry/Scope", null, "io/sentry/IScope");
         Jvm.On(null, "configureScope.(Lio/sentry/ScopeCallback;)V", c => Jvm.CallBack(c.Obj(0), "run", "(Lio/sentry/IScope;)V", scope));
         var attachment = new Attachment("/data/log.txt");
         Sentry.JavaSdk.Sentry.ConfigureScope(new AddAttachment(attachment));
@@ -356,7 +354,7 @@ public class Part005CallbackTests
         var returned = Jvm.CallBack(registered, "process", "(Lio/sentry/SentryEvent;Lio/sentry/Hint;)Lio/sentry/SentryEvent;", evt, Jvm.NewObject("io/sentry/Hint"));
 
         var application = new Android.App.Application(Jvm.NewObject("android/app/Application"), JniHandleOwnership.DoNotTransfer);
-        var hub = Java.Lang.Object.GetObject<IHub>(Jvm.NewObject("io/sentry/Hub"), JniHandleOwnership.DoNotTransfer)!;
+        var hub = Wrap<IHub>("io/sentry/Hub", "io/sentry/IHub");
         var integration = new Sentry.JavaSdk.Android.Core.CurrentActivityIntegration(application);
         integration.Register(hub, options);
 
@@ -381,7 +379,7 @@ public class Part005CallbackTests
         var integration = new NoteIntegration();
         options.AddIntegration(integration);
         var registered = Jvm.Calls("addIntegration.(Lio/sentry/Integration;)V").Single().Obj(0);
-        var hub = Jvm.NewObject("io/sentry/Hub");
+        var hub = Jvm.NewObject("io/sentry/Hub", null, "io/sentry/IHub");
         Jvm.CallBack(registered, "register", "(Lio/sentry/IHub;Lio/sentry/SentryOptions;)V", hub, options.Handle);
 
         Assert.Equal(integration.Handle, registered);
@@ -396,7 +394,7 @@ public class Part005HybridTests
     public void A17_CurrentScopeAndSerializeScopeCrossTheBridge()
     {
         Jvm.Reset();
-        var scopeHandle = Jvm.NewObject("io/sentry/Scope");
+        var scopeHandle = Jvm.NewObject("io/sentry/Scope", null, "io/sentry/IScope");
         Jvm.On(null, "getCurrentScope.()Lio/sentry/IScope;", _ => scopeHandle);
         Jvm.On(null, "serializeScope.(Landroid/content/Context;Lio/sentry/android/core/SentryAndroidOptions;Lio/sentry/IScope;)Ljava/util/Map;",
             _ => JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(new Dictionary<string, Java.Lang.Object> { ["user"] = new Java.Lang.String("ann") }));

@@ -52,7 +52,6 @@ namespace Android.Runtime
 		[System.Runtime.InteropServices.FieldOffset (0)] double d;
 		[System.Runtime.InteropServices.FieldOffset (0)] IntPtr l;
 
-		public static JValue Zero => default;
 		public JValue (bool value) { this = default; z = value ? (byte) 1 : (byte) 0; }
 		public JValue (int value) { this = default; i = value; }
 		public JValue (long value) { this = default; j = value; }
@@ -135,7 +134,6 @@ namespace Android.Runtime
 		public static void CopyArray (IntPtr src, byte[] dest) => CopyArray<byte> (src, dest);
 		public static void CopyArray (byte[] src, IntPtr dest) => CopyArray<byte> (src, dest);
 		public static void CopyArray (IntPtr src, string[] dest) => CopyArray<string> (src, dest);
-		public static void CopyArray (string[] src, IntPtr dest) => CopyArray<string> (src, dest);
 
 		public static void CopyArray<T> (IntPtr src, T[] dest)
 		{

@@ -99,7 +99,6 @@ namespace Java.Lang
 		{
 			Jvm.Get (Handle)!.Fields ["message"] = message;
 		}
-		public string? Message => Jvm.Get (Handle) is { } o && o.Fields.TryGetValue ("message", out var m) ? m as string : null;
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

@@ -16,7 +16,7 @@ namespace JvmStandIn
 		public string ClassName { get; internal set; } = "";
 		public object? Value { get; set; }
 		public Dictionary<string, object?> Fields { get; } = new ();
-		/// <summary>Java supertypes known to the stand-in; empty means unknown (IsInstanceOf answers true).</summary>
+		/// <summary>The Java supertypes it was made with; IsInstanceOf answers true only for these, its own class and java/lang/Object.</summary>
 		public HashSet<string> Supertypes { get; } = new ();
 		public override string ToString () => ClassName == "java/lang/String" ? $"\"{Value}\"" : Value != null ? $"{ClassName}({Value})" : $"{ClassName}#{(long) Handle}";
 	}
@@ -72,9 +72,10 @@ namespace JvmStandIn
 			lock (gate) handlers [(className, member)] = handler;
 		}
 
-		public static IntPtr NewObject (string className, object? value = null)
+		public static IntPtr NewObject (string className, object? value = null, params string[] supertypes)
 		{
 			var o = new JavaObject { ClassName = className, Value = value };
+			o.Supertypes.UnionWith (supertypes);
 			lock (gate) {
 				o.Handle = (IntPtr) (++next);
 				objects [(long) o.Handle] = o;
@@ -161,7 +162,7 @@ namespace JvmStandIn
 			var name = ClassNameOf (cls);
 			if (o == null || name == null)
 				return false;
-			return o.ClassName == name || o.Supertypes.Count == 0 || o.Supertypes.Contains (name) || name == "java/lang/Object";
+			return o.ClassName == name || o.Supertypes.Contains (name) || name == "java/lang/Object";
 		}
 
 		/// <summary>Logs a call, then answers it through its handler or with the plain default (the boxed return kind).</summary>

@@ -1,5 +1,0 @@
-namespace Sentry.Java
-{
-	internal sealed partial class Hub : global::Sentry.Java.IHub {
-	}
-}
