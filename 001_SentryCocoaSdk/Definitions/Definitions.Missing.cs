@@ -1,16 +1,11 @@
 // Names the binding definitions built here use that neither these definitions nor the
 // generated classes of the main project define, written in the definitions' own style
-// (enums with [Native], classes as [BaseType] interfaces) and with no members, since
-// nothing calls any.
+// ([BaseType] interfaces) and with no members, since nothing calls any.
 using System;
 using Foundation;
 using ObjCRuntime;
 
 namespace Sentry.CocoaSdk {
-	[Native]
-	enum SentryLevel : ulong {
-	}
-
 	// @interface SentryFrame : NSObject
 	[BaseType (typeof (NSObject))]
 	interface SentryFrame {

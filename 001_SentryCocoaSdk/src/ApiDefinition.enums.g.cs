@@ -1,19 +1,11 @@
 // Enums and protocol interfaces the generated bindings use but that are defined nowhere in the
 // part (or only in the binding definitions). Only the members callers use; values of the
-// sample decisions follow the SentryObjCSampleDecision definition (ApiDefinitions.cs).
+// sample decisions follow the SentryObjCSampleDecision enum (ApiDefinitions.cs, built).
 using System;
 using Foundation;
 using ObjCRuntime;
 
 namespace Sentry.CocoaSdk {
-	[Native]
-	internal enum SentryObjCSampleDecision : ulong {
-		Undecided,
-		No,
-		Yes,
-		Deferred
-	}
-
 	[Native]
 	internal enum SentrySampleDecision : ulong {
 		Undecided,
@@ -48,6 +40,26 @@ namespace Sentry.CocoaSdk {
 
 	[Native]
 	internal enum SentryLastRunStatus : long {
+	}
+
+	[Native]
+	internal enum SentryObjCSpanStatus : ulong {
+	}
+
+	[Native]
+	internal enum SentryObjCAttachmentType : long {
+	}
+
+	[Native]
+	internal enum SentryObjCTransactionNameSource : long {
+	}
+
+	[Native]
+	internal enum SentryObjCLastRunStatus : long {
+	}
+
+	[Native]
+	internal enum SentryLevel : ulong {
 	}
 
 	// @protocol SentryRRWebEvent <SentrySerializable> (ISentryRRWebEvent.cs)

@@ -6,6 +6,7 @@ using CoreFoundation;
 
 namespace Sentry.CocoaSdk
 {
+#if BINDING_DEFINITIONS // definitions of classes built in ApiDefinitions.objc.cs and SentryObjCSpanId.cs
     // @interface SentryObjCId : NSObject
     [BaseType(typeof(NSObject))]
     [DisableDefaultCtor]
@@ -41,6 +42,7 @@ namespace Sentry.CocoaSdk
         [Export("init")]
         IntPtr Constructor();
     }
+#endif
 
     /// <summary>
     /// The native attribute makes this enum the platform's native word size, and the binding passes
@@ -70,6 +72,7 @@ namespace Sentry.CocoaSdk
         Deferred
     }
 
+#if BINDING_DEFINITIONS // definitions of classes built in ApiDefinition.classes.g.cs
     // @interface SentryObjCTraceHeader : NSObject
     [BaseType(typeof(NSObject))]
     [DisableDefaultCtor]
@@ -193,4 +196,5 @@ namespace Sentry.CocoaSdk
         [NullAllowed, Export("isMain", ArgumentSemantic.Copy)]
         NSNumber IsMain { get; set; }
     }
+#endif
 }

@@ -43,7 +43,7 @@ internal unsafe class SentryMechanism : NSObject, ISentrySerializable
 	/// </summary>
 	[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 	[Export ("initWithType:")]
-	public SentryMechanism (string type) : base (NSObjectFlag.Empty)
+	public SentryMechanism (string type) : base ((NSObjectFlag) 0)
 	{
 		// Null is rejected before any native string is created, so nothing has to be released on
 		// this path.

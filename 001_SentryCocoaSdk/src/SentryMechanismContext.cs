@@ -41,7 +41,7 @@ internal unsafe class SentryMechanismContext : NSObject, ISentrySerializable
 	[EditorBrowsable (EditorBrowsableState.Advanced)]
 	[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 	[Export ("init")]
-	public SentryMechanismContext () : base (NSObjectFlag.Empty)
+	public SentryMechanismContext () : base ((NSObjectFlag) 0)
 	{
 		// The flag base constructor leaves the handle empty. InitializeHandle must run before any
 		// property is touched.

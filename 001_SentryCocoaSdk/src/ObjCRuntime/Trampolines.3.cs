@@ -36,10 +36,10 @@ namespace ObjCRuntime {
 			[MethodImpl (MethodImplOptions.NoInlining)]
 			unsafe void Invoke (SentryOptions? obj) { }
 		}
-		internal sealed class NIDActionArity1V2 : TrampolineBlockBase {
+		internal sealed partial class NIDActionArity1V2 : TrampolineBlockBase {
 			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			unsafe void Invoke (SentryProfileOptions? obj) { }
+			unsafe void Invoke (SentryProfileOptions? obj) => invoker (BlockPointer, obj.GetHandle ());
 		}
 		internal sealed class NIDActionArity1V1 : TrampolineBlockBase {
 			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -54,10 +54,10 @@ namespace ObjCRuntime {
 		/// <summary>
 		/// Takes two arguments: a non-nullable last-run status and a nullable event.
 		/// </summary>
-		internal sealed class NIDActionArity2V0 : TrampolineBlockBase {
+		internal sealed partial class NIDActionArity2V0 : TrampolineBlockBase {
 			[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			unsafe void Invoke (SentryLastRunStatus arg1, SentryEvent? arg2) { }
+			unsafe void Invoke (SentryLastRunStatus arg1, SentryEvent? arg2) => invoker (BlockPointer, (nint) (long) arg1, arg2.GetHandle ());
 		}
 	}
 }

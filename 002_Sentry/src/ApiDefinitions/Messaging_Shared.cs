@@ -265,6 +265,12 @@ namespace ApiDefinitions {
 		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
 		public extern static NativeHandle NativeHandle_objc_msgSendSuper_UIntPtr_UIntPtr_UIntPtr_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3, NativeHandle arg4, NativeHandle arg5);
 
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
+		public extern static NativeHandle NativeHandle_objc_msgSend_UIntPtr_UIntPtr_UIntPtr_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3, NativeHandle arg4, NativeHandle arg5, NativeHandle arg6);
+
+		[DllImport (LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
+		public extern static NativeHandle NativeHandle_objc_msgSendSuper_UIntPtr_UIntPtr_UIntPtr_NativeHandle_NativeHandle_NativeHandle (IntPtr receiver, IntPtr selector, UIntPtr arg1, UIntPtr arg2, UIntPtr arg3, NativeHandle arg4, NativeHandle arg5, NativeHandle arg6);
+
 		/// <summary>
 		/// The UIntPtr is last here, unlike the overloads that start with one, so choosing an
 		/// overload by argument count alone can bind the wrong order.

@@ -197,12 +197,13 @@ namespace JalbeFen
 		}
 
 		// +(SentryOptions * _Nullable)options;
+		// Part 001's SentryOptions: the same native class, with its definition's members.
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public unsafe static global::JalbeFen.SentryOptions Options {
+		public unsafe static global::Sentry.CocoaSdk.SentryOptions Options {
 			[Export ("options", ArgumentSemantic.Copy)]
 			get {
 				// May return null, for example before any options exist on the native side.
-				return global::ObjCRuntime.Runtime.GetNSObject<global::JalbeFen.SentryOptions> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend (class_ptr, global::ObjCRuntime.Selector.GetHandle ("options")));
+				return global::ObjCRuntime.Runtime.GetNSObject<global::Sentry.CocoaSdk.SentryOptions> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend (class_ptr, global::ObjCRuntime.Selector.GetHandle ("options")));
 			}
 		}
 	}

@@ -8,7 +8,8 @@ namespace JalbeFen
 {
 	// @interface SentryOptions : NSObject
 	/// <summary>
-	/// The native SDK options; 002 only wraps the handle native returns.
+	/// The native SDK options, member-less; PrivateSentrySdkOnly.Options hands out part 001's
+	/// Sentry.CocoaSdk.SentryOptions, which carries the members of that class's definition.
 	/// </summary>
 	[Register ("SentryOptions", true)]
 	internal class SentryOptions : NSObject

@@ -7,8 +7,9 @@ using System.Runtime.InteropServices;
 using ObjCRuntime;
 
 namespace Foundation {
-	public partial struct NSObjectFlag {
-		public static readonly NSObjectFlag Empty;
+	/// <summary>Marks the constructor that allocates without initializing; the bindings write it as Empty or (NSObjectFlag) 0.</summary>
+	public enum NSObjectFlag {
+		Empty,
 	}
 
 	public partial interface INSObjectFactory { }
