@@ -77,6 +77,56 @@ public class Part001JobsTests
         Assert.Equal(1, (long)named.Args[2]);
     }
 
+    // The last message of a setter that reached the receiver of a getter: what the getter reads back.
+    static MessageCall LastSet(string setter, MessageCall get) =>
+        ObjCStandIn.Calls(setter).Last(c => c.Receiver == get.Receiver);
+
+    [Fact]
+    public void C3_BaggageHeaderAndTheScopeSpanMembersReadBack()
+    {
+        ObjCStandIn.On("toBaggage", _ => ObjCStandIn.NewObject("SentryBaggage"));
+        ObjCStandIn.On("toHTTPHeaderWithOriginalBaggage:", c => ObjCStandIn.NewString(
+            $"sentry-sampled={ObjCStandIn.StringOf(LastSet("setSampled:", c).Args[0])},sentry-replay_id={ObjCStandIn.StringOf(LastSet("setReplayId:", c).Args[0])}"));
+        ObjCStandIn.On("span", _ => ObjCStandIn.NewObject("SentryObjCSpan"));
+        ObjCStandIn.On("operation", c => ObjCStandIn.NewString(ObjCStandIn.ClassOf(c.Receiver) + ".op"));
+        ObjCStandIn.On("sampled", c => LastSet("setSampled:", c).Args[0]);
+        ObjCStandIn.On("startChildWithOperation:description:", c => ObjCStandIn.NewObject(ObjCStandIn.ClassOf(c.Receiver)!));
+        var context = new SentryTraceContext(new SentryId("0123456789abcdef0123456789abcdef"), new SentryOptions(), "segment", null);
+        var original = Runtime.GetNSObject<NSDictionary>(ObjCStandIn.NewObject("NSDictionary"))!;
+
+        var baggage = context.ToBaggage();
+        baggage.Sampled = "true";
+        baggage.ReplayId = "r1";
+        var header = baggage.ToHTTPHeaderWithOriginalBaggage(original);
+        var span = new SentryObjCScope().Span;
+        span.Sampled = SentryObjCSampleDecision.Yes;
+        var child = span.StartChildWithOperation("db.query", "select");
+
+        Assert.Equal("sentry-sampled=true,sentry-replay_id=r1", header);
+        Assert.Equal((IntPtr)original.Handle, Sent("toHTTPHeaderWithOriginalBaggage:", baggage.Handle).Args[0]);
+        Assert.Equal("SentryObjCSpan.op", span.Operation);
+        Assert.Equal(SentryObjCSampleDecision.Yes, span.Sampled);
+        Assert.Equal(new[] { "db.query", "select" }, Sent("startChildWithOperation:description:", span.Handle).Args.Select(ObjCStandIn.StringOf));
+        Assert.Equal("SentryObjCSpan", ObjCStandIn.ClassOf(child.Handle));
+    }
+
+    [Fact]
+    public void C4_ReplayOptionsSetOnTheSdkOptionsAtStartReadBack()
+    {
+        ObjCStandIn.On("sessionReplay", c => LastSet("setSessionReplay:", c).Args[0]);
+        ObjCStandIn.On("sessionSampleRate", c => { c.FloatResult = LastSet("setSessionSampleRate:", c).FloatArg(0); return 0; });
+        var replay = new SentryObjCReplayOptions { SessionSampleRate = 0.5f };
+        var options = new SentryObjCOptions { SessionReplay = replay };
+
+        SentryObjCSDK.StartWithOptions(options);
+        var readBack = options.SessionReplay;
+
+        Assert.Equal((IntPtr)options.Handle, Assert.Single(ObjCStandIn.Calls("startWithOptions:")).Args[0]);
+        Assert.Equal((IntPtr)replay.Handle, Sent("setSessionReplay:", options.Handle).Args[0]);
+        Assert.Same(replay, readBack);
+        Assert.Equal(0.5f, readBack.SessionSampleRate);
+    }
+
     [Fact]
     public void C4_ReplayOptionsSettersAndReplayCaptureReachTheRuntime()
     {

@@ -13,10 +13,11 @@ public class Part001Tests
     [Fact]
     public void C1_StartWithOptionsCrashAndCrashedLastRunReachTheRuntime()
     {
-        ObjCStandIn.On("crashedLastRun", _ => 1);
+        ObjCStandIn.On("crashedLastRun", _ => ObjCStandIn.Calls("crash").Length);
         var options = new SentryObjCOptions { Dsn = "https://key@example.invalid/42", Debug = true };
 
         SentryObjCSDK.StartWithOptions(options);
+        var before = SentryObjCSDK.CrashedLastRun;
         SentryObjCSDK.Crash();
         var crashed = SentryObjCSDK.CrashedLastRun;
 
@@ -27,7 +28,8 @@ public class Part001Tests
         var dsn = ObjCStandIn.Calls("setDsn:").Single(c => c.Receiver == start.Args[0]);
         Assert.Equal("https://key@example.invalid/42", ObjCStandIn.StringOf(dsn.Args[0]));
         Assert.Equal("SentryObjCSDK", Assert.Single(ObjCStandIn.Calls("crash")).ReceiverClass);
-        Assert.Single(ObjCStandIn.Calls("crashedLastRun"));
+        Assert.Equal(2, ObjCStandIn.Calls("crashedLastRun").Length);
+        Assert.False(before);
         Assert.True(crashed);
     }
 }

@@ -33,6 +33,9 @@ public unsafe class Part002ObjCTests {
 		ObjCStandIn.On ("onAppStartMeasurementAvailable", c => (IntPtr) block);
 		ObjCStandIn.On ("serialize", c => dict);
 		ObjCStandIn.On ("status", c => (IntPtr) 1);
+		ObjCStandIn.On ("imageAddress", c => ObjCStandIn.NewString ($"0x{(long) c.Receiver:x}"));
+		ObjCStandIn.On ("name", c => ObjCStandIn.NewString (ObjCStandIn.ClassOf (c.Receiver) + ".dylib"));
+		ObjCStandIn.On ("imageSize", c => ObjCStandIn.NewObject ("NSNumber", (long) c.Receiver / 16));
 
 		// PrivateSentrySDKOnly: class messages with the envelope, SDK name and version.
 		var data = Runtime.GetNSObject<NSData> (ObjCStandIn.NewObject ("NSData"))!;
@@ -49,7 +52,11 @@ public unsafe class Part002ObjCTests {
 		PrivateSentrySdkOnly.SetSdkName ("sentry.dotnet", "4.1.0");
 		var sdk = Sent ("setSdkName:andVersionString:").Args.Select (ObjCStandIn.StringOf);
 		Assert.Equal (new [] { "sentry.dotnet", "4.1.0" }, sdk);
-		Assert.Equal (image, (IntPtr) Assert.Single (PrivateSentrySdkOnly.DebugImages).Handle);
+		var debugImage = Assert.Single (PrivateSentrySdkOnly.DebugImages);
+		Assert.Equal (image, (IntPtr) debugImage.Handle);
+		Assert.Equal ($"0x{(long) image:x}", debugImage.ImageAddress);
+		Assert.Equal ("SentryDebugMeta.dylib", debugImage.Name);
+		Assert.Equal ((long) image / 16, ObjCStandIn.ValueOf (debugImage.ImageSize!.Handle));
 		var measurement = PrivateSentrySdkOnly.AppStartMeasurement;
 		Assert.Equal (start, (IntPtr) measurement.Handle);
 		Assert.Equal (2UL, (ulong) measurement.Type);
@@ -77,11 +84,11 @@ public unsafe class Part002ObjCTests {
 		Assert.Equal (1UL, (ulong) session.Status);
 		Assert.Equal ((IntPtr) session.Handle, Sent ("status").Receiver);
 		ObjCStandIn.On ("duration", c => { c.DoubleResult = 1.5; return IntPtr.Zero; });
-		var at = Runtime.GetNSObject<NSDate> (ObjCStandIn.NewObject ("NSDate"))!;
-		var app = new SentryAppStartMeasurement ((SentryAppStartType) 1, at, 2.25, at, at);
+		var dates = new [] { "start", "runtime", "finish" }.Select (d => Runtime.GetNSObject<NSDate> (ObjCStandIn.NewObject ("NSDate", d))!).ToArray ();
+		var app = new SentryAppStartMeasurement ((SentryAppStartType) 1, dates [0], 2.25, dates [1], dates [2]);
 		var appInit = Sent ("initWithType:appStartTimestamp:duration:runtimeInitTimestamp:didFinishLaunchingTimestamp:");
-		IntPtr date = at.Handle;
-		Assert.Equal (new [] { 1, date, date, date }, appInit.Args.Take (4));
+		Assert.Equal (1, appInit.Args [0]);
+		Assert.Equal (new [] { "start", "runtime", "finish" }, appInit.Args.Skip (1).Take (3).Select (ObjCStandIn.ValueOf));
 		Assert.Equal (2.25, appInit.DoubleArg (0));
 		Assert.Equal (1.5, app.Duration);
 	}

@@ -1,6 +1,8 @@
 // Classes the generated bindings and the registrar (ObjCRuntime/Manual.g.cs) use but that exist
 // only as binding definitions (interfaces with [BaseType]/[Export]). Written in the generated style
-// with the definition as the spec, and with only the members that callers use.
+// with the definition as the spec: a class whose definition is left out of the build (named after
+// its @interface line) carries every [Export] of that definition whose types the part defines
+// (README lists those left out); the classes no definition describes hold only what callers use.
 using System;
 using System.ComponentModel;
 using ApiDefinition;
@@ -6680,10 +6682,7 @@ namespace Sentry.CocoaSdk {
 				return (WeakUrlSessionDelegate as NSUrlSessionDelegate)!;
 			}
 			set {
-				var rvalue = value as NSObject;
-				if (value is not null && rvalue is null)
-					throw new ArgumentException ("The object passed of type " + value.GetType () + " does not derive from NSObject");
-				WeakUrlSessionDelegate = rvalue;
+				WeakUrlSessionDelegate = value;
 			}
 		}
 

@@ -1,7 +1,7 @@
 // Stands in for the host members that part 002's Objective-C side uses and the core stand-in
 // does not hold: the runtime library name its message sends import (ObjCRuntime.Constants),
 // the dynamic-linker lookups of exported symbols (Dlfcn: dlopen, string and double constants),
-// the block wrapper base a native-to-managed trampoline builds on, the [Field] and
+// the block wrapper base a native-to-managed trampoline builds on (001's NID classes too), the [Field] and
 // [DelegateProxy] attributes, and the framework namespaces 002 imports but takes nothing from.
 // Symbol lookups are logged and answered by the handler registered for the symbol: it answers
 // the address where the symbol's value is stored (as dlsym would), else 0 (symbol not found).
