@@ -8,14 +8,13 @@ using Il2CppSystem.Collections.Immutable;
 using Il2CppSystem.Reflection.Internal;
 using Il2CppSystem.Reflection.PortableExecutable;
 using Xunit;
+using static Tests.Il2CppObjects;
 
 namespace Tests;
 
 public class Part003Tests
 {
     private const string Reader = "System.Reflection.PortableExecutable.PEReader";
-
-    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
 

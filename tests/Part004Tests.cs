@@ -6,14 +6,13 @@ using Il2CppInterop.StandIn;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
 using Xunit;
+using static Tests.Il2CppObjects;
 
 namespace Tests;
 
 public class Part004Tests
 {
     private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
-
-    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     // I3: ValueTask<int> values 42 and 7 and plain ValueTasks: the runtime answers from the unboxed value
     // that reaches it (its completed result, if any); GetAwaiter gives an awaiter that the runtime ties to

@@ -7,14 +7,13 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
 using Il2CppSystem.Threading.Tasks.Sources;
 using Xunit;
+using static Tests.Il2CppObjects;
 using N = Il2CppSystem;
 
 namespace Tests;
 
 public class Part008Tests
 {
-    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
-
     // I4: async enumeration, the iterator builder and the value-task source core, as the runtime answers them.
     [Fact]
     public void AsyncEnumerationBuilderAndSourceCoreReachTheRuntime()

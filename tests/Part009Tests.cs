@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.StandIn;
 using Il2CppSystem.Collections.Immutable;
 using Xunit;
+using static Tests.Il2CppObjects;
 using G = Il2CppSystem.Collections.Generic;
 
 namespace Tests;
@@ -13,8 +14,6 @@ namespace Tests;
 public class Part009Tests
 {
     private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
-
-    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     // I5: an IL2CPP array wrapped as ImmutableArray<int>: the constructor gets the native array,
     // Length and the enumeration come back from the runtime; instance calls pass the unboxed struct.

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.StandIn;
 using Xunit;
+using static Tests.Il2CppObjects;
 using Buffers = Il2CppSystem.Buffers;
 using N = Il2CppSystem;
 
@@ -14,8 +15,6 @@ namespace Tests;
 public class Part010Tests
 {
     private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
-
-    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     private static byte[] Bytes(Il2CppArrayBase<byte> array) => Enumerable.Range(0, array.Length).Select(i => array[i]).ToArray();
 

@@ -7,6 +7,7 @@ using Il2CppInterop.StandIn;
 using Il2CppSystem.Text.Encodings.Web;
 using Il2CppSystem.Text.Unicode;
 using Xunit;
+using static Tests.Il2CppObjects;
 
 namespace Tests;
 
@@ -15,8 +16,6 @@ public class Part012Tests
     private const string Encoder = "System.Text.Encodings.Web.TextEncoder";
     private const string Settings = "System.Text.Encodings.Web.TextEncoderSettings";
     private const string Ranges = "System.Text.Unicode.UnicodeRanges";
-
-    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     private static IntPtr[]? Elements(IntPtr array)
     {

@@ -10,6 +10,7 @@ using Il2CppSystem.Text.Json.Serialization;
 using Il2CppSystem.Text.Json.Serialization.Converters;
 using Il2CppSystem.Text.Json.Serialization.Metadata;
 using Xunit;
+using static Tests.Il2CppObjects;
 
 namespace Tests;
 
@@ -17,9 +18,6 @@ namespace Tests;
 public unsafe class Part013Tests
 {
     private const string Json = "System.Text.Json.";
-
-    // A native object of the proxy's class, as the game would hand one out.
-    private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     private static Il2CppSystem.Nullable<JsonNodeOptions> NoOptions() => new(new JsonNodeOptions());
 

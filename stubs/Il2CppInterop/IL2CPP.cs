@@ -145,7 +145,7 @@ namespace Il2CppInterop.Runtime
             lock (Gate) return classesByType.TryGetValue(type, out var c) ? c.Ptr : IntPtr.Zero;
         }
 
-        public static void il2cpp_runtime_class_init(IntPtr klass) => Il2CppRuntime.ClassInits.Add(ClassName(klass));
+        public static void il2cpp_runtime_class_init(IntPtr klass) { }
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 

@@ -45,18 +45,14 @@ namespace Il2CppInterop.StandIn
     {
         private static readonly Dictionary<string, Il2CppHandler> handlers = new();
         private static readonly List<Il2CppCall> log = new();
-        private static readonly Dictionary<IntPtr, Delegate> delegates = new();
 
         /// <summary>Every il2cpp_runtime_invoke, in order.</summary>
         public static IReadOnlyList<Il2CppCall> Log => log;
 
-        /// <summary>Every il2cpp_runtime_class_init, by class name.</summary>
-        public static List<string> ClassInits { get; } = new();
-
         /// <summary>Clears the log and the handlers (the classes and pointers handed out stay).</summary>
         public static void Reset()
         {
-            lock (IL2CPP.Gate) { handlers.Clear(); log.Clear(); ClassInits.Clear(); }
+            lock (IL2CPP.Gate) { handlers.Clear(); log.Clear(); }
         }
 
         /// <summary>Answers the method of <paramref name="className"/> ("Namespace.Name", nested "Outer/Inner") resolved by token.</summary>
@@ -94,17 +90,6 @@ namespace Il2CppInterop.StandIn
         /// <summary>A boxed native value, for a handler to return.</summary>
         public static IntPtr Box<T>(T value) where T : unmanaged
             => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
-
-        /// <summary>The managed delegate behind a pointer made by DelegateSupport.ConvertDelegate.</summary>
-        public static Delegate? DelegateOf(IntPtr obj)
-        {
-            lock (IL2CPP.Gate) return delegates.TryGetValue(obj, out var d) ? d : null;
-        }
-
-        internal static void AddDelegate(IntPtr obj, Delegate d)
-        {
-            lock (IL2CPP.Gate) delegates[obj] = d;
-        }
 
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exc)
         {

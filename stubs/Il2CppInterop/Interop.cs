@@ -47,12 +47,11 @@ namespace Il2CppInterop.Runtime
 
     public static partial class DelegateSupport
     {
-        // A native delegate object of the proxy's class; the stand-in remembers the managed delegate behind it.
+        // A native delegate object of the proxy's class.
         public static TIl2Cpp? ConvertDelegate<TIl2Cpp>(Delegate? @delegate) where TIl2Cpp : Il2CppObjectBase
         {
             if (@delegate == null) return null;
             var obj = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TIl2Cpp>.NativeClassPtr);
-            Il2CppRuntime.AddDelegate(obj, @delegate);
             return Il2CppObjectPool.Get<TIl2Cpp>(obj);
         }
     }
