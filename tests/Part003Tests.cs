@@ -16,7 +16,6 @@ public class Part003Tests
 {
     private const string Reader = "System.Reflection.PortableExecutable.PEReader";
 
-    private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     // I1: a PEReader over a stream reads a made-up image through the runtime: the COFF header's section
     // count (its field), the PE header, the debug directory's entries (each getter reads the entry data

@@ -12,7 +12,6 @@ namespace Tests;
 
 public class Part004Tests
 {
-    private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     // I3: ValueTask<int> values 42 and 7 and plain ValueTasks: the runtime answers from the unboxed value
     // that reaches it (its completed result, if any); GetAwaiter gives an awaiter that the runtime ties to

@@ -13,7 +13,6 @@ namespace Tests;
 
 public class Part009Tests
 {
-    private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     // I5: an IL2CPP array wrapped as ImmutableArray<int>: the constructor gets the native array,
     // Length and the enumeration come back from the runtime; instance calls pass the unboxed struct.

@@ -14,7 +14,6 @@ namespace Tests;
 
 public class Part010Tests
 {
-    private static string Cls<T>() => IL2CPP.ClassName(Il2CppClassPointerStore<T>.NativeClassPtr);
 
     private static byte[] Bytes(Il2CppArrayBase<byte> array) => Enumerable.Range(0, array.Length).Select(i => array[i]).ToArray();
 
