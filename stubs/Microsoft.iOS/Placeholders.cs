@@ -20,13 +20,9 @@ namespace GameplayKit { internal static class NamespacePlaceholder { } }
 namespace AudioToolbox { internal static class NamespacePlaceholder { } }
 namespace CallKit { internal static class NamespacePlaceholder { } }
 namespace AuthenticationServices { internal static class NamespacePlaceholder { } }
-namespace Vision { internal static class NamespacePlaceholder { } }
 namespace UserNotifications { internal static class NamespacePlaceholder { } }
 namespace StoreKit { internal static class NamespacePlaceholder { } }
-namespace QuartzCore { internal static class NamespacePlaceholder { } }
-namespace OpenGLES { internal static class NamespacePlaceholder { } }
 namespace NetworkExtension { internal static class NamespacePlaceholder { } }
-namespace ModelIO { internal static class NamespacePlaceholder { } }
 namespace MetricKit { internal static class NamespacePlaceholder { } }
 namespace MapKit { internal static class NamespacePlaceholder { } }
 namespace LocalAuthentication { internal static class NamespacePlaceholder { } }
@@ -35,8 +31,6 @@ namespace GameController { internal static class NamespacePlaceholder { } }
 namespace GLKit { internal static class NamespacePlaceholder { } }
 namespace ExternalAccessory { internal static class NamespacePlaceholder { } }
 namespace EventKit { internal static class NamespacePlaceholder { } }
-namespace DeviceCheck { internal static class NamespacePlaceholder { } }
-namespace CryptoTokenKit { internal static class NamespacePlaceholder { } }
 namespace CoreNFC { internal static class NamespacePlaceholder { } }
 namespace CoreBluetooth { internal static class NamespacePlaceholder { } }
 namespace Contacts { internal static class NamespacePlaceholder { } }

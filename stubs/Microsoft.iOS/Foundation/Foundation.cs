@@ -69,8 +69,6 @@ namespace Foundation {
 			Runtime.RegisterPeer (this);
 		}
 
-		protected void InitializeHandle (NativeHandle handle) => InitializeHandle (handle, "init*");
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -94,8 +92,6 @@ namespace Foundation {
 	public partial class NSString : NSObject {
 		public NSString (string value) : base (ObjCStandIn.NewString (value)) { }
 		protected internal NSString (NativeHandle handle) : base (handle) { }
-		public static implicit operator string? (NSString? value) => value is null ? null : ObjCStandIn.StringOf (value.Handle);
-		public static explicit operator NSString? (string? value) => value is null ? null : new NSString (value);
 		public override string ToString () => ObjCStandIn.StringOf (Handle) ?? "";
 	}
 
@@ -164,8 +160,6 @@ namespace Foundation {
 
 		static NSArray FromHandles (IEnumerable<IntPtr>? handles) => new NSArray (ObjCStandIn.NewObject ("NSArray", (handles ?? Array.Empty<IntPtr> ()).ToArray ()));
 	}
-
-	public partial class ModelNotImplementedException : Exception { }
 
 	public partial class You_Should_Not_Call_base_In_This_Method : Exception { }
 

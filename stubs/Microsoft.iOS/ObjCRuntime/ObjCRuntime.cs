@@ -95,13 +95,7 @@ namespace ObjCRuntime {
 			throw new InvalidOperationException ($"{type} has no (NativeHandle) constructor.");
 		}
 
-		public static T? GetNSObject<T> (IntPtr ptr, IntPtr sel, RuntimeMethodHandle method_handle, bool evenInMoreCases) where T : class, INativeObject => GetNSObject<T> (ptr);
-
 		public static bool TryReleaseINativeObject (INativeObject? obj) => obj is not null;
-
-		public static byte HasNSObject (IntPtr ptr) => (byte) (PeerOf (ptr) is null ? 0 : 1);
-
-		public static IntPtr AllocGCHandle (object? value) => GCHandle.ToIntPtr (GCHandle.Alloc (value));
 	}
 
 	[Flags]
@@ -215,10 +209,4 @@ namespace ObjCRuntime {
 
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
 	public sealed partial class AbstractAttribute : Attribute { }
-
-	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
-	public sealed partial class WrapAttribute : Attribute {
-		public WrapAttribute (string methodName) { MethodName = methodName; }
-		public string MethodName { get; }
-	}
 }

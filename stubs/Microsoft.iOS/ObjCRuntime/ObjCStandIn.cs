@@ -77,7 +77,7 @@ namespace ObjCRuntime {
 			}
 			AssemblyLoadContext.Default.ResolvingUnmanagedDll += (assembly, name) =>
 				name.Contains ("objc", StringComparison.OrdinalIgnoreCase) ? LoadForwarder () : IntPtr.Zero;
-			objcstub_set_dispatcher (&Dispatch, &Name);
+			objcstub_set_dispatcher (&Dispatch);
 		}
 
 		static IntPtr forwarder;
@@ -91,7 +91,7 @@ namespace ObjCRuntime {
 		}
 
 		[DllImport (NativeLibraryName)]
-		static extern void objcstub_set_dispatcher (delegate* unmanaged<int, IntPtr, IntPtr, IntPtr*, int, ulong*, ulong*, IntPtr> dispatch, delegate* unmanaged<int, byte*, IntPtr> name);
+		static extern void objcstub_set_dispatcher (delegate* unmanaged<int, IntPtr, IntPtr, IntPtr*, int, ulong*, ulong*, IntPtr> dispatch);
 
 		/// <summary>Clears the log and the handlers (handles stay valid).</summary>
 		public static void Reset ()
@@ -208,13 +208,6 @@ namespace ObjCRuntime {
 		}
 
 		static IntPtr NewHandle () => (IntPtr) System.Threading.Interlocked.Add (ref next, 0x10);
-
-		[UnmanagedCallersOnly]
-		static IntPtr Name (int kind, byte* name)
-		{
-			var s = Marshal.PtrToStringUTF8 ((IntPtr) name) ?? "";
-			return kind == 0 ? GetSelector (s) : GetClass (s);
-		}
 
 		[UnmanagedCallersOnly]
 		static IntPtr Dispatch (int super, IntPtr receiver, IntPtr selector, IntPtr* args, int count, ulong* fargs, ulong* fresult)

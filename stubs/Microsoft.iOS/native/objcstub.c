@@ -1,20 +1,16 @@
 /* Stands in for the Objective-C runtime library (libobjc): its message-send entry points
- * (objc_msgSend, objc_msgSendSuper and their _stret forms) and name lookups (sel_registerName, sel_getUid,
- * objc_getClass). Nothing is done here: receiver, selector, integer/pointer arguments and the raw
+ * objc_msgSend and objc_msgSendSuper. Nothing is done here: receiver, selector, integer/pointer arguments and the raw
  * floating-point argument registers are handed to a managed dispatcher that the stand-in registers at start. */
 #include <stdint.h>
 #include <string.h>
 
 typedef intptr_t (*objcstub_dispatch_fn) (int super, intptr_t receiver, intptr_t selector, intptr_t *args, int count, uint64_t *fargs, uint64_t *fresult);
-typedef intptr_t (*objcstub_name_fn) (int kind, const char *name);
 
 static objcstub_dispatch_fn dispatcher;
-static objcstub_name_fn namer;
 
-void objcstub_set_dispatcher (objcstub_dispatch_fn dispatch, objcstub_name_fn name)
+void objcstub_set_dispatcher (objcstub_dispatch_fn dispatch)
 {
 	dispatcher = dispatch;
-	namer = name;
 }
 
 /* The callers pass as many arguments as the selector names; slots past those hold whatever the
@@ -46,22 +42,3 @@ void objcstub_set_dispatcher (objcstub_dispatch_fn dispatch, objcstub_name_fn na
 
 intptr_t objc_msgSend (intptr_t receiver, intptr_t selector, OBJCSTUB_ARGS) { OBJCSTUB_SEND (0) }
 intptr_t objc_msgSendSuper (intptr_t receiver, intptr_t selector, OBJCSTUB_ARGS) { OBJCSTUB_SEND (1) }
-
-intptr_t sel_registerName (const char *name) { return namer ? namer (0, name) : 0; }
-intptr_t sel_getUid (const char *name) { return namer ? namer (0, name) : 0; }
-intptr_t objc_getClass (const char *name) { return namer ? namer (1, name) : 0; }
-
-/* The _stret forms take the address of the result first; a pointer-sized result is written there. */
-void objc_msgSend_stret (intptr_t *result, intptr_t receiver, intptr_t selector, OBJCSTUB_ARGS)
-{
-	OBJCSTUB_DISPATCH (0)
-	if (result)
-		*result = value;
-}
-
-void objc_msgSendSuper_stret (intptr_t *result, intptr_t receiver, intptr_t selector, OBJCSTUB_ARGS)
-{
-	OBJCSTUB_DISPATCH (1)
-	if (result)
-		*result = value;
-}
