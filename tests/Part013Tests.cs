@@ -167,10 +167,10 @@ public unsafe class Part013Tests
         Assert.Equal((wrapped.Pointer, inner.Pointer), (Seen[100663814][0], Seen[100663814][2]));
     }
 
-    // I10: an int and a string go through the primitive converters' Write to the runtime, whose
-    // Read hands back what was written, in order.
+    // I10: an int, a string and a game DateTimeOffset go through the primitive converters' Write to the
+    // runtime (the DateTimeOffset as a pointer to its data), whose Read hands back what was written, in order.
     [Fact]
-    public void I10_PrimitiveConvertersWriteAndReadAnIntAndAString()
+    public void I10_PrimitiveConvertersWriteAndReadAnIntAStringAndADateTimeOffset()
     {
         Il2CppRuntime.Reset();
         var options = new JsonSerializerOptions(New<JsonSerializerOptions>());
@@ -181,12 +181,15 @@ public unsafe class Part013Tests
         var written = new Queue<object?>();
         Il2CppRuntime.On(converter + "[System.Int32]", 100664667, c => { written.Enqueue(c.Value<int>(1)); return IntPtr.Zero; });
         Il2CppRuntime.On(Json + "Serialization.Converters.StringConverter", 100665407, c => { written.Enqueue(c.String(1)); return IntPtr.Zero; });
+        Il2CppRuntime.On(converter + "[System.DateTimeOffset]", 100664667, c => { written.Enqueue(c.Value<DateTimeOffset>(1)); return IntPtr.Zero; });
         Il2CppRuntime.On(converter + "[System.Int32]", "Read", c => Il2CppRuntime.Box((int)written.Dequeue()!));
         Il2CppRuntime.On(converter + "[System.String]", "Read", c => IL2CPP.ManagedStringToIl2Cpp((string?)written.Dequeue()));
 
         new Int32Converter().Write(writer, 42, options);
         new StringConverter().Write(writer, "forty-two", options);
-        Assert.Equal(new object?[] { 42, "forty-two" }, written);
+        var when = new DateTimeOffset(2024, 5, 1, 10, 0, 0, TimeSpan.FromHours(2));
+        new DateTimeOffsetConverter().Write(writer, new Il2CppSystem.DateTimeOffset(Il2CppRuntime.Box(when)), options);
+        Assert.Equal(new object?[] { 42, "forty-two", when }, written);
         Assert.Equal(42, new Int32Converter().Read(ref reader, type, options));
         Assert.Equal("forty-two", new StringConverter().Read(ref reader, type, options));
     }

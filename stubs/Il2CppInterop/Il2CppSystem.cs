@@ -322,6 +322,11 @@ namespace Il2CppSystem
 
     public partial class DateTimeOffset : ValueType
     {
+        static DateTimeOffset()
+        {
+            Il2CppClassPointerStore<DateTimeOffset>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DateTimeOffset");
+        }
+
         public DateTimeOffset(IntPtr pointer) : base(pointer)
         {
         }

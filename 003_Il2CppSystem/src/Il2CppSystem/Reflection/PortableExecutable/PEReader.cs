@@ -97,6 +97,17 @@ public sealed unsafe class PEReader : Il2CppSystem.Object
         return new Il2CppSystem.Collections.Immutable.ImmutableArray<DebugDirectoryEntry>(ptr);
     }
 
+    public CodeViewDebugDirectoryData ReadCodeViewDebugDirectoryData(DebugDirectoryEntry entry)
+    {
+        var il2cppException = default(IntPtr);
+        var ptr = stackalloc IntPtr[1];
+        // The entry is a value type, so the runtime gets a pointer to its data.
+        ptr[0] = (IntPtr)(&entry);
+        var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadCodeViewDebugDirectoryData_Public_CodeViewDebugDirectoryData_DebugDirectoryEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref il2cppException);
+        Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+        return new CodeViewDebugDirectoryData(ptr2);
+    }
+
     /// <summary>
     /// Wraps an existing native object; used by the runtime glue and by the Stream constructor
     /// above, and never allocates.

@@ -281,8 +281,8 @@ public class JsonConverter<T> : JsonConverter
 		nint exception = 0;
 		nint* ptr = stackalloc nint[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(writer);
-		// T crosses by kind: a value type as a pointer to its value, a string as a native string, an object as its pointer.
-		ptr[1] = typeof(T).IsValueType ? (nint)(&value) : (typeof(T) == typeof(string)) ? IL2CPP.ManagedStringToIl2Cpp((string)(object)value) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
+		// T crosses by kind: a value type as a pointer to its value (a game value type's proxy unboxed), a string as a native string, an object as its pointer.
+		ptr[1] = typeof(T).IsValueType ? (nint)(&value) : typeof(Il2CppSystem.ValueType).IsAssignableFrom(typeof(T)) ? IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value)) : (typeof(T) == typeof(string)) ? IL2CPP.ManagedStringToIl2Cpp((string)(object)value) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
 		// Abstract natively, so the concrete converter's Write is found through the virtual table.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Abstract_Virtual_New_Void_Utf8JsonWriter_T_JsonSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
