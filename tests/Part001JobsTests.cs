@@ -199,6 +199,9 @@ public class Part001JobsTests
     public void C6_PayloadObjectsInitWithValuesAndSerialize()
     {
         ObjCStandIn.On("serialize", _ => ObjCStandIn.NewObject("NSDictionary"));
+        ObjCStandIn.On("frames", c => LastSet("initWithFrames:registers:", c).Args[0]);
+        foreach (var (get, set) in new[] { ("function", "setFunction:"), ("fileName", "setFileName:"), ("lineNumber", "setLineNumber:"), ("instructionAddress", "setInstructionAddress:") })
+            ObjCStandIn.On(get, c => LastSet(set, c).Args[0]);
         var geo = new SentryGeo { City = "Berlin" };
         var request = new SentryRequest { Url = "https://example.invalid/a" };
         var user = new SentryUser("u1") { Email = "a@example.invalid", Geo = geo };
@@ -208,9 +211,10 @@ public class Part001JobsTests
         var mechanism = new SentryObjCMechanism("signal") { Meta = context };
         var message = new SentryObjCMessage { Message = "hello %s", Params = new[] { "world" } };
         var attachment = new SentryObjCAttachment("/tmp/log.txt");
-        var frame = Runtime.GetNSObject<SentryObjCFrame>(ObjCStandIn.NewObject("SentryObjCFrame"))!;
+        var frames = new[] { ("main", "main.m", 12L, "0x1000"), ("run", "loop.m", 40L, "0x2040") }.Select(f => new SentryObjCFrame
+            { Function = f.Item1, FileName = f.Item2, LineNumber = Runtime.GetNSObject<NSNumber>(ObjCStandIn.NewObject("NSNumber", f.Item3))!, InstructionAddress = f.Item4 }).ToArray();
         var registers = Runtime.GetNSObject<NSDictionary<NSString, NSString>>(ObjCStandIn.NewObject("NSDictionary"))!;
-        var stacktrace = new SentryObjCStacktrace(new[] { frame }, registers);
+        var stacktrace = new SentryObjCStacktrace(frames, registers);
         var unit = new SentryObjCMeasurementUnit("byte");
         var serialized = new NSObject?[] { geo.Serialize(), request.Serialize(), user.Serialize(), feedback.Serialize() };
 
@@ -229,9 +233,12 @@ public class Part001JobsTests
         var parameters = (IntPtr[])ObjCStandIn.ValueOf(Sent("setParams:", message.Handle).Args[0])!;
         Assert.Equal(new[] { "world" }, parameters.Select(ObjCStandIn.StringOf));
         Assert.Equal("/tmp/log.txt", Str("initWithPath:", attachment));
-        var frames = Sent("initWithFrames:registers:", stacktrace.Handle).Args;
-        Assert.Equal(new IntPtr[] { frame.Handle }, (IntPtr[])ObjCStandIn.ValueOf(frames[0])!);
-        Assert.Equal((IntPtr)registers.Handle, frames[1]);
+        var init = Sent("initWithFrames:registers:", stacktrace.Handle).Args;
+        Assert.Equal(frames.Select(f => (IntPtr)f.Handle), (IntPtr[])ObjCStandIn.ValueOf(init[0])!);
+        Assert.Equal((IntPtr)registers.Handle, init[1]);
+        Assert.Equal(frames, stacktrace.Frames);
+        Assert.Equal(new[] { ("main", "main.m", 12L, "0x1000"), ("run", "loop.m", 40L, "0x2040") },
+            stacktrace.Frames.Select(f => (f.Function, f.FileName, (long)ObjCStandIn.ValueOf(f.LineNumber.Handle)!, f.InstructionAddress)));
         Assert.Equal("byte", Str("initWithUnit:", unit));
         Assert.Equal(new[] { geo.Handle, request.Handle, user.Handle, feedback.Handle }, ObjCStandIn.Calls("serialize").Select(c => (NativeHandle)c.Receiver));
         Assert.All(serialized, d => Assert.Equal("NSDictionary", ObjCStandIn.ClassOf(d!.Handle)));

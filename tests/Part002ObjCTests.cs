@@ -91,5 +91,8 @@ public unsafe class Part002ObjCTests {
 		Assert.Equal (new [] { "start", "runtime", "finish" }, appInit.Args.Skip (1).Take (3).Select (ObjCStandIn.ValueOf));
 		Assert.Equal (2.25, appInit.DoubleArg (0));
 		Assert.Equal (1.5, app.Duration);
+		var screen = new SentryScreenFrames (60, 2, 5);
+		Assert.Equal ("_TtC6Sentry18SentryScreenFrames", ObjCStandIn.Calls ("alloc").Last ().ReceiverClass);
+		Assert.Equal ((IntPtr) screen.Handle, Sent ("initWithTotal:frozen:slow:").Receiver);
 	}
 }

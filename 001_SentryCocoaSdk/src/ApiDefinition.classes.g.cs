@@ -2657,6 +2657,19 @@ namespace Sentry.CocoaSdk {
 
 		public override NativeHandle ClassHandle { get { return class_ptr; } }
 
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[Export ("init")]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public SentryObjCExperimentalOptions () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		protected SentryObjCExperimentalOptions (NSObjectFlag t) : base (t)
@@ -2767,6 +2780,19 @@ namespace Sentry.CocoaSdk {
 		static readonly NativeHandle class_ptr = Class.GetHandle ("SentryObjCFrame");
 
 		public override NativeHandle ClassHandle { get { return class_ptr; } }
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[Export ("init")]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public SentryObjCFrame () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
 
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -3223,6 +3249,19 @@ namespace Sentry.CocoaSdk {
 
 		public override NativeHandle ClassHandle { get { return class_ptr; } }
 
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[Export ("init")]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public SentryObjCRequest () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		protected SentryObjCRequest (NSObjectFlag t) : base (t)
@@ -3494,6 +3533,19 @@ namespace Sentry.CocoaSdk {
 		static readonly NativeHandle class_ptr = Class.GetHandle ("SentryObjCSpan");
 
 		public override NativeHandle ClassHandle { get { return class_ptr; } }
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[Export ("init")]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public SentryObjCSpan () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
 
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -4464,6 +4516,19 @@ namespace Sentry.CocoaSdk {
 
 		public override NativeHandle ClassHandle { get { return class_ptr; } }
 
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[Export ("init")]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public SentryObjCTransactionContext () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		protected SentryObjCTransactionContext (NSObjectFlag t) : base (t)
@@ -4728,6 +4793,19 @@ namespace Sentry.CocoaSdk {
 		static readonly NativeHandle class_ptr = Class.GetHandle ("SentrySpanId");
 
 		public override NativeHandle ClassHandle { get { return class_ptr; } }
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[Export ("init")]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public SentrySpanId () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
 
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -6796,6 +6874,19 @@ namespace Sentry.CocoaSdk {
 		static readonly NativeHandle class_ptr = Class.GetHandle ("SentryBaggage");
 
 		public override NativeHandle ClassHandle { get { return class_ptr; } }
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[Export ("init")]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public SentryBaggage () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
 
 		[EditorBrowsable (EditorBrowsableState.Advanced)]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

@@ -19,6 +19,19 @@ namespace JalbeFen
 
 		public override ObjCRuntime.NativeHandle ClassHandle => class_ptr;
 
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[Export ("init")]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public SentryDebugMeta () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinitions.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinitions.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable), EditorBrowsable (EditorBrowsableState.Advanced)]
 		protected SentryDebugMeta (NSObjectFlag t) : base (t)
 		{

@@ -11,11 +11,11 @@ namespace JalbeFen
 	/// The native frame counts, with the members of 001's SentryScreenFrames definition
 	/// (SentryScreenFrames.generated.cs; 001 builds no class of it).
 	/// </summary>
-	[Register ("SentryScreenFrames", true)]
+	[Register ("_TtC6Sentry18SentryScreenFrames", true)]
 	internal class SentryScreenFrames : NSObject
 	{
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		static readonly ObjCRuntime.NativeHandle class_ptr = ObjCRuntime.Class.GetHandle ("SentryScreenFrames");
+		static readonly ObjCRuntime.NativeHandle class_ptr = ObjCRuntime.Class.GetHandle ("_TtC6Sentry18SentryScreenFrames");
 
 		public override ObjCRuntime.NativeHandle ClassHandle => class_ptr;
 
