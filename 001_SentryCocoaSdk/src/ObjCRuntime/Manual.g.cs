@@ -51,7 +51,7 @@ namespace ObjCRuntime {
 			case 33: return typeof (Sentry.CocoaSdk.SentryObjCTraceHeader).TypeHandle;
 			case 34: return typeof (Sentry.CocoaSdk.SentryObjCTransactionContext).TypeHandle;
 			case 35: return typeof (Sentry.CocoaSdk.SentryObjCUser).TypeHandle;
-			default: return typeof (Sentry.CocoaSdk.SentryObjCAttachment).TypeHandle;
+			default: return default (RuntimeTypeHandle);
 			}
 		}
 
