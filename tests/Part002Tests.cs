@@ -277,7 +277,7 @@ public class Part002Tests
         var options = new Sentry.Internal.SentryOptions { SendDefaultPii = false };
         var r = new DataCollectionResolver(options);
         Assert.False(r.UserInfo || r.GraphQLDocument || r.OutgoingRequestBody || r.IncomingResponseBody);
-        Assert.True(r.IncomingRequestBody && r.GenAIInputs && r.GenAIOutputs && !r.SanitizeDbStatements);
+        Assert.True(r.IncomingRequestBody && r.GenAIInputs && r.GenAIOutputs && r.SanitizeDbStatements);
         Assert.Same(off, r.Cookies);
         Assert.Same(off, r.RequestHeadersWithLegacyPiiGate);
         Assert.NotSame(off, r.RequestHeaders);
@@ -297,7 +297,7 @@ public class Part002Tests
         options.DataCollection.GenAI.Inputs = true;
         options.DataCollection.HttpHeaders.Response = deny;
         Assert.False(r.UserInfo || r.GraphQLDocument || r.GenAIOutputs);
-        Assert.True(r.GenAIInputs && r.SanitizeDbStatements);
+        Assert.True(r.GenAIInputs && !r.SanitizeDbStatements);
         Assert.True(r.IncomingRequestBody && r.OutgoingResponseBody);
         Assert.False(r.OutgoingRequestBody || r.IncomingResponseBody);
         Assert.Same(deny, r.Cookies);

@@ -80,10 +80,10 @@ internal sealed class DataCollectionResolver
     public bool GenAIOutputs => Configured?.GenAI.Outputs ?? true;
 
     /// <summary>
-    /// <c>true</c> when database statements should be raw rather than sanitized:
+    /// <c>true</c> when database statements should be sanitized rather than raw:
     /// raw statements are emitted only when <see cref="SentryOptions.DataCollection"/> is set.
     /// </summary>
-    public bool SanitizeDbStatements => Configured is not null;
+    public bool SanitizeDbStatements => Configured is null;
 
     /// <summary>
     /// Cookie collection behavior. Uses <see cref="SentryOptions.DataCollection"/> when set;
