@@ -650,6 +650,14 @@ namespace Sentry.Java {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		public static new ITransaction? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			// `new` hides Java.Lang.Object.GetObject so callers receive the interface type; an

@@ -687,6 +687,14 @@ namespace Sentry.Java
                 JNIEnv.DeleteLocalRef(local_ref);
             }
 
+            protected override void Dispose(bool disposing)
+            {
+                if (class_ref != IntPtr.Zero)
+                    JNIEnv.DeleteGlobalRef(class_ref);
+                class_ref = IntPtr.Zero;
+                base.Dispose(disposing);
+            }
+
             /// <summary>
             /// The delegate is cached in a static field so the same instance is reused on every
             /// lookup and stays reachable while Java code holds it.

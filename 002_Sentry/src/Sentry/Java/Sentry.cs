@@ -106,6 +106,14 @@ internal sealed class Sentry : global::Java.Lang.Object
             JNIEnv.DeleteLocalRef(local_ref);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// The marshalling delegate is cached in a static field so the same instance is handed out
         /// on every request. That keeps it reachable while native code may still call through it.

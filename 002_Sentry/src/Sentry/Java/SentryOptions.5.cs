@@ -112,6 +112,14 @@ namespace Sentry.Java
                 JNIEnv.DeleteLocalRef (local_ref);
             }
 
+            protected override void Dispose (bool disposing)
+            {
+                if (this.class_ref != IntPtr.Zero)
+                    JNIEnv.DeleteGlobalRef (this.class_ref);
+                this.class_ref = IntPtr.Zero;
+                base.Dispose (disposing);
+            }
+
             static Delegate? cb_sample_Lio_sentry_SamplingContext_;
 #pragma warning disable 0169
             /// <summary>

@@ -115,6 +115,14 @@ internal sealed class FullDisplayedReporter : JavaObject
             JNIEnv.DeleteLocalRef(localRef);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
         public static IFullDisplayedReporterListener GetObject(IntPtr handle, JniHandleOwnership transfer)
         {
             return GetObject<IFullDisplayedReporterListener>(handle, transfer);

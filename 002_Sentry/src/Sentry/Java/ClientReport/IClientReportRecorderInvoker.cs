@@ -72,6 +72,14 @@ internal class IClientReportRecorderInvoker : global::Java.Lang.Object, global::
 		JNIEnv.DeleteLocalRef (c);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (class_ref);
+		class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	/// <summary>
 	/// The marshalling delegate is created lazily and cached so a single instance stays rooted for
 	/// the native side; a second instance could be collected while Java still calls it.

@@ -69,6 +69,14 @@ internal class IClientReportStorageInvoker : global::Java.Lang.Object, global::S
 		JNIEnv.DeleteLocalRef (c);
 	}
 
+	protected override void Dispose (bool disposing)
+	{
+		if (class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (class_ref);
+		class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
 	static Delegate? cb_resetCountsAndGet;
 #pragma warning disable 0169
 	static Delegate GetResetCountsAndGetHandler ()

@@ -74,6 +74,14 @@ namespace Sentry.Java.Hints
             JNIEnv.DeleteLocalRef(localClass);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Builds the delegate once and caches it in a static field, so every registration hands
         /// Java the same delegate. The runtime finds this method by name through the Register
@@ -410,6 +418,14 @@ namespace Sentry.Java.Configuration
             nint localClass = JNIEnv.GetObjectClass(Handle);
             class_ref = JNIEnv.NewGlobalRef(localClass);
             JNIEnv.DeleteLocalRef(localClass);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (class_ref != IntPtr.Zero)
+                JNIEnv.DeleteGlobalRef(class_ref);
+            class_ref = IntPtr.Zero;
+            base.Dispose(disposing);
         }
 
         private static Delegate GetGetMap_Ljava_lang_String_Handler()

@@ -61,6 +61,14 @@ internal class IGestureTargetLocatorInvoker : Java.Lang.Object, IGestureTargetLo
         JNIEnv.DeleteLocalRef(localRef);
     }
 
+    protected override void Dispose(bool disposing)
+    {
+        if (class_ref != IntPtr.Zero)
+            JNIEnv.DeleteGlobalRef(class_ref);
+        class_ref = IntPtr.Zero;
+        base.Dispose(disposing);
+    }
+
     static Delegate GetLocate_Ljava_lang_Object_FFLio_sentry_internal_gestures_UiElement_Type_Handler()
     {
         // The static field keeps the delegate alive while native code may call it.
