@@ -50,4 +50,19 @@ public class Part005Tests
         var tag = Assert.Single(Jvm.Calls("setTag.(Ljava/lang/String;Ljava/lang/String;)V"));
         Assert.Equal((options, "host", "android"), (tag.Self, tag.Str(0), tag.Str(1)));
     }
+
+    // A handler set on ExtendAppStartEvent becomes the app-start extension's Java listener, and Java's request runs it.
+    [Fact]
+    public void ExtendAppStartHandlerIsHandedToJavaAsTheListener()
+    {
+        Jvm.Reset();
+        var extension = new AppStartExtension(Jvm.NewObject("io/sentry/android/core/AppStartExtension"), JniHandleOwnership.DoNotTransfer);
+        var extended = new AppStartExtension.ExtendedAppStart(Jvm.NewObject("io/sentry/android/core/AppStartExtension$ExtendedAppStart"), JniHandleOwnership.DoNotTransfer);
+        extension.ExtendAppStartEvent = () => extended;
+
+        var set = Assert.Single(Jvm.Calls("setExtendAppStartListener"));
+        Assert.Equal(extension.Handle, set.Self);
+        var answer = Jvm.CallBack(set.Obj(0), "onExtendAppStartRequested", "()Lio/sentry/android/core/AppStartExtension$ExtendedAppStart;");
+        Assert.Equal(extended.Handle, answer);
+    }
 }

@@ -208,6 +208,7 @@ namespace Sentry.JavaSdk.Android {
 					if (__impl == null) {
 						__impl = new IExtendAppStartListenerImplementor ();
 						ImplExtendAppStartEvent = __impl;
+						SetExtendAppStartListener (__impl);
 					}
 					__impl.Handler = value;
 				}
