@@ -97,28 +97,28 @@ namespace Il2CppSystem.Collections.Immutable
             }
         }
         // RGCTX Methods for IL2CPP Generic Method Calls
-        private sealed class MethodInfoStoreGeneric_Use_Internal_T_byref_TCaller_0
+        private sealed class MethodInfoStoreGeneric_Use_Internal_T_byref_TCaller_0<TCaller>
         {
             /// <summary>
-            /// Resolved once per closed SecurePooledObject&lt;T&gt;, when this nested type's static
+            /// Resolved once per closed SecurePooledObject&lt;T&gt; and TCaller, when this nested type's static
             /// field is first initialized: the open method from the token is made generic and
             /// turned back into a native method pointer.
             /// </summary>
-            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Use_Internal_T_byref_TCaller_0, Il2CppClassPointerStore<SecurePooledObject<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))}))));
+            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Use_Internal_T_byref_TCaller_0, Il2CppClassPointerStore<SecurePooledObject<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TCaller>.NativeClassPtr))}))));
         }
         /// <summary>
         /// Same pattern as above, for TryUse.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_TryUse_Internal_Boolean_byref_TCaller_byref_T_0
+        private sealed class MethodInfoStoreGeneric_TryUse_Internal_Boolean_byref_TCaller_byref_T_0<TCaller>
         {
-            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryUse_Internal_Boolean_byref_TCaller_byref_T_0, Il2CppClassPointerStore<SecurePooledObject<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))}))));
+            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryUse_Internal_Boolean_byref_TCaller_byref_T_0, Il2CppClassPointerStore<SecurePooledObject<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TCaller>.NativeClassPtr))}))));
         }
         /// <summary>
         /// Same pattern, for IsOwned.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_IsOwned_Internal_Boolean_byref_TCaller_0
+        private sealed class MethodInfoStoreGeneric_IsOwned_Internal_Boolean_byref_TCaller_0<TCaller>
         {
-            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsOwned_Internal_Boolean_byref_TCaller_0, Il2CppClassPointerStore<SecurePooledObject<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))}))));
+            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IsOwned_Internal_Boolean_byref_TCaller_0, Il2CppClassPointerStore<SecurePooledObject<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TCaller>.NativeClassPtr))}))));
         }
 
         /// <summary>
