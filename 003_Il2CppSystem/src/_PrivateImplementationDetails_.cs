@@ -145,7 +145,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Stands in for the native fixed-size data block type; the size in the native name is the byte
     /// count copied by the getters that return it.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 16)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=16")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -163,7 +163,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Native block of 7 bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 7)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=7")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -179,7 +179,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Native block of 25 bytes, used by two separate static fields.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 25)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=25")]
     public struct ValueTypeNPrivateSealed2
     {
@@ -195,7 +195,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Native block of 160 bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 160)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=160")]
     public struct ValueTypeNPrivateSealed3
     {

@@ -233,7 +233,7 @@ namespace Il2CppSystem
     /// or a layout of its own.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=28")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 28)]
     public struct ValueTypeNPrivateSealed1
     {
       static ValueTypeNPrivateSealed1()
@@ -245,7 +245,7 @@ namespace Il2CppSystem
       }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 15)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=15")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -255,7 +255,7 @@ namespace Il2CppSystem
       }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 42)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=42")]
     public struct ValueTypeNPrivateSealed2
     {
@@ -266,7 +266,7 @@ namespace Il2CppSystem
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=48")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 48)]
     public struct ValueTypeNPrivateSealed3
     {
       static ValueTypeNPrivateSealed3()
@@ -276,7 +276,7 @@ namespace Il2CppSystem
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=52")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 52)]
     public struct ValueTypeNPrivateSealed4
     {
       static ValueTypeNPrivateSealed4()
@@ -285,7 +285,7 @@ namespace Il2CppSystem
       }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 64)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=64")]
     public struct ValueTypeNPrivateSealed5
     {
@@ -295,7 +295,7 @@ namespace Il2CppSystem
       }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 240)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=240")]
     public struct ValueTypeNPrivateSealed6
     {
@@ -305,7 +305,7 @@ namespace Il2CppSystem
       }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 256)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=256")]
     public struct ValueTypeNPrivateSealed7
     {
@@ -315,7 +315,7 @@ namespace Il2CppSystem
       }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 336)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=336")]
     public struct ValueTypeNPrivateSealed8
     {

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 8192)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=8192")]
     public struct ValueTypeNPrivateSealedUnique
     {
