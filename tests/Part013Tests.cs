@@ -118,7 +118,7 @@ public unsafe class Part013Tests
         converter.Write(writer, type, options);
         Assert.Equal(new[] { converter.Pointer, writer.Pointer, type.Pointer, options.Pointer }, Seen[100664959]);
         Assert.Equal(type.Pointer, converter.Read(ref reader, type, options).Pointer);
-        Assert.Equal(new[] { converter.Pointer, reader.Pointer, type.Pointer, options.Pointer }, Seen[100664958]);
+        Assert.Equal(new[] { converter.Pointer, IL2CPP.il2cpp_object_unbox(reader.Pointer), type.Pointer, options.Pointer }, Seen[100664958]);
 
         var made = New<JsonObjectConverter>();
         Il2CppRuntime.On(converters + "JsonNodeConverterFactory", 100665298, c => Il2CppRuntime.Box(c.Arg(0) == type.Pointer));

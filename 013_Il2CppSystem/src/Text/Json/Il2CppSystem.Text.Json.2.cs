@@ -570,7 +570,7 @@ namespace Il2CppSystem.Text.Json
             // The frame is passed through NotNull conversion, which requires a live wrapper for
             // it.
             IntPtr* intPtr1 = stackalloc IntPtr[1];
-            *intPtr1 = Il2CppObjectBaseToPtrNotNull(frame);
+            *intPtr1 = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(frame));
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSortedPropertyCache_Public_Void_byref_ReadStackFrame_0, ptr1, (void**) intPtr1, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
@@ -579,7 +579,7 @@ namespace Il2CppSystem.Text.Json
             IntPtr ptr1 = Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj;
             IntPtr* intPtr1 = stackalloc IntPtr[1];
-            *intPtr1 = Il2CppObjectBaseToPtrNotNull(frame);
+            *intPtr1 = IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(frame));
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSortedParameterCache_Public_Void_byref_ReadStackFrame_0, ptr1, (void**) intPtr1, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }

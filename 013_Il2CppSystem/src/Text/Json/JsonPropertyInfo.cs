@@ -123,7 +123,7 @@ namespace Il2CppSystem.Text.Json {
             vargs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Unlike obj and writer, state goes through the NotNull conversion. It must wrap a
             // live native object or this throws before the native call.
-            vargs[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            vargs[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             vargs[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
             var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_GetMemberAndWriteJson_Public_Virtual_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
@@ -136,7 +136,7 @@ namespace Il2CppSystem.Text.Json {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* vargs = stackalloc nint[3];
             vargs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-            vargs[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            vargs[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             vargs[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
             // Same argument rules as GetMemberAndWriteJson: state must be non-null, while obj and
             // writer may be null.
@@ -148,10 +148,10 @@ namespace Il2CppSystem.Text.Json {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* vargs = stackalloc nint[3];
             vargs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-            vargs[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+            vargs[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // Both state and reader must be non-null here, while obj may be null and is passed as
             // a zero pointer.
-            vargs[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+            vargs[2] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
             var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_ReadJsonAndSetMember_Public_Virtual_Boolean_Object_byref_ReadStack_byref_Utf8JsonReader_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ret);

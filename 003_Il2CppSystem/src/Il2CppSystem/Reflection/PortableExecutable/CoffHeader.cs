@@ -61,9 +61,9 @@ public unsafe short NumberOfSections
 		{
 			IntPtr exc = default(IntPtr);
 			// The native constructor takes its reader argument through an array of argument
-			// pointers, so a one-slot stack array holds the pointer to the reader object.
+			// pointers, so a one-slot stack array holds the pointer to the reader's data.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
 			// The native object is allocated before this body runs by the chained constructor;
 			// this call then runs the managed constructor's body on it, which fills the fields
 			// from the reader.

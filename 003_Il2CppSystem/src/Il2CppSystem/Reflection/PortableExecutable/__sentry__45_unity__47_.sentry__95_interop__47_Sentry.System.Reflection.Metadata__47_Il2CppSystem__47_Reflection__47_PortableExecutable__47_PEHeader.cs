@@ -164,8 +164,8 @@ namespace Il2CppSystem.Reflection.PortableExecutable
             // This is a one-slot argument array on the stack. It is only valid for the duration of
             // this call, which is enough because the invoke is synchronous.
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-            // The reader's native object pointer goes into the argument slot. A reader without a
+            *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
+            // A pointer to the reader's data goes into the argument slot. A reader without a
             // native pointer fails at the pointer check before the invoke runs.
             System.IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(PEHeader.NativeMethodInfoPtr__ctor_Internal_Void_byref_PEBinaryReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((void*)intPtr), ref value);
             // If the native constructor throws, the managed wrapper already exists and points at a

@@ -27,8 +27,8 @@ public sealed class IEnumerableWithAddMethodConverter<TCollection> : Il2CppSyste
         // code runs.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __params = stackalloc System.IntPtr[3];
-        __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
-        __params[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+        __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
+        __params[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         // A null options goes to native code as a zero pointer; the native method decides how to
         // handle it.
         __params[2] = options == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);;

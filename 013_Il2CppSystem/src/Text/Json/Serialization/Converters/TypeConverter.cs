@@ -21,7 +21,7 @@ public sealed class TypeConverter : Il2CppSystem.Text.Json.Serialization.JsonCon
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __params = stackalloc System.IntPtr[3];
-        __params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+        __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         // Null typeToConvert and options reach native code as zero pointers; only this and reader
         // are checked here.
         __params[1] = typeToConvert == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(typeToConvert);;
