@@ -3,8 +3,8 @@ using System;
 namespace Il2CppSystem.Text.Json.Serialization.Metadata;
 
 /// <summary>
-/// The native field and method pointers that the static constructor in JsonTypeInfo.2.cs resolves
-/// and the other parts of this class read.
+/// The native field and method pointers that the static constructor in
+/// JsonTypeInfo.StaticConstructor.cs resolves and the other parts of this class read.
 /// </summary>
 public partial class JsonTypeInfo : Il2CppSystem.Object
 {
