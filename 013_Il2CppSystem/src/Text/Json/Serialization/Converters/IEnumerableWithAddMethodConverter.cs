@@ -31,7 +31,7 @@ public sealed class IEnumerableWithAddMethodConverter<TCollection> : Il2CppSyste
         __params[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         // A null options goes to native code as a zero pointer; the native method decides how to
         // handle it.
-        __params[2] = options == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);;
+        __params[2] = options == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
         // Slots follow native parameter order: reader, state, options.
         var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IEnumerableWithAddMethodConverter<TCollection>.NativeMethodInfoPtr_CreateCollection_Protected_Virtual_Void_byref_Utf8JsonReader_byref_ReadStack_JsonSerializerOptions_0, this.Pointer, (void**)__params, out var __exception);
         // Turns a native exception into a managed one; without it a native failure would go

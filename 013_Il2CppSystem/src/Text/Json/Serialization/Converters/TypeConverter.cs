@@ -24,8 +24,8 @@ public sealed class TypeConverter : Il2CppSystem.Text.Json.Serialization.JsonCon
         __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
         // Null typeToConvert and options reach native code as zero pointers; only this and reader
         // are checked here.
-        __params[1] = typeToConvert == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(typeToConvert);;
-        __params[2] = options == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);;
+        __params[1] = typeToConvert == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(typeToConvert);
+        __params[2] = options == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
         var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypeConverter.NativeMethodInfoPtr_Read_Public_Virtual_Type_byref_Utf8JsonReader_Type_JsonSerializerOptions_0, this.Pointer, (void**)__params, out var __exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         // A zero native result maps to null; otherwise the object pool supplies a managed Type
@@ -39,9 +39,9 @@ public sealed class TypeConverter : Il2CppSystem.Text.Json.Serialization.JsonCon
         var __params = stackalloc System.IntPtr[3];
         // Unlike Read, every argument here may be null and is passed as a zero pointer; the native
         // method decides the outcome.
-        __params[0] = writer == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);;
-        __params[1] = value == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);;
-        __params[2] = options == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);;
+        __params[0] = writer == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
+        __params[1] = value == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        __params[2] = options == null ? System.IntPtr.Zero : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
         var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(TypeConverter.NativeMethodInfoPtr_Write_Public_Virtual_Void_Utf8JsonWriter_Type_JsonSerializerOptions_0, this.Pointer, (void**)__params, out var __exception);
         // Native exceptions surface here as managed ones.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
