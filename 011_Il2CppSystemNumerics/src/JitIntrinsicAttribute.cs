@@ -32,14 +32,14 @@ namespace Il2CppSystem.Numerics
         [CachedScanResults(RefRangeStart = 1410, RefRangeEnd = 2097, XrefRangeStart = 1410, XrefRangeEnd = 2097, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe JitIntrinsicAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Numerics.JitIntrinsicAttribute>.NativeClassPtr))
         {
-            var NATIVEMETHODRESULT0IL2CPPEXCEPTION = global::System.IntPtr.Zero;
-            void** NATIVEPARAMS1 = null;
+            var exc = global::System.IntPtr.Zero;
+            void** args = null;
 
 
-            var VAR0OBJECTPTR = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NATIVEPARAMS1, ref NATIVEMETHODRESULT0IL2CPPEXCEPTION);
+            var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // Native exceptions come back only through this pointer; without this call a failed
             // native constructor would pass silently.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(NATIVEMETHODRESULT0IL2CPPEXCEPTION);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         // Constructor from pointer
