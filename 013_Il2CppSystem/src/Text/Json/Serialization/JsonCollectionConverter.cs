@@ -42,9 +42,9 @@ namespace Il2CppSystem.Text.Json.Serialization
             __params[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
             __params[3] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // Abstract natively, so the concrete converter's method is found through the virtual table.
-            var ___0___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWriteResume_Protected_Abstract_Virtual_New_Boolean_Utf8JsonWriter_TCollection_JsonSerializerOptions_byref_WriteStack_0), _thisPtr, (void**)__params, out var exc);
+            var retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnWriteResume_Protected_Abstract_Virtual_New_Boolean_Utf8JsonWriter_TCollection_JsonSerializerOptions_byref_WriteStack_0), _thisPtr, (void**)__params, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___0___retval);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retval);
         }
 
         public virtual unsafe void CreateCollection(ref Il2CppSystem.Text.Json.Utf8JsonReader reader, ref Il2CppSystem.Text.Json.ReadStack state, Il2CppSystem.Text.Json.JsonSerializerOptions options)
@@ -67,12 +67,12 @@ namespace Il2CppSystem.Text.Json.Serialization
                 var _thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Resolves the virtual slot on the actual native object, so an override in a
                 // native subclass runs instead of this base body.
-                var ___0___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SupportsCreateObjectDelegate_Internal_Virtual_get_Boolean_0), _thisPtr, null, out var exc);
+                var retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SupportsCreateObjectDelegate_Internal_Virtual_get_Boolean_0), _thisPtr, null, out var exc);
                 // Rethrows a native exception as a managed one before the return value is read, so
                 // a failed call is never unboxed.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native result comes back boxed, so its payload is read as a bool.
-                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___0___retval);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retval);
             }
         }
 
@@ -81,10 +81,10 @@ namespace Il2CppSystem.Text.Json.Serialization
         {
             var _thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native method is final, so it is invoked directly without a virtual lookup.
-            var ___0___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConverterStrategy_FamAndAssem_Virtual_Final_ConverterStrategy_0, _thisPtr, null, out var exc);
+            var retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultConverterStrategy_FamAndAssem_Virtual_Final_ConverterStrategy_0, _thisPtr, null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is read as the enum's underlying value.
-            return *(Il2CppSystem.Text.Json.Serialization.ConverterStrategy*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(___0___retval);
+            return *(Il2CppSystem.Text.Json.Serialization.ConverterStrategy*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(retval);
         }
 
         public override Il2CppSystem.Type ElementType
@@ -93,14 +93,14 @@ namespace Il2CppSystem.Text.Json.Serialization
             get
             {
                 var _thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ___0___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ElementType_Internal_Virtual_get_Type_0), _thisPtr, null, out var exc);
+                var retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ElementType_Internal_Virtual_get_Type_0), _thisPtr, null, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Type _result;
                 // A null native pointer maps to null and is not passed to the object pool.
-                if (___0___retval == System.IntPtr.Zero)
+                if (retval == System.IntPtr.Zero)
                     _result = null;
                 else
-                    _result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Type>(___0___retval);
+                    _result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Type>(retval);
                 return _result;
             }
         }
@@ -114,13 +114,13 @@ namespace Il2CppSystem.Text.Json.Serialization
             // native method therefore reads and writes the same WriteStack the caller holds.
             __params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             // The method is static, so no instance pointer is passed.
-            var ___0___retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementConverter_Protected_Static_JsonConverter_1_TElement_byref_WriteStack_0, System.IntPtr.Zero, (void**)__params, out var exc);
+            var retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementConverter_Protected_Static_JsonConverter_1_TElement_byref_WriteStack_0, System.IntPtr.Zero, (void**)__params, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             Il2CppSystem.Text.Json.Serialization.JsonConverter<TElement> _result;
-            if (___0___retval == System.IntPtr.Zero)
+            if (retval == System.IntPtr.Zero)
                 _result = null;
             else
-                _result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter<TElement>>(___0___retval);
+                _result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter<TElement>>(retval);
             return _result;
         }
 
