@@ -37,8 +37,8 @@ namespace Il2CppSystem.Text.Json {
                 // The result is discarded. The call exists to throw early when the wrapper no
                 // longer has a live native object, before any arguments are built.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_get_Get_Public_get_Func_2_Object_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+                var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_get_Get_Public_get_Func_2_Object_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero native return becomes null. Otherwise the object pool hands back a
                 // wrapper for the pointer.
                 return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Object, T>>(ret);
@@ -49,23 +49,23 @@ namespace Il2CppSystem.Text.Json {
                 // A null value is passed as a zero pointer rather than rejected, so the native
                 // setter receives null.
                 vargs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_set_Get_Private_set_Void_Func_2_Object_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+                IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_set_Get_Private_set_Void_Func_2_Object_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
         public unsafe Il2CppSystem.Action<Il2CppSystem.Object, T> Set {
             get {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_get_Set_Public_get_Action_2_Object_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+                var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_get_Set_Public_get_Action_2_Object_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Object, T>>(ret);
             }
             set {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* vargs = stackalloc nint[1];
                 vargs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_set_Set_Private_set_Void_Action_2_Object_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+                IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_set_Set_Private_set_Void_Action_2_Object_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
         /// <summary>
@@ -75,16 +75,16 @@ namespace Il2CppSystem.Text.Json {
         public unsafe Il2CppSystem.Text.Json.Serialization.JsonConverter<T> Converter {
             get {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_get_Converter_Public_get_JsonConverter_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+                var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_get_Converter_Public_get_JsonConverter_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter<T>>(ret);
             }
             set {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* vargs = stackalloc nint[1];
                 vargs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_set_Converter_Internal_set_Void_JsonConverter_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+                IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_set_Converter_Internal_set_Void_JsonConverter_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
         /// <summary>
@@ -95,16 +95,16 @@ namespace Il2CppSystem.Text.Json {
         public override unsafe Il2CppSystem.Text.Json.Serialization.JsonConverter ConverterBase {
             get {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_get_ConverterBase_Public_Virtual_get_JsonConverter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+                var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_get_ConverterBase_Public_Virtual_get_JsonConverter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Text.Json.Serialization.JsonConverter>(ret);
             }
             set {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* vargs = stackalloc nint[1];
                 vargs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_set_ConverterBase_Public_Virtual_set_Void_JsonConverter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+                IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_set_ConverterBase_Public_Virtual_set_Void_JsonConverter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
         public override unsafe Il2CppSystem.Object GetValueAsObject(Il2CppSystem.Object obj) {
@@ -113,8 +113,8 @@ namespace Il2CppSystem.Text.Json {
             vargs[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
             // obj may be null and is passed as a zero pointer. A null result means the native
             // method returned null.
-            var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_GetValueAsObject_Public_Virtual_Object_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+            var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_GetValueAsObject_Public_Virtual_Object_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
         }
         public override unsafe bool GetMemberAndWriteJson(Il2CppSystem.Object obj, ref WriteStack state, Utf8JsonWriter writer) {
@@ -125,8 +125,8 @@ namespace Il2CppSystem.Text.Json {
             // live native object or this throws before the native call.
             vargs[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
             vargs[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
-            var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_GetMemberAndWriteJson_Public_Virtual_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+            var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_GetMemberAndWriteJson_Public_Virtual_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, and unboxing it reads the result. A native
             // exception has already been raised by the line above, so this runs only after a
             // successful call.
@@ -140,8 +140,8 @@ namespace Il2CppSystem.Text.Json {
             vargs[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
             // Same argument rules as GetMemberAndWriteJson: state must be non-null, while obj and
             // writer may be null.
-            var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_GetMemberAndWriteJsonExtensionData_Public_Virtual_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+            var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_GetMemberAndWriteJsonExtensionData_Public_Virtual_Boolean_Object_byref_WriteStack_Utf8JsonWriter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         }
         public override unsafe bool ReadJsonAndSetMember(Il2CppSystem.Object obj, ref ReadStack state, ref Utf8JsonReader reader) {
@@ -152,8 +152,8 @@ namespace Il2CppSystem.Text.Json {
             // Both state and reader must be non-null here, while obj may be null and is passed as
             // a zero pointer.
             vargs[2] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader));
-            var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_ReadJsonAndSetMember_Public_Virtual_Boolean_Object_byref_ReadStack_byref_Utf8JsonReader_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+            var ret = IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_ReadJsonAndSetMember_Public_Virtual_Boolean_Object_byref_ReadStack_byref_Utf8JsonReader_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         }
         public override unsafe void SetExtensionDictionaryAsObject(Il2CppSystem.Object obj, Il2CppSystem.Object extensionDict) {
@@ -163,8 +163,8 @@ namespace Il2CppSystem.Text.Json {
             // Either argument may be null. Each null is passed to the native method as a zero
             // pointer.
             vargs[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(extensionDict);
-            IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_SetExtensionDictionaryAsObject_Public_Virtual_Void_Object_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var ___1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+            IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr_SetExtensionDictionaryAsObject_Public_Virtual_Void_Object_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)vargs, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
         /// First allocates an uninitialized native object and binds this wrapper to it through the
@@ -173,8 +173,8 @@ namespace Il2CppSystem.Text.Json {
         /// caller.
         /// </summary>
         public unsafe JsonPropertyInfo() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<JsonPropertyInfo<T>>.NativeClassPtr)) {
-            IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ___1);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___1);
+            IL2CPP.il2cpp_runtime_invoke(JsonPropertyInfo<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         static JsonPropertyInfo() {
             // Everything else in this class depends on this line, so it must run first. It finds
