@@ -1,4 +1,4 @@
-// Stands in for Android.Runtime: the Register and GeneratedEnumerable attributes, JNIEnv (object handles, strings, arrays and the
+// Stands in for Android.Runtime: the Register attribute, JNIEnv (object handles, strings, arrays and the
 // legacy method-ID calls, all handed to the stand-in JVM), JValue, JNINativeWrapper and XAPeerMembers.
 using System;
 using System.Collections.Generic;
@@ -21,11 +21,6 @@ namespace Android.Runtime
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.ReturnValue)]
-	public sealed partial class GeneratedEnumerableAttribute : Attribute
-	{
 	}
 
 	public enum JniHandleOwnership

@@ -530,7 +530,7 @@ namespace Sentry.JavaSdk {
 #pragma warning restore 0169
 
 		IntPtr id_nextListOrNull_Lio_sentry_ILogger_Lio_sentry_JsonDeserializer_;
-		[return: global::Android.Runtime.GeneratedEnumerable ]
+		[return: global::Android.Runtime.GeneratedEnum ]
 		public unsafe global::System.Collections.IList? NextListOrNull (global::Sentry.JavaSdk.ILogger? p0, global::Sentry.JavaSdk.IJsonDeserializer? p1)
 		{
 			if (id_nextListOrNull_Lio_sentry_ILogger_Lio_sentry_JsonDeserializer_ == IntPtr.Zero)
@@ -620,7 +620,7 @@ namespace Sentry.JavaSdk {
 #pragma warning restore 0169
 
 		IntPtr id_nextMapOfListOrNull_Lio_sentry_ILogger_Lio_sentry_JsonDeserializer_;
-		[return: global::Android.Runtime.GeneratedEnumerable ]
+		[return: global::Android.Runtime.GeneratedEnum ]
 		public unsafe global::System.Collections.Generic.IDictionary<string, global::System.Collections.IList?>? NextMapOfListOrNull (global::Sentry.JavaSdk.ILogger? p0, global::Sentry.JavaSdk.IJsonDeserializer? p1)
 		{
 			if (id_nextMapOfListOrNull_Lio_sentry_ILogger_Lio_sentry_JsonDeserializer_ == IntPtr.Zero)
@@ -652,7 +652,7 @@ namespace Sentry.JavaSdk {
 #pragma warning restore 0169
 
 		IntPtr id_nextMapOrNull_Lio_sentry_ILogger_Lio_sentry_JsonDeserializer_;
-		[return: global::Android.Runtime.GeneratedEnumerable ]
+		[return: global::Android.Runtime.GeneratedEnum ]
 		public unsafe global::System.Collections.IDictionary? NextMapOrNull (global::Sentry.JavaSdk.ILogger? p0, global::Sentry.JavaSdk.IJsonDeserializer? p1)
 		{
 			if (id_nextMapOrNull_Lio_sentry_ILogger_Lio_sentry_JsonDeserializer_ == IntPtr.Zero)
