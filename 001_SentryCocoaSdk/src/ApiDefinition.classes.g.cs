@@ -2399,7 +2399,7 @@ namespace Sentry.CocoaSdk {
 		}
 	}
 
-	// @interface SentryObjCUser : NSObject (no definition; named by ApiDefinition.2.cs and the registrar)
+	// @interface SentryObjCUser : NSObject (no definition; named by SentryObjCScope.cs and the registrar)
 	[Register ("SentryObjCUser", true)]
 	internal unsafe class SentryObjCUser : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]

@@ -1,11 +1,11 @@
 #nullable enable
 
 // Block classes the bindings call that no Trampolines copy holds: the NID classes in the style
-// of their siblings in Trampolines.3.cs, and the SD classes that turn a managed delegate into a
+// of their siblings in Trampolines.NID.cs, and the SD classes that turn a managed delegate into a
 // block whose native invoke calls back into that delegate. Then the pairs the block properties
 // written from the binding definitions need: SD for the setter, NID (wrapping the native block as
 // a delegate that calls its invoke) for the getter; NIDActionArity1V2 and NIDActionArity2V0
-// complete the shells of Trampolines.3.cs.
+// complete the shells of Trampolines.NID.cs.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
