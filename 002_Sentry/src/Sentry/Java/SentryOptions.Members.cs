@@ -106,7 +106,7 @@ namespace Sentry.Java {
 		static Delegate? cb_setTransportGate_Lio_sentry_transport_ITransportGate_;
 #pragma warning restore 0169
 
-		// The getter of ReadTimeoutMillis (Sentry.Java.cs) names this handler; its n_ method is there.
+		// The getter of ReadTimeoutMillis (SentryOptions.ReadTimeoutToShutdown.cs) names this handler; its n_ method is there.
 		static Delegate? cb_getReadTimeoutMillis;
 		static Delegate GetGetReadTimeoutMillisHandler ()
 		{
