@@ -11,7 +11,7 @@ using Foundation;
 using ObjCRuntime;
 
 namespace Sentry.CocoaSdk {
-	// @interface SentryObjCOptions : NSObject (VersionStubs.cs)
+	// @interface SentryObjCOptions : NSObject (SentryObjCOptions.cs)
 	[Register ("SentryObjCOptions", true)]
 	internal unsafe class SentryObjCOptions : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -2773,7 +2773,7 @@ namespace Sentry.CocoaSdk {
 		}
 	}
 
-	// @interface SentryObjCFrame : NSObject (ApiDefinitions.g.cs)
+	// @interface SentryObjCFrame : NSObject (SentryObjCFrame.cs)
 	[Register ("SentryObjCFrame", true)]
 	internal unsafe class SentryObjCFrame : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
@@ -6867,7 +6867,7 @@ namespace Sentry.CocoaSdk {
 		}
 	}
 
-	// @interface SentryBaggage : NSObject (Foundation.cs)
+	// @interface SentryBaggage : NSObject (SentryBaggage.cs)
 	[Register ("SentryBaggage", true)]
 	internal unsafe class SentryBaggage : NSObject {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
