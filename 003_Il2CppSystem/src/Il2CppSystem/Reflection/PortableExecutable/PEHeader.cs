@@ -275,20 +275,20 @@ namespace Il2CppSystem.Reflection.PortableExecutable
             {
                 // Throws if this wrapper has no native pointer, so raw memory access never starts
                 // from a null base.
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The offset is queried from the runtime on each access rather than stored. This
                 // keeps the accessor correct even if the native layout differs between builds.
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__Magic_k__BackingField);
-                return *(PEMagic*)((byte*)cls + offset);
+                return *(PEMagic*)((byte*)thisPtr + offset);
             }
 
             // The setter writes straight into native memory. No native code runs, so derived state
             // in the native object is not updated.
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__Magic_k__BackingField);
-                *(PEMagic*)((byte*)cls + offset) = value;
+                *(PEMagic*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -300,16 +300,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MajorLinkerVersion_k__BackingField);
-                return *(byte*)((byte*)cls + offset);
+                return *(byte*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MajorLinkerVersion_k__BackingField);
-                *(byte*)((byte*)cls + offset) = value;
+                *(byte*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -317,16 +317,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MinorLinkerVersion_k__BackingField);
-                return *(byte*)((byte*)cls + offset);
+                return *(byte*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MinorLinkerVersion_k__BackingField);
-                *(byte*)((byte*)cls + offset) = value;
+                *(byte*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -338,16 +338,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfCode_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfCode_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -355,16 +355,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfInitializedData_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfInitializedData_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -372,16 +372,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfUninitializedData_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfUninitializedData_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -389,16 +389,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__AddressOfEntryPoint_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__AddressOfEntryPoint_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -406,16 +406,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__BaseOfCode_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__BaseOfCode_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -427,16 +427,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__BaseOfData_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__BaseOfData_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -448,16 +448,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ImageBase_k__BackingField);
-                return *(ulong*)((byte*)cls + offset);
+                return *(ulong*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ImageBase_k__BackingField);
-                *(ulong*)((byte*)cls + offset) = value;
+                *(ulong*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -469,16 +469,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SectionAlignment_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SectionAlignment_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -486,16 +486,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__FileAlignment_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__FileAlignment_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -507,16 +507,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MajorOperatingSystemVersion_k__BackingField);
-                return *(ushort*)((byte*)cls + offset);
+                return *(ushort*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MajorOperatingSystemVersion_k__BackingField);
-                *(ushort*)((byte*)cls + offset) = value;
+                *(ushort*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -524,16 +524,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MinorOperatingSystemVersion_k__BackingField);
-                return *(ushort*)((byte*)cls + offset);
+                return *(ushort*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MinorOperatingSystemVersion_k__BackingField);
-                *(ushort*)((byte*)cls + offset) = value;
+                *(ushort*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -541,16 +541,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MajorImageVersion_k__BackingField);
-                return *(ushort*)((byte*)cls + offset);
+                return *(ushort*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MajorImageVersion_k__BackingField);
-                *(ushort*)((byte*)cls + offset) = value;
+                *(ushort*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -558,16 +558,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MinorImageVersion_k__BackingField);
-                return *(ushort*)((byte*)cls + offset);
+                return *(ushort*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MinorImageVersion_k__BackingField);
-                *(ushort*)((byte*)cls + offset) = value;
+                *(ushort*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -575,16 +575,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MajorSubsystemVersion_k__BackingField);
-                return *(ushort*)((byte*)cls + offset);
+                return *(ushort*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MajorSubsystemVersion_k__BackingField);
-                *(ushort*)((byte*)cls + offset) = value;
+                *(ushort*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -592,16 +592,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MinorSubsystemVersion_k__BackingField);
-                return *(ushort*)((byte*)cls + offset);
+                return *(ushort*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__MinorSubsystemVersion_k__BackingField);
-                *(ushort*)((byte*)cls + offset) = value;
+                *(ushort*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -609,16 +609,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfImage_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfImage_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -626,16 +626,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfHeaders_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfHeaders_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -647,16 +647,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__CheckSum_k__BackingField);
-                return *(uint*)((byte*)cls + offset);
+                return *(uint*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__CheckSum_k__BackingField);
-                *(uint*)((byte*)cls + offset) = value;
+                *(uint*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -668,16 +668,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__Subsystem_k__BackingField);
-                return *(Subsystem*)((byte*)cls + offset);
+                return *(Subsystem*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__Subsystem_k__BackingField);
-                *(Subsystem*)((byte*)cls + offset) = value;
+                *(Subsystem*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -688,16 +688,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__DllCharacteristics_k__BackingField);
-                return *(DllCharacteristics*)((byte*)cls + offset);
+                return *(DllCharacteristics*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__DllCharacteristics_k__BackingField);
-                *(DllCharacteristics*)((byte*)cls + offset) = value;
+                *(DllCharacteristics*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -705,16 +705,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfStackReserve_k__BackingField);
-                return *(ulong*)((byte*)cls + offset);
+                return *(ulong*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfStackReserve_k__BackingField);
-                *(ulong*)((byte*)cls + offset) = value;
+                *(ulong*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -722,16 +722,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfStackCommit_k__BackingField);
-                return *(ulong*)((byte*)cls + offset);
+                return *(ulong*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfStackCommit_k__BackingField);
-                *(ulong*)((byte*)cls + offset) = value;
+                *(ulong*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -739,16 +739,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfHeapReserve_k__BackingField);
-                return *(ulong*)((byte*)cls + offset);
+                return *(ulong*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfHeapReserve_k__BackingField);
-                *(ulong*)((byte*)cls + offset) = value;
+                *(ulong*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -756,16 +756,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfHeapCommit_k__BackingField);
-                return *(ulong*)((byte*)cls + offset);
+                return *(ulong*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__SizeOfHeapCommit_k__BackingField);
-                *(ulong*)((byte*)cls + offset) = value;
+                *(ulong*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -777,16 +777,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__NumberOfRvaAndSizes_k__BackingField);
-                return *(int*)((byte*)cls + offset);
+                return *(int*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__NumberOfRvaAndSizes_k__BackingField);
-                *(int*)((byte*)cls + offset) = value;
+                *(int*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -799,16 +799,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ExportTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ExportTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -816,16 +816,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ImportTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ImportTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -833,16 +833,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ResourceTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ResourceTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -850,16 +850,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ExceptionTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ExceptionTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -867,16 +867,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__CertificateTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__CertificateTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -884,16 +884,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__BaseRelocationTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__BaseRelocationTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -906,16 +906,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__DebugTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__DebugTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -923,16 +923,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__CopyrightTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__CopyrightTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -940,16 +940,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__GlobalPointerTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__GlobalPointerTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -957,16 +957,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ThreadLocalStorageTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ThreadLocalStorageTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -974,16 +974,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__LoadConfigTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__LoadConfigTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -991,16 +991,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__BoundImportTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__BoundImportTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -1008,16 +1008,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ImportAddressTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__ImportAddressTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -1025,16 +1025,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__DelayImportTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__DelayImportTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
         
@@ -1046,16 +1046,16 @@ namespace Il2CppSystem.Reflection.PortableExecutable
         {
             get
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__CorHeaderTableDirectory_k__BackingField);
-                return *(DirectoryEntry*)((byte*)cls + offset);
+                return *(DirectoryEntry*)((byte*)thisPtr + offset);
             }
 
             set
             {
-                System.IntPtr cls = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var offset = IL2CPP.il2cpp_field_get_offset(PEHeader.NativeFieldInfoPtr__CorHeaderTableDirectory_k__BackingField);
-                *(DirectoryEntry*)((byte*)cls + offset) = value;
+                *(DirectoryEntry*)((byte*)thisPtr + offset) = value;
             }
         }
     }
