@@ -472,7 +472,7 @@ namespace Il2CppSystem.Collections.Immutable
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(key);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ImmutableDictionary<TKey, TValue>.NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // Whatever the native method does with the pair, errors it raises come back through
             // the exception pointer and are rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exc);

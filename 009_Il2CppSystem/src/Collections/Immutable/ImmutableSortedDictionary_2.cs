@@ -918,7 +918,7 @@ namespace Il2CppSystem.Collections.Immutable
                 *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(builder);
                 // The returned pointer is not read, and only exc decides whether the constructor
                 // failed.
-                IntPtr exc2 = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Node_TKey_TValue_Builder_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ImmutableSortedDictionary<TKey, TValue>.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Node_TKey_TValue_Builder_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -41,13 +41,13 @@ namespace Il2CppSystem.Reflection.Internal
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = (IntPtr) (&constraintsPtr);
             // Calls this class's own method directly, with no virtual lookup on the native object.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStream_Public_Virtual_Stream_byref_StreamConstraints_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc));
+            var resultPtr = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStream_Public_Virtual_Stream_byref_StreamConstraints_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc));
             // A native exception becomes a managed one here, before the out value is read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native pointer gives null rather than a wrapper around zero.
             constraints = constraintsPtr == IntPtr.Zero ? null : new StreamConstraints(constraintsPtr);
-            var _il2cppMethodInfo = il2cppMethodInfo == IntPtr.Zero ? null : new Il2CppSystem.IO.Stream(il2cppMethodInfo);
-            return _il2cppMethodInfo;
+            var result = resultPtr == IntPtr.Zero ? null : new Il2CppSystem.IO.Stream(resultPtr);
+            return result;
         }
         
         static ExternalMemoryBlockProvider()
@@ -88,12 +88,12 @@ namespace Il2CppSystem.Reflection.Internal
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exc));
+                var resultPtr = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exc));
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the int boxed, and unboxing yields a pointer to the raw
                 // value.
-                var _il2cppMethodInfo = *(int*) (void*) IL2CPP.il2cpp_object_unbox(il2cppMethodInfo);
-                return _il2cppMethodInfo;
+                var result = *(int*) (void*) IL2CPP.il2cpp_object_unbox(resultPtr);
+                return result;
             }
         }
         

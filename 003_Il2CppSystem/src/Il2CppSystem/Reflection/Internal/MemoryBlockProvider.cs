@@ -38,12 +38,12 @@ namespace Il2CppSystem.Reflection.Internal
             // Resolves the method for the object's runtime class. Il2CppObjectBaseToPtr has no
             // null check of its own, but the NotNull call above has already thrown for a wrapper
             // with no native object.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStream_Public_Abstract_Virtual_New_Stream_byref_StreamConstraints_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc));
+            var resultPtr = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStream_Public_Abstract_Virtual_New_Stream_byref_StreamConstraints_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc));
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // As with the stream result, a null native pointer yields null.
             constraints = constraintsPtr == IntPtr.Zero ? null : new StreamConstraints(constraintsPtr);
-            var _il2cppMethodInfo = il2cppMethodInfo == IntPtr.Zero ? null : new Il2CppSystem.IO.Stream(il2cppMethodInfo);
-            return _il2cppMethodInfo;
+            var result = resultPtr == IntPtr.Zero ? null : new Il2CppSystem.IO.Stream(resultPtr);
+            return result;
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_GetStream_Public_Abstract_Virtual_New_Stream_byref_StreamConstraints_0;
@@ -57,10 +57,10 @@ namespace Il2CppSystem.Reflection.Internal
                 IntPtr exc = IntPtr.Zero;
                 // Same virtual lookup as GetStream. The int result arrives boxed and is read
                 // through the unboxed pointer.
-                var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Size_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exc));
+                var resultPtr = (IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Size_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exc));
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                var _il2cppMethodInfo = *(int*) (void*) IL2CPP.il2cpp_object_unbox(il2cppMethodInfo);
-                return _il2cppMethodInfo;
+                var result = *(int*) (void*) IL2CPP.il2cpp_object_unbox(resultPtr);
+                return result;
             }
         }
         
@@ -73,7 +73,7 @@ namespace Il2CppSystem.Reflection.Internal
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             // Unlike GetStream and Size, Dispose is invoked directly with no virtual lookup.
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exc));
+            var resultPtr = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exc));
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -89,7 +89,7 @@ namespace Il2CppSystem.Reflection.Internal
         public unsafe MemoryBlockProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MemoryBlockProvider>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            var il2cppMethodInfo = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exc));
+            var resultPtr = (IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) null, ref exc));
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
