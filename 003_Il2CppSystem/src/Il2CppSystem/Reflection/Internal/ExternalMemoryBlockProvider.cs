@@ -71,12 +71,12 @@ namespace Il2CppSystem.Reflection.Internal
             {
                 // Reads the field straight from native memory at the object pointer plus the
                 // runtime field offset. No native method runs, and no exception is converted.
-                var ptr = (System.Int32*) (void*) ((IntPtr) (byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__size));
+                var ptr = (System.Int32*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__size));
                 return *ptr;
             }
             set
             {
-                var ptr = (System.Int32*) (void*) ((IntPtr) (byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__size));
+                var ptr = (System.Int32*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__size));
                 *ptr = value;
             }
         }
