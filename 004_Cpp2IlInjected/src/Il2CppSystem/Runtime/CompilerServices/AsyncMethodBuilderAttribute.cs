@@ -26,7 +26,7 @@ namespace Il2CppSystem.Runtime.CompilerServices
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(builderType);
             // Reference types pass the object pointer itself as this, with no unbox, unlike the
             // value type wrappers.
-            IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(AsyncMethodBuilderAttribute.NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(AsyncMethodBuilderAttribute.NativeMethodInfoPtr__ctor_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // A native exception thrown by the constructor is raised here; the native object was
             // already allocated before it.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -40,9 +40,9 @@ namespace Il2CppSystem.Runtime.CompilerServices
             {
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCompleted_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCompleted_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(gCHandle);
+                return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -84,9 +84,9 @@ namespace Il2CppSystem.Runtime.CompilerServices
             {
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCompleted_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCompleted_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(gCHandle);
+                return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -94,10 +94,10 @@ namespace Il2CppSystem.Runtime.CompilerServices
         {
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResult_Public_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResult_Public_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A boxed value, or an object reference when TResult is a reference type.
-            return IL2CPP.PointerToValueGeneric<TResult>(gCHandle, false, true);
+            return IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
         }
     }
 }

@@ -49,11 +49,11 @@ namespace Il2CppSystem.Threading.Tasks
             IntPtr* args = null;
             // Calls the native GetHashCode on the unboxed value, so the hash is the native one and
             // not derived from the managed wrapper's identity.
-            IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native invoke returns the Int32 result boxed, so it is unboxed and read as a raw
             // 4-byte value.
-            return *(Int32*)(void*)IL2CPP.il2cpp_object_unbox(gCHandle);
+            return *(Int32*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -67,9 +67,9 @@ namespace Il2CppSystem.Threading.Tasks
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
             // Instance methods on a native value type take the unboxed data pointer as this, not
             // the boxed object, so both the NotNull conversion and the unbox are needed.
-            IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(gCHandle);
+            return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -83,9 +83,9 @@ namespace Il2CppSystem.Threading.Tasks
             *ptr2 = IntPtr.Add(IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other)), 0);
             // Uses the strongly typed native Equals overload, separate from the object overload
             // above.
-            IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_ValueTask_1_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_ValueTask_1_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(gCHandle);
+            return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe Boolean IsCompleted
@@ -98,9 +98,9 @@ namespace Il2CppSystem.Threading.Tasks
                 IntPtr* args = null;
                 // Completion state is read from the native instance on every access and never
                 // cached on the managed side.
-                IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_get_IsCompleted_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_get_IsCompleted_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(gCHandle);
+                return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -112,9 +112,9 @@ namespace Il2CppSystem.Threading.Tasks
             {
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_get_IsCompletedSuccessfully_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_get_IsCompletedSuccessfully_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(gCHandle);
+                return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -131,11 +131,11 @@ namespace Il2CppSystem.Threading.Tasks
                 IntPtr* args = null;
                 // The returned handle is a boxed native value, or an object reference when TResult
                 // is a reference type.
-                IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_get_Result_Public_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_get_Result_Public_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // PointerToValueGeneric converts the native return into TResult, covering both
                 // value and reference TResult through the flags passed.
-                return IL2CPP.PointerToValueGeneric<TResult>(gCHandle, false, true);
+                return IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
             }
         }
 
@@ -147,18 +147,18 @@ namespace Il2CppSystem.Threading.Tasks
             IntPtr* args = null;
             // The native string is copied into a managed string, so later changes to the native
             // value do not alter the returned text.
-            IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.Il2CppStringToManaged(gCHandle);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
 
         public unsafe Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<TResult> GetAwaiter()
         {
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_GetAwaiter_Public_ValueTaskAwaiter_1_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ValueTask<TResult>.NativeMethodInfoPtr_GetAwaiter_Public_ValueTaskAwaiter_1_TResult_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return new Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<TResult>(gCHandle);
+            return new Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<TResult>(result);
         }
 
         /// <summary>
