@@ -182,12 +182,12 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 				var ex = IntPtr.Zero;
 				// The receiver is unboxed because the native type is a value type and its instance
 				// methods expect a pointer to the raw value, not to the boxed object.
-				var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RunContinuationsAsynchronously_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RunContinuationsAsynchronously_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
 				// Any exception thrown on the native side comes back through ex and is rethrown
 				// here as a managed exception before the return value is read.
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The boolean result arrives boxed and is unboxed before it is read.
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 		
@@ -199,7 +199,7 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 			var ex = IntPtr.Zero;
 			// Reset goes through the native method rather than writing fields here, so the native
 			// rules for clearing state and moving the version forward are applied in one place.
-			var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		
@@ -214,7 +214,7 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 			*stackalloc_ptr = IL2CPP.Il2CppObjectBaseToPtr(error);
 			// The native method stores the error and signals completion, so waiting continuations
 			// may run during this call.
-			var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetException_Public_Void_Exception_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)stackalloc_ptr, ref ex);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetException_Public_Void_Exception_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)stackalloc_ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		public unsafe short Version
@@ -224,10 +224,10 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 			{
 				IntPtr* ptr = null;
 				var ex = IntPtr.Zero;
-				var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Int16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Int16_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The short result arrives boxed and is unboxed before it is read.
-				return *(short*)(IntPtr)IL2CPP.il2cpp_object_unbox(nativeMethodPointer);
+				return *(short*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 		
@@ -240,7 +240,7 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 			// Runs on the native side; depending on the captured context and execution context,
 			// the continuation may run inline or be queued, so callers should expect re-entrant
 			// callbacks.
-			var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SignalCompletion_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SignalCompletion_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		
@@ -252,7 +252,7 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 			var ex = IntPtr.Zero;
 			// Runs the stored continuation through the native logic, which honours the
 			// asynchronous-run flag and any captured context.
-			var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeContinuation_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvokeContinuation_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		
@@ -350,7 +350,7 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 			{
 				IntPtr* ptr = null;
 				var ex = IntPtr.Zero;
-				var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 			
@@ -366,7 +366,7 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 				*stackalloc_ptr = IL2CPP.Il2CppObjectBaseToPtr(s);
 				// Unlike the outer type's methods, the receiver here is a reference object, so it
 				// is passed without unboxing.
-				var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnCompleted_b__19_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_ptr, ref ex);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnCompleted_b__19_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_ptr, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 			
@@ -378,7 +378,7 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 				var ex = IntPtr.Zero;
 				IntPtr* stackalloc_ptr = stackalloc IntPtr[1];
 				*stackalloc_ptr = IL2CPP.Il2CppObjectBaseToPtr(s);
-				var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SignalCompletion_b__21_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_ptr, ref ex);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SignalCompletion_b__21_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_ptr, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 			
@@ -390,7 +390,7 @@ namespace Il2CppSystem.Threading.Tasks.Sources
 				var ex = IntPtr.Zero;
 				IntPtr* stackalloc_ptr = stackalloc IntPtr[1];
 				*stackalloc_ptr = IL2CPP.Il2CppObjectBaseToPtr(s);
-				var nativeMethodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InvokeContinuation_b__22_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_ptr, ref ex);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InvokeContinuation_b__22_0_Internal_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_ptr, ref ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 
