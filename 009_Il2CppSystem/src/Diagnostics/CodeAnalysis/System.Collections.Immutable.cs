@@ -105,16 +105,16 @@ namespace Il2CppSystem.Collections.Immutable
 			nint exception = default;
 			nint* arguments = stackalloc nint[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
-			nint value2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_0<TKey, TValue>.Pointer, 0, (void**)arguments, ref exception);
+			nint value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ToImmutableSortedDictionary_Public_Static_ImmutableSortedDictionary_2_TKey_TValue_IEnumerable_1_KeyValuePair_2_TKey_TValue_0<TKey, TValue>.Pointer, 0, (void**)arguments, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			ImmutableSortedDictionary<TKey, TValue> result;
-			if (value2 == 0)
+			if (value == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<ImmutableSortedDictionary<TKey, TValue>>(value2);
+				result = Il2CppObjectPool.Get<ImmutableSortedDictionary<TKey, TValue>>(value);
 			}
 			return result;
 		}
