@@ -48,10 +48,10 @@ namespace Il2CppSystem.Collections.Immutable
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
@@ -61,10 +61,10 @@ namespace Il2CppSystem.Collections.Immutable
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
@@ -75,10 +75,10 @@ namespace Il2CppSystem.Collections.Immutable
 			/// </summary>
 			public unsafe static void ThrowIndexOutOfRangeException()
 			{
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_ThrowIndexOutOfRangeException_Private_Static_Void_0, IntPtr.Zero, ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_ThrowIndexOutOfRangeException_Private_Static_Void_0, IntPtr.Zero, ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			public unsafe bool System_Collections_Generic_ICollection_T__IsReadOnly
@@ -86,10 +86,10 @@ namespace Il2CppSystem.Collections.Immutable
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 			}
@@ -101,29 +101,29 @@ namespace Il2CppSystem.Collections.Immutable
 			public unsafe ImmutableArray<T> MoveToImmutable()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_MoveToImmutable_Public_ImmutableArray_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_MoveToImmutable_Public_ImmutableArray_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ImmutableArray<T>(intPtr);
 			}
 
 			public unsafe void Clear()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T> GetEnumerator()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_GetEnumerator_Public_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_GetEnumerator_Public_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -134,10 +134,10 @@ namespace Il2CppSystem.Collections.Immutable
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T> System_Collections_Generic_IEnumerable_T__GetEnumerator()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -148,10 +148,10 @@ namespace Il2CppSystem.Collections.Immutable
 			public unsafe IEnumerator System_Collections_IEnumerable_GetEnumerator()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -255,19 +255,19 @@ namespace Il2CppSystem.Collections.Immutable
 				public unsafe void System_IDisposable_Dispose()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
 				public unsafe bool MoveNext()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
 
@@ -276,10 +276,10 @@ namespace Il2CppSystem.Collections.Immutable
 					get
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr zero = IntPtr.Zero;
+						IntPtr exc = IntPtr.Zero;
 						void** ptr = null;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-						Il2CppException.RaiseExceptionIfNecessary(zero);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+						Il2CppException.RaiseExceptionIfNecessary(exc);
 						// Current of type T is unpacked generically, because T may be either a
 						// value type or a reference type.
 						return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
@@ -289,10 +289,10 @@ namespace Il2CppSystem.Collections.Immutable
 				public unsafe void System_Collections_IEnumerator_Reset()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
 				public unsafe Object System_Collections_IEnumerator_Current
@@ -300,10 +300,10 @@ namespace Il2CppSystem.Collections.Immutable
 					get
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IntPtr zero = IntPtr.Zero;
+						IntPtr exc = IntPtr.Zero;
 						void** ptr = null;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-						Il2CppException.RaiseExceptionIfNecessary(zero);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Builder._GetEnumerator_d__50.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+						Il2CppException.RaiseExceptionIfNecessary(exc);
 						if (intPtr == IntPtr.Zero)
 						{
 							return null;

@@ -22,11 +22,11 @@ namespace Il2CppSystem.Collections.Immutable
 			/// </summary>
 			public unsafe Enumerator(Il2CppArrayBase<T> array) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImmutableArray<T>.Enumerator>.NativeClassPtr))
 			{
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(array);
-				IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Il2CppArrayBase_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Enumerator.NativeMethodInfoPtr__ctor_Internal_Void_Il2CppArrayBase_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			public unsafe T Current
@@ -34,10 +34,10 @@ namespace Il2CppSystem.Collections.Immutable
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Enumerator.NativeMethodInfoPtr_get_Current_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Enumerator.NativeMethodInfoPtr_get_Current_Public_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// T is converted from the returned pointer, because T may be a value type or a
 					// reference type.
 					return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
@@ -47,10 +47,10 @@ namespace Il2CppSystem.Collections.Immutable
 			public unsafe bool MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 

@@ -18,11 +18,11 @@ namespace Il2CppSystem.Collections.Immutable
 		{
 			public unsafe EnumeratorObject(Il2CppArrayBase<T> array) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImmutableArray<T>.EnumeratorObject>.NativeClassPtr))
 			{
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(array);
-				IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr__ctor_Private_Void_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr__ctor_Private_Void_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			public unsafe virtual T Current
@@ -30,10 +30,10 @@ namespace Il2CppSystem.Collections.Immutable
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 				}
 			}
@@ -43,10 +43,10 @@ namespace Il2CppSystem.Collections.Immutable
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr zero = IntPtr.Zero;
+					IntPtr exc = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-					Il2CppException.RaiseExceptionIfNecessary(zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+					Il2CppException.RaiseExceptionIfNecessary(exc);
 					if (intPtr == IntPtr.Zero)
 					{
 						return null;
@@ -58,29 +58,29 @@ namespace Il2CppSystem.Collections.Immutable
 			public unsafe virtual bool MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			public unsafe virtual void System_Collections_IEnumerator_Reset()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			public unsafe virtual void Dispose()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			/// <summary>
@@ -89,11 +89,11 @@ namespace Il2CppSystem.Collections.Immutable
 			/// </summary>
 			public unsafe static Il2CppSystem.Collections.Generic.IEnumerator<T> Create(Il2CppArrayBase<T> array)
 			{
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = stackalloc void*[1];
 				*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(array);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_Create_Internal_Static_IEnumerator_1_T_Il2CppArrayBase_1_T_0, IntPtr.Zero, ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.EnumeratorObject.NativeMethodInfoPtr_Create_Internal_Static_IEnumerator_1_T_Il2CppArrayBase_1_T_0, IntPtr.Zero, ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;

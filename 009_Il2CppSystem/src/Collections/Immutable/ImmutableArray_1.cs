@@ -23,14 +23,14 @@ namespace Il2CppSystem.Collections.Immutable
 				// released wrapper throws here before any native call is made; its result is
 				// discarded.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
 				// A native exception is not thrown through this call. It is written to the out
 				// slot, which therefore has to start at zero.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
 				// This must run before the result is read, because after a native exception the
 				// returned pointer is not a valid boxed value.
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A primitive comes back boxed, so the value is read from the unboxed payload.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -41,10 +41,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -54,10 +54,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_IReadOnlyCollection_T__get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_IReadOnlyCollection_T__get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -69,20 +69,20 @@ namespace Il2CppSystem.Collections.Immutable
 		public unsafe ReadOnlySpan<T> AsSpan()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_AsSpan_Public_ReadOnlySpan_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_AsSpan_Public_ReadOnlySpan_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new ReadOnlySpan<T>(intPtr);
 		}
 
 		public unsafe void System_Collections_Generic_ICollection_T__Clear()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -93,42 +93,42 @@ namespace Il2CppSystem.Collections.Immutable
 		public unsafe int System_Collections_IList_Add(Object value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_Add_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe void System_Collections_IList_Clear()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_Clear_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe bool System_Collections_IList_Contains(Object value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe int System_Collections_IList_IndexOf(Object value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_IndexOf_Private_Virtual_Final_New_Int32_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -137,10 +137,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_get_IsFixedSize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -150,10 +150,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -163,10 +163,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_ICollection_get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_ICollection_get_Count_Private_Virtual_Final_New_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -176,10 +176,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -189,10 +189,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A null native reference maps to a managed null instead of a pooled wrapper.
 				if (intPtr == IntPtr.Zero)
 				{
@@ -206,11 +206,11 @@ namespace Il2CppSystem.Collections.Immutable
 		public unsafe void System_Collections_IList_Remove(Object value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IList_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -220,35 +220,35 @@ namespace Il2CppSystem.Collections.Immutable
 		public unsafe bool System_Collections_IStructuralEquatable_Equals(Object other, IEqualityComparer comparer)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
 			*(IntPtr*)((void**)ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(comparer);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IStructuralEquatable_Equals_Private_Virtual_Final_New_Boolean_Object_IEqualityComparer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IStructuralEquatable_Equals_Private_Virtual_Final_New_Boolean_Object_IEqualityComparer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe int System_Collections_IStructuralEquatable_GetHashCode(IEqualityComparer comparer)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(comparer);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IStructuralEquatable_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IStructuralEquatable_GetHashCode_Private_Virtual_Final_New_Int32_IEqualityComparer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe int System_Collections_IStructuralComparable_CompareTo(Object other, IComparer comparer)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
 			*(IntPtr*)((void**)ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(comparer);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IStructuralComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_IComparer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IStructuralComparable_CompareTo_Private_Virtual_Final_New_Int32_Object_IComparer_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -258,11 +258,11 @@ namespace Il2CppSystem.Collections.Immutable
 		/// </summary>
 		public unsafe ImmutableArray(Il2CppArrayBase<T> items) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImmutableArray<T>>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(items);
-			IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr__ctor_Internal_Void_Il2CppArrayBase_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr__ctor_Internal_Void_Il2CppArrayBase_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe int Length
@@ -270,10 +270,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -283,10 +283,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_get_IsDefault_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_get_IsDefault_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -296,10 +296,10 @@ namespace Il2CppSystem.Collections.Immutable
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Immutable_IImmutableArray_get_Array_Private_Virtual_Final_New_get_Array_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Immutable_IImmutableArray_get_Array_Private_Virtual_Final_New_get_Array_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -311,31 +311,31 @@ namespace Il2CppSystem.Collections.Immutable
 		public unsafe ImmutableArray<T>.Enumerator GetEnumerator()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new ImmutableArray<T>.Enumerator(intPtr);
 		}
 
 		public unsafe override int GetHashCode()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe override bool Equals(Object obj)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -346,21 +346,21 @@ namespace Il2CppSystem.Collections.Immutable
 		public unsafe bool Equals(ImmutableArray<T> other)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_ImmutableArray_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_ImmutableArray_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.IEnumerator<T> System_Collections_Generic_IEnumerable_T__GetEnumerator()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -371,10 +371,10 @@ namespace Il2CppSystem.Collections.Immutable
 		public unsafe IEnumerator System_Collections_IEnumerable_GetEnumerator()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			if (intPtr == IntPtr.Zero)
 			{
 				return null;
@@ -385,19 +385,19 @@ namespace Il2CppSystem.Collections.Immutable
 		public unsafe void ThrowNullRefIfNotInitialized()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_ThrowNullRefIfNotInitialized_Internal_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_ThrowNullRefIfNotInitialized_Internal_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe void ThrowInvalidOperationIfNotInitialized()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_ThrowInvalidOperationIfNotInitialized_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ImmutableArray<T>.NativeMethodInfoPtr_ThrowInvalidOperationIfNotInitialized_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
