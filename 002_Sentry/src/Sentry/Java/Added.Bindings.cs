@@ -804,6 +804,14 @@ namespace Sentry.Java {
 				return handle;
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != global::System.IntPtr.Zero)
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = global::System.IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			public ISendFireAndForgetInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
 				global::System.IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
@@ -854,6 +862,14 @@ namespace Sentry.Java {
 			return handle;
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != global::System.IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = global::System.IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		public ISpanInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			global::System.IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
@@ -901,6 +917,14 @@ namespace Sentry.Java {
 				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
 						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "io.sentry.ScopeCallback"));
 			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != global::System.IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = global::System.IntPtr.Zero;
+			base.Dispose (disposing);
 		}
 
 		public IScopeCallbackInvoker (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
